@@ -1,0 +1,418 @@
+namespace PQA
+{
+    using Arction.WinForms.Charting;
+    using Arction.WinForms.Charting.Axes;
+    using Arction.WinForms.Charting.SeriesXY;
+    using System;
+    using System.Collections.Generic;
+    using System.Drawing;
+    using System.IO;
+    using System.Windows.Forms;
+
+    public partial class Form_logger : Form
+    {
+        /// <summary>
+        /// Rebuilds the frequency chart: reads the file's rows inside startTime..endTime and draws
+        /// AVG, MAX and MIN curves on a time axis fitted to the first and last row.
+        /// </summary>
+        private void superTabItem3_changed()
+        {
+            // BeginUpdate and EndUpdate batch every change below into one redraw.
+            this.lightningChartUltimate3.BeginUpdate();
+            AxisX axisX = this.lightningChartUltimate3.ViewXY.XAxes[0];
+            axisX.ValueType = AxisValueType.DateTime;
+            axisX.AutoFormatLabels = false;
+            // The \n puts the date and the time on two label lines.
+            axisX.LabelsTimeFormat = "yyyy/MM/dd\nHH:mm:ss";
+            axisX.Title.Visible = false;
+            axisX.LabelsColor = Color.Black;
+            axisX.MajorGrid.Color = Color.DarkGray;
+            axisX.MajorGrid.Pattern = LinePattern.Dot;
+            axisX.LabelsFont = new Font(new FontFamily("Arial"), 9.5f, FontStyle.Regular);
+            this.lightningChartUltimate3.ViewXY.AxisLayout.YAxesLayout = YAxesLayout.Layered;
+            // Series are cleared before the Y axes they were built on, so old curves and axes from
+            // an earlier visit do not stack up.
+            this.DisposeAllAndClear(this.lightningChartUltimate3.ViewXY.SampleDataSeries);
+            this.DisposeAllAndClear(this.lightningChartUltimate3.ViewXY.YAxes);
+            AxisY item = new AxisY(this.lightningChartUltimate3.ViewXY);
+            item.Title.Color = Color.Black;
+            item.LabelsColor = Color.Black;
+            item.MajorGrid.Color = Color.DarkGray;
+            item.MajorGrid.Pattern = LinePattern.Dot;
+            item.LabelsFont = new Font(new FontFamily("Arial"), 9.5f, FontStyle.Regular);
+            // A placeholder range only; ZoomToFit later rescales it to the data.
+            item.Minimum = 0.0;
+            item.Maximum = 1.0;
+            this.lightningChartUltimate3.ViewXY.YAxes.Add(item);
+            string str = "";
+            // SelectedItem must be set, or ToString throws. If nothing matches, str stays empty
+            // and the folder path alone is opened.
+            if (this.comboBoxEx3.SelectedItem.ToString() == this.promptInfo13)       //频率Frequency
+            {
+                item.Title.Text = this.promptInfo13 + "(Hz)";
+                str = "FREQ.csv";
+            }
+
+            StreamReader sr = new StreamReader(this.mainForm.folderPath + str);
+            List<DateTime> list = new List<DateTime>();
+            List<float>[] numArray = new List<float>[3];
+            numArray[0] = new List<float>();
+            numArray[1] = new List<float>();
+            numArray[2] = new List<float>();
+            string s;
+            while ((s = sr.ReadLine()) != null)
+            {
+                char[] separator = new char[] { ',' };
+                string[] strArray2 = s.Split(separator);
+                // Both ends are inclusive. DateTime.Parse and Convert.ToSingle use the current
+                // culture, so a different date format or decimal separator throws FormatException.
+                // Every row needs at least four columns, or the indexing throws.
+                if ((DateTime.Parse(strArray2[0]) >= this.startTime) && (DateTime.Parse(strArray2[0]) <= this.endTime))
+                {
+                    list.Add(DateTime.Parse(strArray2[0]));
+                    // Columns 1, 2 and 3 fill AVG, MAX and MIN in that order, matching the colours
+                    // and titles by index below.
+                    numArray[0].Add(Convert.ToSingle(strArray2[1]));
+                    numArray[1].Add(Convert.ToSingle(strArray2[2]));
+                    numArray[2].Add(Convert.ToSingle(strArray2[3]));
+                }
+            }
+            // DateOriginYear must be set before any DateTimeToAxisValue call, because axis values
+            // count from that origin; converting first would give values from the old origin. At
+            // least one row must fall inside the range, or list[0] throws
+            // ArgumentOutOfRangeException.
+            axisX.DateOriginYear = list[0].Year;
+            double num = axisX.DateTimeToAxisValue(list[list.Count - 1]);
+            double num2 = axisX.DateTimeToAxisValue(list[0]);
+            axisX.Minimum = num2;
+            axisX.Maximum = num;
+            // A fixed range, so the view does not scroll off the loaded data.
+            axisX.ScrollMode = XAxisScrollMode.None;
+            Color[] colorArray = new Color[] { Color.Green, Color.Red, Color.Blue };
+            string[] strArray3 = new string[] { "AVG", "MAX", "MIN" };
+            for (int i = 0; i < 3; i++)
+            {
+                SampleDataSeries series = new SampleDataSeries(this.lightningChartUltimate3.ViewXY, axisX, item);
+                series.PointsVisible = false;
+                series.LineStyle.Color = colorArray[i];
+                series.LineStyle.Width = 2f;
+                series.Title.Visible = false;
+                series.Title.Text = strArray3[i];
+                series.Title.Color = series.LineStyle.Color;
+                series.ShowInLegendBox = true;
+                series.MouseInteraction = false;
+                series.MouseHighlight = MouseOverHighlight.None;
+                series.LimitYToStackSegment = true;
+                series.SampleFormat = SampleFormat.SingleFloat;
+                series.SamplesSingle = numArray[i].ToArray();
+                // All three series start at the first row's time and share one rate, so their
+                // samples line up in time.
+                series.FirstSampleTimeStamp = axisX.DateTimeToAxisValue(list[0]);
+                if (numArray[i].Count > 1)
+                {
+                    // The rate comes from the first two timestamps only, so rows are taken as
+                    // evenly spaced; rows 10 s apart give 1 / 10 = 0.1 Hz. Two rows with the same
+                    // timestamp give 0 s and an infinite rate. With a single row the series keeps
+                    // its default rate.
+                    series.SamplingFrequency = 1.0 / ((list[1] - list[0]).TotalSeconds);        //时间差
+                }
+                this.lightningChartUltimate3.ViewXY.SampleDataSeries.Add(series);
+            }
+            this.lightningChartUltimate3.ViewXY.ZoomToFit();
+            this.lightningChartUltimate3.EndUpdate();
+            // Read after ZoomToFit and EndUpdate so ValueToCoord sees the fitted ranges. The
+            // centre is the mid value, e.g. min 100 and max 300 give 200, turned into a screen
+            // coordinate.
+            double num3 = this.lightningChartUltimate3.ViewXY.XAxes[0].Maximum;
+            double num4 = this.lightningChartUltimate3.ViewXY.XAxes[0].Minimum;
+            this.pCenter.X = (int)this.lightningChartUltimate3.ViewXY.XAxes[0].ValueToCoord((num3 - num4) / 2.0 + num4, true);
+            double num5 = this.lightningChartUltimate3.ViewXY.YAxes[0].Maximum;
+            double num6 = this.lightningChartUltimate3.ViewXY.YAxes[0].Minimum;
+            this.pCenter.Y = (int)this.lightningChartUltimate3.ViewXY.YAxes[0].ValueToCoord((num5 - num6) / 2.0 + num6, true);
+        }
+
+        /// <summary>
+        /// Rebuilds the power and power-factor chart for one phase choice, using the same reading
+        /// and drawing steps as the frequency tab.
+        /// </summary>
+        private void superTabItem4_changed()
+        {
+            this.lightningChartUltimate4.BeginUpdate();
+            AxisX axisX = this.lightningChartUltimate4.ViewXY.XAxes[0];
+            axisX.ValueType = AxisValueType.DateTime;
+            axisX.AutoFormatLabels = false;
+            axisX.LabelsTimeFormat = "yyyy/MM/dd\nHH:mm:ss";
+            axisX.Title.Visible = false;
+            axisX.LabelsColor = Color.Black;
+            axisX.MajorGrid.Color = Color.DarkGray;
+            axisX.MajorGrid.Pattern = LinePattern.Dot;
+            axisX.LabelsFont = new Font(new FontFamily("Arial"), 9.5f, FontStyle.Regular);
+            this.lightningChartUltimate4.ViewXY.AxisLayout.YAxesLayout = YAxesLayout.Layered;
+            this.DisposeAllAndClear(this.lightningChartUltimate4.ViewXY.SampleDataSeries);
+            this.DisposeAllAndClear(this.lightningChartUltimate4.ViewXY.YAxes);
+            AxisY item = new AxisY(this.lightningChartUltimate4.ViewXY);
+            item.Title.Color = Color.Black;
+            item.LabelsColor = Color.Black;
+            item.MajorGrid.Color = Color.DarkGray;
+            item.MajorGrid.Pattern = LinePattern.Dot;
+            item.LabelsFont = new Font(new FontFamily("Arial"), 9.5f, FontStyle.Regular);
+            item.Minimum = 0.0;
+            item.Maximum = 1.0;
+            this.lightningChartUltimate4.ViewXY.YAxes.Add(item);
+            string str = "";
+            string str2 = "L1";
+            string str3 = "L2";
+            string str4 = "L3";
+            // The first checked box wins, in the order checkBoxX22, checkBoxX21, checkBoxX23,
+            // checkBoxX24; with none checked str stays empty.
+            if (this.checkBoxX22.Checked)
+            {
+                this.lightningChartUltimate4.Title.Text = str2;
+                str = str2;
+            }
+            else if (this.checkBoxX21.Checked)
+            {
+                this.lightningChartUltimate4.Title.Text = str3;
+                str = str3;
+            }
+            else if (this.checkBoxX23.Checked)
+            {
+                this.lightningChartUltimate4.Title.Text = str4;
+                str = str4;
+            }
+            else if (this.checkBoxX24.Checked)
+            {
+                this.lightningChartUltimate4.Title.Text = this.promptInfo25;
+                str = this.log_channel[4];
+            }
+            string path = "";
+
+            // SelectedItem must be set, or ToString throws. With no match, path stays empty.
+            if (this.comboBoxEx4.SelectedItem.ToString() == this.promptInfo21)              //有功功率Real Power(P)
+            {
+                item.Title.Text = "P" + this.GetParamUnit(this.log_items[12]);
+                // The file name is quantity, unit text, a space and the channel, e.g. "P" + unit +
+                // " L1.csv"; the char ' ' joins as text because the left side is already a string.
+                path = "P" + this.GetParamUnit(this.log_items[12]) + ' ' + str + ".csv";
+            }
+            else if (this.comboBoxEx4.SelectedItem.ToString() == this.promptInfo22)         //视在功率Apparent Power(S)
+            {
+                item.Title.Text = "S" + this.GetParamUnit(this.log_items[13]);
+                path = "S" + this.GetParamUnit(this.log_items[13]) + ' ' + str + ".csv";
+            }
+            else if (this.comboBoxEx4.SelectedItem.ToString() == this.promptInfo23)         //无功功率Reactive Power(Q)
+            {
+                item.Title.Text = "Q" + this.GetParamUnit(this.log_items[14]);
+                path = "Q" + this.GetParamUnit(this.log_items[14]) + ' ' + str + ".csv";
+            }
+            else if (this.comboBoxEx4.SelectedItem.ToString() == "TPF")                      //总功率因素Total Power Factor
+            {
+                item.Title.Text = "TPF";
+                path = "TPF " + str + ".csv";
+            }
+            else if (this.comboBoxEx4.SelectedItem.ToString() == "DPF")                      //位移功率因素  Displacement Power Factor
+            {
+                item.Title.Text = "DPF";
+                path = "DPF " + str + ".csv";
+            }
+            else if (this.comboBoxEx4.SelectedItem.ToString() == "PF")                       //功率因素 Power Factor
+            {
+                item.Title.Text = "PF";
+                path = "TPF " + str + ".csv";
+            }
+            else if (this.comboBoxEx4.SelectedItem.ToString() == "cosΦ")
+            {
+                item.Title.Text = "cosΦ";
+                path = "cosΦ " + str + ".csv";
+            }
+            else if (this.comboBoxEx4.SelectedItem.ToString() == "tanΦ")
+            {
+                item.Title.Text = "tanΦ";
+                path = "tanΦ " + str + ".csv";
+            }
+            
+            StreamReader sr = new StreamReader(this.mainForm.folderPath + path);
+            List<DateTime> list = new List<DateTime>();
+            List<float>[] numArray = new List<float>[3];
+            numArray[0] = new List<float>();
+            numArray[1] = new List<float>();
+            numArray[2] = new List<float>();
+            string s;
+            while ((s = sr.ReadLine()) != null)
+            {
+                char[] separator = new char[] { ',' };
+                string[] strArray3 = s.Split(separator);
+                // Both ends inclusive; parsing follows the current culture, and rows need at least
+                // four columns.
+                if ((DateTime.Parse(strArray3[0]) >= this.startTime) && (DateTime.Parse(strArray3[0]) <= this.endTime))
+                {
+                    list.Add(DateTime.Parse(strArray3[0]));
+                    numArray[0].Add(Convert.ToSingle(strArray3[1]));
+                    numArray[1].Add(Convert.ToSingle(strArray3[2]));
+                    numArray[2].Add(Convert.ToSingle(strArray3[3]));
+                }
+            }
+            // The origin must be set before the conversions below. At least one row must lie in
+            // the range, or list[0] throws.
+            axisX.DateOriginYear = list[0].Year;
+            double num = axisX.DateTimeToAxisValue(list[list.Count - 1]);
+            double num2 = axisX.DateTimeToAxisValue(list[0]);
+            axisX.Minimum = num2;
+            axisX.Maximum = num;
+            axisX.ScrollMode = XAxisScrollMode.None;
+            Color[] colorArray = new Color[] { Color.Green, Color.Red, Color.Blue };
+            string[] strArray4 = new string[] { "AVG", "MAX", "MIN" };
+            for (int i = 0; i < 3; i++)
+            {
+                SampleDataSeries series = new SampleDataSeries(this.lightningChartUltimate4.ViewXY, axisX, item);
+                series.PointsVisible = false;
+                series.LineStyle.Color = colorArray[i];
+                series.LineStyle.Width = 2f;
+                series.Title.Visible = false;
+                series.Title.Text = strArray4[i];
+                series.Title.Color = series.LineStyle.Color;
+                series.ShowInLegendBox = true;
+                series.MouseInteraction = false;
+                series.MouseHighlight = MouseOverHighlight.None;
+                series.LimitYToStackSegment = true;
+                series.SampleFormat = SampleFormat.SingleFloat;
+                series.SamplesSingle = numArray[i].ToArray();
+                series.FirstSampleTimeStamp = axisX.DateTimeToAxisValue(list[0]);
+                if (numArray[i].Count > 1)
+                {
+                    // Rate from the first two timestamps, as in the frequency tab; rows 60 s apart
+                    // give 1 / 60 ≈ 0.0167 Hz.
+                    series.SamplingFrequency = 1.0 / ((list[1] - list[0]).TotalSeconds);
+                }
+                this.lightningChartUltimate4.ViewXY.SampleDataSeries.Add(series);
+            }
+            this.lightningChartUltimate4.ViewXY.ZoomToFit();
+            this.lightningChartUltimate4.EndUpdate();   
+            // Read after fitting and EndUpdate, so the midpoint maps to the final screen layout.
+            double num3 = this.lightningChartUltimate4.ViewXY.XAxes[0].Maximum;
+            double num4 = this.lightningChartUltimate4.ViewXY.XAxes[0].Minimum;
+            this.pCenter.X = (int)this.lightningChartUltimate4.ViewXY.XAxes[0].ValueToCoord((num3 - num4) / 2.0 + num4, true);
+            double num5 = this.lightningChartUltimate4.ViewXY.YAxes[0].Maximum;
+            double num6 = this.lightningChartUltimate4.ViewXY.YAxes[0].Minimum;
+            this.pCenter.Y = (int)this.lightningChartUltimate4.ViewXY.YAxes[0].ValueToCoord((num5 - num6) / 2.0 + num6, true);
+        }
+
+        /// <summary>
+        /// Rebuilds the voltage and current unbalance chart, using the same reading and drawing
+        /// steps as the frequency tab.
+        /// </summary>
+        private void superTabItem5_changed()
+        {
+            this.lightningChartUltimate5.BeginUpdate();
+            AxisX axisX = this.lightningChartUltimate5.ViewXY.XAxes[0];
+            axisX.ValueType = AxisValueType.DateTime;
+            axisX.AutoFormatLabels = false;
+            axisX.LabelsTimeFormat = "yyyy/MM/dd\nHH:mm:ss";
+            axisX.Title.Visible = false;
+            axisX.LabelsColor = Color.Black;
+            axisX.MajorGrid.Color = Color.DarkGray;
+            axisX.MajorGrid.Pattern = LinePattern.Dot;
+            axisX.LabelsFont = new Font(new FontFamily("Arial"), 9.5f, FontStyle.Regular);
+            this.lightningChartUltimate5.ViewXY.AxisLayout.YAxesLayout = YAxesLayout.Layered;
+            // Series go before the Y axes they were built on, clearing the previous curves.
+            this.DisposeAllAndClear(this.lightningChartUltimate5.ViewXY.SampleDataSeries);
+            this.DisposeAllAndClear(this.lightningChartUltimate5.ViewXY.YAxes);
+            AxisY item = new AxisY(this.lightningChartUltimate5.ViewXY);
+            item.Title.Color = Color.Black;
+            item.LabelsColor = Color.Black;
+            item.MajorGrid.Color = Color.DarkGray;
+            item.MajorGrid.Pattern = LinePattern.Dot;
+            item.LabelsFont = new Font(new FontFamily("Arial"), 9.5f, FontStyle.Regular);
+            item.Minimum = 0.0;
+            item.Maximum = 1.0;
+            this.lightningChartUltimate5.ViewXY.YAxes.Add(item);
+            string str = "";
+            // SelectedItem must be set. With no match, str stays empty and the folder path alone
+            // is opened.
+            if (this.comboBoxEx5.SelectedItem.ToString() == this.promptInfo4)       //Negative Sequence Voltage Unbalance(%)电压不平衡  Vneg
+            {
+                item.Title.Text = "Vneg(%)";
+                str = "VNEG.csv";
+            }
+            else if (this.comboBoxEx5.SelectedItem.ToString() == this.promptInfo5)  //Zero Sequence Voltage Unbalance(%)电压不平衡    Vzero
+            {
+                item.Title.Text = "Vzero(%)";
+                str = "VZERO.csv";
+            }
+            else if (this.comboBoxEx5.SelectedItem.ToString() == this.promptInfo10)  //Negative Sequence Current Unbalance(%)电流不平衡  Ineg
+            {
+                item.Title.Text = "Ineg(%)";
+                str = "INEG.csv";
+            }
+            else if (this.comboBoxEx5.SelectedItem.ToString() == this.promptInfo11)  //Zero Sequence Current Unbalance(%)电流不平衡   Izero
+            {
+                item.Title.Text = "Izero(%)";
+                str = "IZERO.csv";
+            }
+           StreamReader sr = new StreamReader(this.mainForm.folderPath + str);
+            List<DateTime> list = new List<DateTime>();
+            List<float>[] numArray = new List<float>[3];
+            numArray[0] = new List<float>();
+            numArray[1] = new List<float>();
+            numArray[2] = new List<float>();
+            string s;
+            while ((s = sr.ReadLine()) != null)
+            {
+                char[] separator = new char[] { ',' };
+                string[] strArray2 = s.Split(separator);
+                // Both ends inclusive; parsing follows the current culture, and rows need at least
+                // four columns.
+                if ((DateTime.Parse(strArray2[0]) >= this.startTime) && (DateTime.Parse(strArray2[0]) <= this.endTime))
+                {
+                    list.Add(DateTime.Parse(strArray2[0]));
+                    numArray[0].Add(Convert.ToSingle(strArray2[1]));
+                    numArray[1].Add(Convert.ToSingle(strArray2[2]));
+                    numArray[2].Add(Convert.ToSingle(strArray2[3]));
+                }
+            }
+            // The origin must be set before the conversions. At least one row must lie in the
+            // range, or list[0] throws.
+            axisX.DateOriginYear = list[0].Year;
+            double num = axisX.DateTimeToAxisValue(list[list.Count - 1]);
+            double num2 = axisX.DateTimeToAxisValue(list[0]);
+            axisX.Minimum = num2;
+            axisX.Maximum = num;
+            axisX.ScrollMode = XAxisScrollMode.None;
+            Color[] colorArray = new Color[] { Color.Green, Color.Red, Color.Blue };
+            string[] strArray3 = new string[] { "AVG", "MAX", "MIN" };
+            for (int i = 0; i < 3; i++)
+            {
+                SampleDataSeries series = new SampleDataSeries(this.lightningChartUltimate5.ViewXY, axisX, item);
+                series.PointsVisible = false;
+                series.LineStyle.Color = colorArray[i];
+                series.LineStyle.Width = 2f;
+                series.Title.Visible = false;
+                series.Title.Text = strArray3[i];
+                series.Title.Color = series.LineStyle.Color;
+                series.ShowInLegendBox = true;
+                series.MouseInteraction = false;
+                series.MouseHighlight = MouseOverHighlight.None;
+                series.LimitYToStackSegment = true;
+                series.SampleFormat = SampleFormat.SingleFloat;
+                series.SamplesSingle = numArray[i].ToArray();
+                series.FirstSampleTimeStamp = axisX.DateTimeToAxisValue(list[0]);
+                if (numArray[i].Count > 1)
+                {
+                    // Rate from the first two timestamps, as in the frequency tab.
+                    series.SamplingFrequency = 1.0 / ((list[1] - list[0]).TotalSeconds);
+                }
+                this.lightningChartUltimate5.ViewXY.SampleDataSeries.Add(series);
+            }
+            this.lightningChartUltimate5.ViewXY.ZoomToFit();
+            this.lightningChartUltimate5.EndUpdate();
+            // Read after fitting and EndUpdate, so the midpoint maps to the final screen layout.
+            double num3 = this.lightningChartUltimate5.ViewXY.XAxes[0].Maximum;
+            double num4 = this.lightningChartUltimate5.ViewXY.XAxes[0].Minimum;
+            this.pCenter.X = (int)this.lightningChartUltimate5.ViewXY.XAxes[0].ValueToCoord((num3 - num4) / 2.0 + num4, true);
+            double num5 = this.lightningChartUltimate5.ViewXY.YAxes[0].Maximum;
+            double num6 = this.lightningChartUltimate5.ViewXY.YAxes[0].Minimum;
+            this.pCenter.Y = (int)this.lightningChartUltimate5.ViewXY.YAxes[0].ValueToCoord((num5 - num6) / 2.0 + num6, true);
+        }
+
+    }
+}

@@ -1,0 +1,4 @@
+namespace PQA.My {
+    public partial class MyApplication : global::Microsoft.VisualBasic.ApplicationServices.ApplicationBase {
+    }
+}
