@@ -9,7 +9,6 @@ using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar;
 
 using System.Runtime.InteropServices;
-using CSharpWord;
 using Word = Microsoft.Office.Interop.Word;
 
 namespace PQA

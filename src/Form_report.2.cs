@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.SuperGrid;
-using BaseForm;
 using Microsoft.Office.Interop.Word;
 using _Font = Microsoft.Office.Interop.Word._Font;
 using Section = Microsoft.Office.Interop.Word.Section;

@@ -6,10 +6,8 @@ using DevComponents.DotNetBar.SuperGrid;
 using ZedGraph;
 using Arction.WinForms.Charting;
 using Arction.WinForms.Charting.Annotations;
-using TeeChart;
 using System.Drawing.Printing;
 using Arction.WinForms.Charting.Axes;
-using DbPort;
 using DevComponents.DotNetBar.Controls;
 
 namespace PQA
