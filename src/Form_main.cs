@@ -1639,7 +1639,7 @@ namespace PQA
         private void buttonReport2_Click(object sender, EventArgs e)
         {
             TabStruct tsX = listTab[indexSelectItem];
-            Form_report2 formReport2 = new Form_report2(listLogger[tsX.index]);
+            Form_report formReport2 = new Form_report(listLogger[tsX.index]);
             formReport2.ShowDialog();
         }
 

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace PQA
+{
+    public class Form_bmp : Form
+    {
+    }
+}

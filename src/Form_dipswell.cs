@@ -1,0 +1,6 @@
+namespace PQA
+{
+    public class Form_dipswell : Form_viewer
+    {
+    }
+}

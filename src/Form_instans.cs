@@ -1,0 +1,6 @@
+namespace PQA
+{
+    public class Form_instans : Form_viewer
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace PQA
+{
+    public class Form_monitor : Form_viewer
+    {
+        public bool bNewData = false;
+    }
+}

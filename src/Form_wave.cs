@@ -1,0 +1,6 @@
+namespace PQA
+{
+    public class Form_wave : Form_viewer
+    {
+    }
+}
