@@ -346,6 +346,7 @@ namespace PQA
 
 	    // Runs after every chart and handler is in place, so anything fill_param reaches on the
 	    // charts already exists.
+	    fill_mydt();
 	    fill_param();
         }
     }

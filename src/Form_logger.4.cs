@@ -775,9 +775,9 @@ namespace PQA
         private string GetParamUnit(string str_item)
         {
             string result = "";
-            for (int i = 0; i < mainForm.aryLineTop.Length; ++i)
+            for (int i = 0; i < aryLineTop.Length; ++i)
             {
-                string sLine = mainForm.aryLineTop[i];
+                string sLine = aryLineTop[i];
                 int iPos = sLine.IndexOf('(');
                 if (iPos != -1)
                 {
@@ -833,10 +833,10 @@ namespace PQA
         private int getParamLen(string str_item1, string str_item2)
         {
             string result = "";
-            int nLines = mainForm.aryLineTop.Length;
+            int nLines = aryLineTop.Length;
             for (int i = 0; i < nLines; ++i)
             {
-                string sLine = mainForm.aryLineTop[i];
+                string sLine = aryLineTop[i];
                 if((sLine.Contains(str_item1)) &&(sLine.Contains(str_item2))&&( !sLine.Contains("ALL")))
                 {
                     // Both separators are the same space character, so this splits on single

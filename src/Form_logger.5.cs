@@ -53,7 +53,7 @@ namespace PQA
                 str = "FREQ.csv";
             }
 
-            StreamReader sr = new StreamReader(this.mainForm.folderPath + str);
+            StreamReader sr = new StreamReader(this.folderPath + str);
             List<DateTime> list = new List<DateTime>();
             List<float>[] numArray = new List<float>[3];
             numArray[0] = new List<float>();
@@ -231,7 +231,7 @@ namespace PQA
                 path = "tanΦ " + str + ".csv";
             }
             
-            StreamReader sr = new StreamReader(this.mainForm.folderPath + path);
+            StreamReader sr = new StreamReader(this.folderPath + path);
             List<DateTime> list = new List<DateTime>();
             List<float>[] numArray = new List<float>[3];
             numArray[0] = new List<float>();
@@ -349,7 +349,7 @@ namespace PQA
                 item.Title.Text = "Izero(%)";
                 str = "IZERO.csv";
             }
-           StreamReader sr = new StreamReader(this.mainForm.folderPath + str);
+           StreamReader sr = new StreamReader(this.folderPath + str);
             List<DateTime> list = new List<DateTime>();
             List<float>[] numArray = new List<float>[3];
             numArray[0] = new List<float>();

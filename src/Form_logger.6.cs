@@ -149,7 +149,7 @@ namespace PQA
 
                     // The file name is appended to folderPath as is, so folderPath must end with a
                     // directory separator.
-                    StreamReader sr = new StreamReader(mainForm.folderPath + path);
+                    StreamReader sr = new StreamReader(folderPath + path);
                     List<DateTime> timeList = new List<DateTime>();
                     //0->avg 1->max 2->min
                     List<float>[] valueLists = new List<float>[3]{
@@ -364,7 +364,7 @@ namespace PQA
                         path = "IHarmonic " + observePhase + " " + i.ToString() + "'th.csv";
                     }
 
-                    StreamReader sr = new StreamReader(mainForm.folderPath + path);
+                    StreamReader sr = new StreamReader(folderPath + path);
                     List<DateTime> timeList = new List<DateTime>();
                     //0->avg 1->max 2->min
                     List<float>[] valueLists = new List<float>[3]{

@@ -127,7 +127,7 @@ namespace PQA
                     myAxisY.Title.Text = promptInfo32 + "(%)";
                     fileName = "VInterHarmonic " + channel + " " + (i + 1) + "'th.csv";
 
-                    StreamReader sr = new StreamReader(mainForm.folderPath + fileName);
+                    StreamReader sr = new StreamReader(folderPath + fileName);
                     List<DateTime> time = new List<DateTime>();
                     var amp = new List<float>[3];
                     amp[0] = new List<float>();
@@ -315,7 +315,7 @@ namespace PQA
 
                     fileName = "IInterHarmonic " + channel + " " + (i + 1) + "'th.csv";
 
-                    StreamReader sr = new StreamReader(mainForm.folderPath + fileName);
+                    StreamReader sr = new StreamReader(folderPath + fileName);
                     List<DateTime> time = new List<DateTime>();
                     var amp = new List<float>[3];
                     amp[0] = new List<float>();
@@ -510,7 +510,7 @@ namespace PQA
                 }
             }
 
-            StreamReader sr = new StreamReader(mainForm.folderPath + fileName);
+            StreamReader sr = new StreamReader(folderPath + fileName);
             List<DateTime> time = new List<DateTime>();
             var amp = new List<float>();
             string line;

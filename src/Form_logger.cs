@@ -32,6 +32,8 @@ namespace PQA
         private SuperTabItem selectItem;
         private bool bNewEnergy = false;
         public string folderPath;
+        private string[] aryLineTop;
+        private string csvPath;
         public DataTable mydt = new DataTable("logger_data");
 
 
@@ -267,6 +269,8 @@ namespace PQA
             }
 
             folderPath = form.folderPath;
+            aryLineTop = form.aryLineTop;
+            csvPath = Form_main.OpenFileName;
             mainForm = form;
             startTime = form.startTime;
             endTime = form.endTime;

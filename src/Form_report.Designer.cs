@@ -1,0 +1,9 @@
+namespace PQA
+{
+    partial class Form_report
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}
