@@ -882,7 +882,6 @@ namespace PQA
                 newMDIChild.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
                 // Needed before a Form can be added as a control inside the tab page.
                 newMDIChild.TopLevel = false;
-                newMDIChild.Visible = true;
                 newMDIChild.Dock = System.Windows.Forms.DockStyle.Fill;
 
                 // Add tab
@@ -893,8 +892,15 @@ namespace PQA
                 pageNew.Name = caption;
                 pageNew.Text = caption;
 
-                // Add form to tab
-                pageNew.AttachedControl.Controls.Add(newMDIChild);
+                // Add form to tab. Mono only lets an MDI child into a container whose Parent is the
+                // MDI parent, so the form goes into a host panel on this form, and the host moves
+                // into the tab. The form is shown once it is there, or Mono does not draw it.
+                Panel host = new Panel();
+                host.Dock = System.Windows.Forms.DockStyle.Fill;
+                this.Controls.Add(host);
+                host.Controls.Add(newMDIChild);
+                pageNew.AttachedControl.Controls.Add(host);
+                newMDIChild.Visible = true;
 
                 // Switch to new tab
                 this.superTabControl1.SelectedTab = pageNew;

@@ -1,0 +1,77 @@
+using System;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace PQA.Tests
+{
+    /// <summary>
+    /// Runs test bodies on an STA thread, as the program's Main does, and reads the forms'
+    /// private fields.
+    /// </summary>
+    internal static class Ui
+    {
+        /// <summary>
+        /// Under the test host, Application.StartupPath is the host's folder, not this one: the
+        /// files that ship beside the program are copied there, fresh for every run.
+        /// </summary>
+        static Ui()
+        {
+            string from = AppDomain.CurrentDomain.BaseDirectory;
+            foreach (string name in new[] { "MyConfig.INI" })
+                System.IO.File.Copy(System.IO.Path.Combine(from, name), System.IO.Path.Combine(Application.StartupPath, name), true);
+        }
+
+        public static void Run(Action body)
+        {
+            Exception error = null;
+            Thread thread = new Thread(() =>
+            {
+                try
+                {
+                    body();
+                }
+                catch (Exception e)
+                {
+                    error = e;
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null)
+                throw new Exception("UI thread failed: " + error.Message, error);
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+                if (field != null)
+                    return (T)field.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        public static object Call(object owner, string name, params object[] args)
+        {
+            MethodInfo method = owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            return method.Invoke(owner, args);
+        }
+
+        /// <summary>Lets the message loop run for about ms milliseconds.</summary>
+        public static void Pump(int ms = 200)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+    }
+}
