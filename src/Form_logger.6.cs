@@ -309,9 +309,9 @@ namespace PQA
                 P1 = "L12";
                 P2 = "L23";
                 P3 = "L31";
-                checkBoxX32.Text = P1;
-                checkBoxX31.Text = P2;
-                checkBoxX33.Text = P3;
+                checkBoxX39.Text = P1;
+                checkBoxX38.Text = P2;
+                checkBoxX40.Text = P3;
             }
             else
             {

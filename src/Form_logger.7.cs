@@ -80,7 +80,7 @@ namespace PQA
 
             int uL_n = getParamLen(log_items[20], log_type[0]);
             // When the value count for this item is 3, channels are named line to line (L12, L23,
-            // L31). The file names below then use those names, and checkBoxX32, X31 and X33 are
+            // L31). The file names below then use those names, and checkBoxX46, X45 and X47 are
             // relabelled to match.
             if (uL_n == 3)
             {
@@ -88,9 +88,9 @@ namespace PQA
                 L2 = "L23";
                 L3 = "L31";
 
-                checkBoxX32.Text = L1;
-                checkBoxX31.Text = L2;
-                checkBoxX33.Text = L3;
+                checkBoxX46.Text = L1;
+                checkBoxX45.Text = L2;
+                checkBoxX47.Text = L3;
             }
 
             // Only the first checked box counts. If none is checked, channel stays empty and the
@@ -268,17 +268,17 @@ namespace PQA
             string L3 = "L3";
 
             int iL_n = getParamLen(log_items[21], log_type[0]);
-            // The names switch to line-to-line form when getParamLen returns 3. The same check
-            // boxes are relabelled as on the voltage tab.
+            // The names switch to line-to-line form when getParamLen returns 3, and this tab's
+            // check boxes are relabelled to match.
             if (iL_n == 3)
             {
                 L1 = "L12";
                 L2 = "L23";
                 L3 = "L31";
 
-                checkBoxX32.Text = L1;
-                checkBoxX31.Text = L2;
-                checkBoxX33.Text = L3;
+                checkBoxX53.Text = L1;
+                checkBoxX52.Text = L2;
+                checkBoxX54.Text = L3;
             }
            
             if ((checkBoxX53.Checked))

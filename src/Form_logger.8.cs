@@ -829,7 +829,7 @@ namespace PQA
                 {
                     this.checkBoxX61.Enabled = true;
                 }
-                if (this.strFileName[i].Contains(str) && this.strFileName[i].Contains(" N"))
+                if (this.strFileName[i].Contains(str) && this.strFileName[i].Contains("ALL"))
                 {
                     this.checkBoxX62.Enabled = true;
                 }

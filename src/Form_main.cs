@@ -647,7 +647,7 @@ namespace PQA
                     // Energy groups are one field each. The inner loop writes eID single fields
                     // and moves i along with them. The final --i cancels the outer i++ so the next
                     // group after the run is not skipped.
-                    if (i == firstID)
+                    if (eID > 0 && i == firstID)
                     {
                         for (int j = 0; j < eID; j++)
                         {

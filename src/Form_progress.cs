@@ -64,7 +64,7 @@ namespace PQA
         private void Form_progress_Shown(object sender, EventArgs e)
         {
             if (bFinished)
-                Close();
+                Finish();
         }
 
         public void SetProgressValue(int value)
@@ -87,6 +87,18 @@ namespace PQA
             }
             progressBar1.Value = Math.Max(0, Math.Min(100, value));
             if (bFinished)
+                Finish();
+        }
+
+        /// <summary>
+        /// Ends the dialog. Mono ignores Close on a modal dialog while another thread shows a
+        /// modal dialog of its own, but it honours a DialogResult.
+        /// </summary>
+        private void Finish()
+        {
+            if (Modal)
+                DialogResult = DialogResult.OK;
+            else
                 Close();
         }
     }
