@@ -171,8 +171,10 @@ namespace PQA
                 {
                     string[] fields = line.Split(',');
                     DateTime time;
-                    if (fields.Length != header.Length || !DateTime.TryParse(fields[0], out time))
+                    if (fields.Length < header.Length || !DateTime.TryParse(fields[0], out time))
                         continue;
+                    // Rows end with a comma that the header lacks.
+                    Array.Resize(ref fields, header.Length);
                     if (time >= this.startTime && time <= this.endTime)
                         mydt.Rows.Add(fields);
                 }

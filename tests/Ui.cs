@@ -63,6 +63,28 @@ namespace PQA.Tests
             return method.Invoke(owner, args);
         }
 
+        /// <summary>Clicks the ribbon button held in field name of form, as the user does.</summary>
+        public static void Click(Form form, string name)
+        {
+            DevComponents.DotNetBar.ButtonItem button = Field<DevComponents.DotNetBar.ButtonItem>(form, name);
+            Assert.True(button.Enabled, name + " is disabled");
+            button.RaiseClick();
+        }
+
+        /// <summary>
+        /// Pumps messages until done() holds, failing after timeoutMs.
+        /// </summary>
+        public static void WaitFor(Func<bool> done, int timeoutMs = 20000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(timeoutMs);
+            while (!done())
+            {
+                Assert.True(DateTime.Now < end, "timed out");
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
         /// <summary>Lets the message loop run for about ms milliseconds.</summary>
         public static void Pump(int ms = 200)
         {
