@@ -34,7 +34,7 @@ namespace PQA.Tests
                 }
                 else if (form is Form_chooseDataRange)
                 {
-                    Find<Button>(form, b => b.Text == "OK").PerformClick();
+                    Ui.Field<Button>(form, "buttonOK").PerformClick();
                 }
                 else if (type.Contains("MessageBox"))
                 {
