@@ -955,7 +955,7 @@ namespace PQA
                 this.buttonAnalysis.Enabled = false;
                 this.buttonReport2.Enabled = false;
 
-                // For any other tab type the monitor report button keeps its previous state.
+                // The monitor report is offered on a monitor tab with new data only.
                 if (tsTest.typeName == typeof(Form_monitor))
                 {
                     if (listMonitor[tsTest.index].bNewData == true)
@@ -966,6 +966,10 @@ namespace PQA
                     {
                         this.buttonMonitorReprt.Enabled = false;
                     }
+                }
+                else
+                {
+                    this.buttonMonitorReprt.Enabled = false;
                 }
                 this.buttonLoggerReport.Enabled = false;
 

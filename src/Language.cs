@@ -135,9 +135,15 @@ namespace PQA
             return langDoc;
         }
 
+        /// <summary>
+        /// The text fields of the form's own class and of its base classes in this program.
+        /// </summary>
         private static IEnumerable<FieldInfo> TextFields(Form form)
         {
-            foreach (FieldInfo field in form.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+            List<FieldInfo> fields = new List<FieldInfo>();
+            for (Type type = form.GetType(); type.Assembly == typeof(Language).Assembly; type = type.BaseType)
+                fields.AddRange(type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly));
+            foreach (FieldInfo field in fields)
             {
                 if (field.FieldType == typeof(string))
                 {
