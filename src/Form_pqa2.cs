@@ -438,14 +438,14 @@ namespace PQA
             superGridControl1.PrimaryGrid.Columns.Add(gc);
 
             gc = new GridColumn();
-            gc.Name = "U0/U1";
-            gc.HeaderText = promptInfo13;
+            gc.Name = "U2/U1";
+            gc.HeaderText = promptInfo14;
             gc.ColumnSortMode = ColumnSortMode.None;
             superGridControl1.PrimaryGrid.Columns.Add(gc);
 
             gc = new GridColumn();
-            gc.Name = "U2/U1";
-            gc.HeaderText = promptInfo14;
+            gc.Name = "U0/U1";
+            gc.HeaderText = promptInfo13;
             gc.ColumnSortMode = ColumnSortMode.None;
             superGridControl1.PrimaryGrid.Columns.Add(gc);
 
@@ -892,13 +892,13 @@ namespace PQA
 
             for (int i = 0; i < listEvent.Count; i++)
             {
-                GridRow gr = superGridControl1.PrimaryGrid.NewRow();
-                gr[0].Value = listEvent[i].phase.ToString();
-                gr[1].Value = listEvent[i].type.ToString();
-                gr[2].Value = listEvent[i].isEnd.ToString();
-                gr[3].Value = listEvent[i].level.ToString();
-                gr[4].Value = listEvent[i].startTime;
-                gr[5].Value = listEvent[i].endTime;
+                GridRow gr = superGridControl2.PrimaryGrid.NewRow();
+                gr[0].Value = listEvent[i].type.ToString();
+                gr[1].Value = listEvent[i].phase.ToString();
+                gr[2].Value = listEvent[i].startTime;
+                gr[3].Value = listEvent[i].endTime;
+                gr[4].Value = (DateTime.ParseExact(listEvent[i].endTime, "yyyy/MM/dd HH:mm:ss.fff", null) - DateTime.ParseExact(listEvent[i].startTime, "yyyy/MM/dd HH:mm:ss.fff", null)).TotalSeconds.ToString();
+                gr[5].Value = listEvent[i].level.ToString();
 
                 superGridControl2.PrimaryGrid.Rows.Add(gr);
             }
