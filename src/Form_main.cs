@@ -880,6 +880,8 @@ namespace PQA
 
                 // Style MDI form
                 newMDIChild.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+                // Mono keeps a maximized MDI child at the MDI client's size, against Dock Fill below.
+                newMDIChild.WindowState = System.Windows.Forms.FormWindowState.Normal;
                 // Needed before a Form can be added as a control inside the tab page.
                 newMDIChild.TopLevel = false;
                 newMDIChild.Dock = System.Windows.Forms.DockStyle.Fill;
