@@ -1677,7 +1677,13 @@ namespace PQA
         private void buttonAnalysis_Click(object sender, EventArgs e)
         {
             TabStruct tsX = listTab[indexSelectItem];
-            // Enabled only on logger tabs, so the index points into listLogger.
+            // Enabled on logger tabs and, after opening, on a .pqa2 tab, whose analysis is GOST.
+            if (tsX.typeName == typeof(Form_pqa2))
+            {
+                Form_GOST formGOST = new Form_GOST(listPQA2[tsX.index]);
+                formGOST.ShowDialog();
+                return;
+            }
             Form_paraSet formAnalysis = new Form_paraSet(listLogger[tsX.index]);
             formAnalysis.ShowDialog();
         }
