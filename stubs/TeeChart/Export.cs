@@ -41,14 +41,18 @@ namespace Steema.TeeChart.Export
             set => height = value;
         }
 
-        /// <summary>Draws the chart into a bitmap (no window handle needed) and saves it as BMP.</summary>
+        /// <summary>
+        /// Draws the chart into a bitmap (no window handle needed) and saves it as BMP, through a
+        /// file stream so that the program's backslash paths work under MONO_IOMAP.
+        /// </summary>
         public void Save(string fileName)
         {
             using (var bmp = new System.Drawing.Bitmap(Width, Height))
             {
                 using (Graphics g = Graphics.FromImage(bmp))
                     chart.Render(g, new Rectangle(0, 0, Width, Height));
-                bmp.Save(fileName, ImageFormat.Bmp);
+                using (var file = System.IO.File.Create(fileName))
+                    bmp.Save(file, ImageFormat.Bmp);
             }
         }
     }
