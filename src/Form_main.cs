@@ -880,6 +880,8 @@ namespace PQA
 
                 // Style MDI form
                 newMDIChild.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+                // Mono keeps a maximized MDI child at the MDI client's size, against Dock Fill below.
+                newMDIChild.WindowState = System.Windows.Forms.FormWindowState.Normal;
                 // Needed before a Form can be added as a control inside the tab page.
                 newMDIChild.TopLevel = false;
                 newMDIChild.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1679,7 +1681,13 @@ namespace PQA
         private void buttonAnalysis_Click(object sender, EventArgs e)
         {
             TabStruct tsX = listTab[indexSelectItem];
-            // Enabled only on logger tabs, so the index points into listLogger.
+            // Enabled on logger tabs and, after opening, on a .pqa2 tab, whose analysis is GOST.
+            if (tsX.typeName == typeof(Form_pqa2))
+            {
+                Form_GOST formGOST = new Form_GOST(listPQA2[tsX.index]);
+                formGOST.ShowDialog();
+                return;
+            }
             Form_paraSet formAnalysis = new Form_paraSet(listLogger[tsX.index]);
             formAnalysis.ShowDialog();
         }
