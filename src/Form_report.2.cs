@@ -262,8 +262,10 @@ namespace PQA
                 
             }
             // Setting the index raises comboBoxEx1_SelectedIndexChanged. That loads the checkboxes
-            // from row 0 of bArrayChecked.
-            comboBoxEx1.SelectedIndex = 0;
+            // from row 0 of bArrayChecked. With no harmonic file the list is empty and stays
+            // without a selection.
+            if (comboBoxEx1.Items.Count > 0)
+                comboBoxEx1.SelectedIndex = 0;
             bShow = true;
             #endregion
         }

@@ -413,7 +413,10 @@ namespace PQA
                         //插入图片
                         this.pictureBox1.Image = this.zedGraphControl1.GetImage();
                         strSavePicPath = Form_main.strDir + "\\" + iHBmp.ToString() + ".bmp";
-                        pictureBox1.Image.Save(strSavePicPath);
+                        // Through a stream: under Mono, Image.Save hands a path to GDI+ as it
+                        // is, and the backslash would not lead into strDir.
+                        using (System.IO.FileStream fs = new System.IO.FileStream(strSavePicPath, System.IO.FileMode.Create))
+                            pictureBox1.Image.Save(fs, System.Drawing.Imaging.ImageFormat.Bmp);
                         strFilePath = Form_main.strDir + "\\" + iHBmp.ToString() + ".bmp";
                         wdCollapseEnd = wordDoc.Application.Selection.Range;
                         interShape = wordDoc.Application.ActiveDocument.InlineShapes.AddPicture(strFilePath, ref LinkToFile, ref SaveWithDocument, ref wdCollapseEnd);

@@ -43,13 +43,15 @@ namespace Arction.WinForms.Charting
             RequestRepaint(true);
         }
 
-        /// <summary>Writes a picture of the chart: BMP for a ".bmp" path, otherwise PNG. Needs no window handle.</summary>
+        /// <summary>Writes a picture of the chart: BMP for a ".bmp" path, otherwise PNG. Needs no window handle.
+        /// Written through a file stream, so a path with Windows separators works wherever file streams take it.</summary>
         public void SaveToFile(string path)
         {
             using (Bitmap picture = RenderToBitmap())
+            using (FileStream file = File.Create(path))
             {
                 bool bmp = string.Equals(Path.GetExtension(path), ".bmp", StringComparison.OrdinalIgnoreCase);
-                picture.Save(path, bmp ? ImageFormat.Bmp : ImageFormat.Png);
+                picture.Save(file, bmp ? ImageFormat.Bmp : ImageFormat.Png);
             }
         }
 
