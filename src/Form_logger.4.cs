@@ -148,7 +148,10 @@ namespace PQA
             System.IO.DirectoryInfo folder = new DirectoryInfo(folderPath);
             if (!folder.Exists)
                 return;
-            foreach (var file in folder.GetFileSystemInfos())
+            // Sorted by name as Windows lists them; Mono lists a folder in no set order.
+            FileSystemInfo[] files = folder.GetFileSystemInfos();
+            Array.Sort(files, (a, b) => string.Compare(a.Name, b.Name, StringComparison.OrdinalIgnoreCase));
+            foreach (var file in files)
             {
                 var fileInfo = file as FileInfo;
                 if (fileInfo == null)

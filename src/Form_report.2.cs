@@ -101,6 +101,8 @@ namespace PQA
                 return;
             }
             FileSystemInfo[] fileArray = dir.GetFileSystemInfos();
+            // Sorted by name as Windows lists them; Mono lists a folder in no set order.
+            Array.Sort(fileArray, (a, b) => string.Compare(a.Name, b.Name, StringComparison.OrdinalIgnoreCase));
             bool bFlag = false;
             for (int i = 0; i < fileArray.Length; i++)
             {
