@@ -30,9 +30,9 @@ namespace PQA
         public static bool bEn50160 = false;
 
         /// <summary>
-        /// Each flag is set to true when a file of that kind is found in the folder. DealData and
-        /// DrawBarGraph read them to decide which groups to evaluate and draw. They are static, so
-        /// every instance of this form shares them.
+        /// Each flag is set to true when a file of that kind is found in the folder; DealData
+        /// clears them first. DealData and DrawBarGraph read them to decide which groups to
+        /// evaluate and draw. They are static, so every instance of this form shares them.
         /// </summary>
         public static bool bFREQ = false;
         public static bool bVRMS = false;
@@ -185,6 +185,7 @@ namespace PQA
         private void DealData()
         {
             string fileName = "";
+            bFREQ = bVRMS = bNEG = bFlicker = bTHD = bHarmonic = false;
             List<float> fDataFREQ = new List<float>();
             List<float> fDataVRMS1 = new List<float>();
             List<float> fDataVRMS2 = new List<float>();
@@ -388,30 +389,26 @@ namespace PQA
                 }
             }
 
-            // The Deal methods are called only when bEn50160 is false, so these rows use the
-            // Form_paraSet limits.
-            if (!bEn50160)
+            // Each Deal method takes the built-in or the Form_paraSet limits as bEn50160 says.
+            if (bFREQ)
             {
-                if (bFREQ)
-                {
-                    DealFrequency(fDataFREQ.ToArray());
-                }
-                if (bVRMS)
-                {
-                    DealVolt(fDataVRMS1.ToArray(), fDataVRMS2.ToArray(), fDataVRMS3.ToArray());
-                }
-                if (bNEG)
-                {
-                    DealUnbalance(fDataVNEG.ToArray());
-                }
-                if (bTHD)
-                {
-                    DealTHD(fDataVTHD1.ToArray(), fDataVTHD2.ToArray(), fDataVTHD3.ToArray());
-                }
-                if (bHarmonic)
-                {
-                    DealHarmonic();
-                }
+                DealFrequency(fDataFREQ.ToArray());
+            }
+            if (bVRMS)
+            {
+                DealVolt(fDataVRMS1.ToArray(), fDataVRMS2.ToArray(), fDataVRMS3.ToArray());
+            }
+            if (bNEG)
+            {
+                DealUnbalance(fDataVNEG.ToArray());
+            }
+            if (bTHD)
+            {
+                DealTHD(fDataVTHD1.ToArray(), fDataVTHD2.ToArray(), fDataVTHD3.ToArray());
+            }
+            if (bHarmonic)
+            {
+                DealHarmonic();
             }
 
             int rowCount = superGridControl1.PrimaryGrid.Rows.Count;
@@ -1671,8 +1668,8 @@ namespace PQA
         #region 各相电压谐波处理
         /// <summary>
         /// Checks order slots 1 to 24 (h2 to h25) on each phase against a per-order upper limit.
-        /// Every vH in those slots must have been filled by DealData; an unread slot is null and
-        /// .Count throws. Slot 0 is not evaluated, so fHarmonic95[i].fl[0] stays 0.
+        /// A slot DealData read no file for is null and gets no row. Slot 0 is not evaluated, so
+        /// fHarmonic95[i].fl[0] stays 0.
         /// </summary>
         private void DealHarmonic()
         {
@@ -1690,6 +1687,12 @@ namespace PQA
                 passValue.fHarmonic95[i].fl = new float[25];
                 for (int j = 1; j < 25; j++)
                 {
+                    if (vHarmonic[i][j].vH == null)
+                    {
+                        // Still counted, so the later slots keep their bChoose index.
+                        num++;
+                        continue;
+                    }
                     int Num = vHarmonic[i][j].vH.Count;
                     vHarmonic[i][j].vH.Sort();
 
