@@ -17,8 +17,8 @@ namespace PQA
     {
         /// <summary>
         /// Static flags that choose which checks run and which bars are drawn. The pqa2 constructor
-        /// overwrites most of them. The logger path only ever sets them to true, so a flag set by
-        /// an earlier evaluation remains set.
+        /// overwrites most of them. The logger path clears them all, then sets those whose columns
+        /// it finds.
         /// </summary>
         public static bool bFREQ=false;
         public static bool bVRMS=false;
@@ -423,9 +423,13 @@ namespace PQA
             }
             else
             {
+                bFREQ = bVRMS = bNEG = bZERO = bTHD = bHarmonic = bInterHarmonic = bPst = bPlt = false;
                 int ive_nRowV1THD = 0;
                 int ive_nRowV2THD = 0;
                 int ive_nRowV3THD = 0;
+                int ive_nRowV1Inter = 0;
+                int ive_nRowV2Inter = 0;
+                int ive_nRowV3Inter = 0;
 
                 int nColumn = mydt.Columns.Count;
                 int nRow=mydt.Rows.Count;
@@ -583,38 +587,38 @@ namespace PQA
                     else if (temptitle.Contains("VInterHarmonic L1") && temptitle.Contains("AVG"))
                     {
                         compareRow = fV1InterHarm.GetLength(0);
-                        if (ive_nRowV1THD < compareRow)
+                        if (ive_nRowV1Inter < compareRow)
                         {
                             for (int i = 1; i < nRow; i++)
                             {
-                                fV1InterHarm[ive_nRowV1THD][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
+                                fV1InterHarm[ive_nRowV1Inter][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
                             }
-                            ive_nRowV1THD++;
+                            ive_nRowV1Inter++;
                         }
                         bInterHarmonic = true;
                     }
                     else if (temptitle.Contains("VInterHarmonic L2") && temptitle.Contains("AVG"))
                     {
                         compareRow = fV2InterHarm.GetLength(0);
-                        if (ive_nRowV2THD < compareRow)
+                        if (ive_nRowV2Inter < compareRow)
                         {
                             for (int i = 1; i < nRow; i++)
                             {
-                                fV2InterHarm[ive_nRowV2THD][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
+                                fV2InterHarm[ive_nRowV2Inter][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
                             }
-                            ive_nRowV2THD++;
+                            ive_nRowV2Inter++;
                         }
                     }
                     else if (temptitle.Contains("VInterHarmonic L3") && temptitle.Contains("AVG"))
                     {
                         compareRow = fV3InterHarm.GetLength(0);
-                        if (ive_nRowV3THD < compareRow)
+                        if (ive_nRowV3Inter < compareRow)
                         {
                             for (int i = 1; i < nRow; i++)
                             {
-                                fV3InterHarm[ive_nRowV3THD][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
+                                fV3InterHarm[ive_nRowV3Inter][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
                             }
-                            ive_nRowV3THD++;
+                            ive_nRowV3Inter++;
                         }
                     }
                 
@@ -856,6 +860,19 @@ namespace PQA
                 if (bInterHarmonic)
                     DealInterHarmonic(vInterHarmonic);
             }
+
+            // The Global row is Not OK when any row below it is; interharmonic rows have no
+            // result.
+            bool allOK = true;
+            for (int i = 1; i < superGridControl1.PrimaryGrid.Rows.Count; i++)
+            {
+                if ("Not OK".Equals(superGridControl1.GetCell(superGridControl1.PrimaryGrid, i, 1).Value))
+                    allOK = false;
+            }
+            GridCell globalCell = superGridControl1.GetCell(superGridControl1.PrimaryGrid, 0, 1);
+            globalCell.Value = allOK ? "OK" : "Not OK";
+            globalCell.CellStyles.Default.TextColor = allOK ? Color.Green : Color.Red;
+            globalCell.CellStyles.Default.Font = new Font("Times New Roman", 9, FontStyle.Bold, GraphicsUnit.Point, 134);
         }
 
         /// <summary>
