@@ -30,6 +30,12 @@ namespace PQA
         private static readonly List<string> writtenForms = new List<string>();
 
         /// <summary>
+        /// What CreateFormInfo has written into language.xml this session: while the file's root
+        /// is still open, English is read from here.
+        /// </summary>
+        private static readonly XmlDocument writtenDoc = new XmlDocument();
+
+        /// <summary>
         /// Starts language.xml and leaves its root element open for CreateFormInfo.
         /// </summary>
         public static void CreateXml()
@@ -52,6 +58,10 @@ namespace PQA
             writtenForms.Add(formName);
             xmlWriter.WriteStartElement("Form");
             xmlWriter.WriteAttributeString("name", formName);
+            if (writtenDoc.DocumentElement == null)
+                writtenDoc.AppendChild(writtenDoc.CreateElement("Language"));
+            XmlElement formNode = (XmlElement)writtenDoc.DocumentElement.AppendChild(writtenDoc.CreateElement("Form"));
+            formNode.SetAttribute("name", formName);
             foreach (FieldInfo field in TextFields(form))
             {
                 string text = GetText(form, field);
@@ -61,6 +71,9 @@ namespace PQA
                     xmlWriter.WriteAttributeString("name", field.Name);
                     xmlWriter.WriteString(text);
                     xmlWriter.WriteEndElement();
+                    XmlElement item = (XmlElement)formNode.AppendChild(writtenDoc.CreateElement("Item"));
+                    item.SetAttribute("name", field.Name);
+                    item.InnerText = text;
                 }
             }
             xmlWriter.WriteEndElement();
@@ -121,6 +134,8 @@ namespace PQA
         {
             if (langDoc != null)
                 return langDoc;
+            if (currentLang == "en" && writtenDoc.DocumentElement != null)
+                return writtenDoc;
             string path = currentLang == "en" ? enXmlPath : Application.StartupPath + "\\language_" + currentLang + ".xml";
             try
             {

@@ -195,7 +195,7 @@ namespace DevComponents.DotNetBar
             Items = new SubItemsCollection { ItemAdded = OnItemAdded, ItemRemoved = OnItemRemoved };
             title.Dock = DockStyle.Bottom;
             title.TextAlign = ContentAlignment.MiddleCenter;
-            title.Height = 16;
+            title.Height = 20;
             buttonPanel.Dock = DockStyle.Fill;
             buttonPanel.WrapContents = false;
             buttonPanel.Padding = new Padding(1);
