@@ -1655,12 +1655,24 @@ namespace PQA
             // "zh" opens the Chinese manual. Every other language opens the English one.
             if (fileName == "zh")
             {
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\Manual\\User Manual_zh.chm");
+                OpenManual(Application.StartupPath + "\\Manual\\User Manual_zh.chm");
             }
             else
             {
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\Manual\\User Manual_en.chm");
+                OpenManual(Application.StartupPath + "\\Manual\\User Manual_en.chm");
             }
+        }
+
+        /// <summary>
+        /// Under Mono, Process.Start finds no program for a document: there the file goes to
+        /// xdg-open, its path's backslashes turned into slashes.
+        /// </summary>
+        private static void OpenManual(string path)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                System.Diagnostics.Process.Start("xdg-open", "\"" + path.Replace('\\', '/') + "\"");
+            else
+                System.Diagnostics.Process.Start(path);
         }
         #endregion
 
