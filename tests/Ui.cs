@@ -21,7 +21,7 @@ namespace PQA.Tests
         static Ui()
         {
             string from = AppDomain.CurrentDomain.BaseDirectory;
-            foreach (string name in new[] { "MyConfig.INI" })
+            foreach (string name in new[] { "MyConfig.INI", "language_zh.xml" })
                 System.IO.File.Copy(System.IO.Path.Combine(from, name), System.IO.Path.Combine(Application.StartupPath, name), true);
         }
 
