@@ -26,14 +26,14 @@ namespace PQA.Tests
                 {
                     foreach (Form form in new List<Form>(ToList(Application.OpenForms)))
                     {
-                        if (form is Form_paraSet && form.Visible && !pressed)
+                        if (form is Form_paraSet && Ui.Ready(form) && !pressed)
                         {
                             pressed = true;
                             choose((Form_paraSet)form);
                             // Clicked from the message loop, so this timer ticks on in the result's.
                             form.BeginInvoke(new Action(Ui.Field<Button>(form, "buttonAnalysis").PerformClick));
                         }
-                        else if ((form is Form_EN50160 || form is Form_GOST) && form.Visible)
+                        else if ((form is Form_EN50160 || form is Form_GOST) && Ui.Ready(form))
                         {
                             result = form;
                             form.DialogResult = DialogResult.Cancel;

@@ -40,7 +40,7 @@ namespace PQA.Tests
             {
                 T found = null;
                 foreach (Form form in Application.OpenForms)
-                    if (form is T && form.Visible)
+                    if (form is T && Ui.Ready(form))
                         found = (T)form;
                 if (found == null)
                     return;

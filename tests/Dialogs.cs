@@ -32,7 +32,7 @@ namespace PQA.Tests
                     Find<Button>(form, b => b.Text.Contains("Open") || b.Text.Contains("Save")).PerformClick();
                     FileName = null;
                 }
-                else if (form is Form_chooseDataRange)
+                else if (form is Form_chooseDataRange && Ui.Ready(form))
                 {
                     Ui.Field<Button>(form, "buttonOK").PerformClick();
                 }

@@ -26,7 +26,7 @@ namespace PQA.Tests
                 timer.Tick += (s, e) =>
                 {
                     Form_report report = Application.OpenForms.OfType<Form_report>().FirstOrDefault();
-                    if (report == null || !report.Visible)
+                    if (report == null || !Ui.Ready(report))
                         return;
                     timer.Stop();
                     ButtonX next = Ui.Field<ButtonX>(report, "buttonNext");

@@ -18,7 +18,7 @@ namespace PQA.Tests
                 timer.Tick += (s, e) =>
                 {
                     foreach (Form form in Application.OpenForms)
-                        if (form is T dialog && dialog.Visible)
+                        if (form is T dialog && Ui.Ready(dialog))
                         {
                             timer.Stop();
                             answer(dialog);

@@ -23,6 +23,20 @@ namespace PQA.Tests
             string from = AppDomain.CurrentDomain.BaseDirectory;
             foreach (string name in new[] { "MyConfig.INI", "logo.jpg", "language_zh.xml" })
                 System.IO.File.Copy(System.IO.Path.Combine(from, name), System.IO.Path.Combine(Application.StartupPath, name), true);
+            // The program has one main window a run, the tests many: every run begins as a first
+            // start, which writes language.xml when its window closes, and goes on as a later start.
+            System.IO.File.Delete(System.IO.Path.Combine(Application.StartupPath, "language.xml"));
+            Thread first = new Thread(() =>
+            {
+                Form_main main = new Form_main();
+                main.Shown += (s, e) => main.BeginInvoke(new Action(main.Close));
+                Application.Run(main);
+            });
+            first.SetApartmentState(ApartmentState.STA);
+            first.Start();
+            first.Join();
+            Language.bExistEnXml = true;
+            Language.xmlWriter = null;
         }
 
         public static void Run(Action body)
@@ -40,8 +54,10 @@ namespace PQA.Tests
                 }
             });
             thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
             thread.Start();
-            thread.Join();
+            if (!thread.Join(TimeSpan.FromMinutes(2)))
+                throw new TimeoutException("The UI thread still runs after 2 minutes.");
             if (error != null)
                 throw new Exception("UI thread failed: " + error.Message, error);
         }
@@ -61,6 +77,19 @@ namespace PQA.Tests
         {
             MethodInfo method = owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
             return method.Invoke(owner, args);
+        }
+
+        private static readonly System.Collections.Generic.HashSet<Form> seen = new System.Collections.Generic.HashSet<Form>();
+
+        /// <summary>
+        /// Mono shows a dialog before its Load has run: a dialog counts as ready from the second
+        /// look (a timer tick later) that finds it shown.
+        /// </summary>
+        public static bool Ready(Form form)
+        {
+            if (!form.Visible)
+                return false;
+            return !seen.Add(form);
         }
 
         /// <summary>Clicks the ribbon button held in field name of form, as the user does.</summary>
