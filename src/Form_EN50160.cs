@@ -95,7 +95,7 @@ namespace PQA
         /// Built-in harmonic limits in percent, 24 entries. DealHarmonic reads fValue[j - 1] for
         /// slot j, labelled h(j+1). So fValue[0] is the h2 limit and fValue[23] is the h25 limit.
         /// </summary>
-        private float[] fValue = new float[] { 2,5,1,6,0.5f,5,0.5f,1.5f,0.5f,3.5f,0.5f,3,0.5f,0.5f,0.5f,
+        public static float[] fValue = new float[] { 2,5,1,6,0.5f,5,0.5f,1.5f,0.5f,3.5f,0.5f,3,0.5f,0.5f,0.5f,
                 2,0.5f,1.5f,0.5f,0.5f,0.5f,1.5f,0.5f,1.5f};
 
         Form_logger formLogger = null;

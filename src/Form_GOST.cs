@@ -177,7 +177,7 @@ namespace PQA
         /// Per-order limits in percent for the 95% harmonic check. Index j applies to harmonic
         /// order j + 2, so the first entry is the h2 limit and the last is the h40 limit.
         /// </summary>
-        float[] fValue1 = new float[39] { 2.0f, 5.0f, 1.0f, 6.0f, 0.5f, 5.0f, 0.5f, 1.5f, 0.5f, 3.5f, 
+        public static float[] fValue1 = new float[39] { 2.0f, 5.0f, 1.0f, 6.0f, 0.5f, 5.0f, 0.5f, 1.5f, 0.5f, 3.5f, 
                                         0.2f, 3.0f, 0.2f, 0.3f, 0.2f, 2.0f, 0.2f, 1.5f, 0.2f, 0.2f, 0.2f, 
                                         1.5f, 0.2f, 1.5f, 0.2f, 0.2f, 0.2f, 1.5f, 0.2f, 1.5f, 0.2f, 0.2f, 
                                         0.2f, 1.5f, 0.2f, 1.5f, 0.2f, 0.2f, 0.2f };
@@ -185,7 +185,7 @@ namespace PQA
         /// Per-order limits for the 100% harmonic check. Each is 1.5 times the entry at the same
         /// index in fValue1: 2.0 becomes 3.0, 5.0 becomes 7.5 and 0.2 becomes 0.3.
         /// </summary>
-        float[] fValue2 = new float[39] { 3.0f, 7.5f, 1.5f, 9.0f, 0.75f, 7.5f, 0.75f, 2.25f, 0.75f, 5.25f,
+        public static float[] fValue2 = new float[39] { 3.0f, 7.5f, 1.5f, 9.0f, 0.75f, 7.5f, 0.75f, 2.25f, 0.75f, 5.25f,
                                             0.3f, 4.5f, 0.3f, 0.45f, 0.3f, 3.0f, 0.3f, 2.25f, 0.3f, 0.3f, 0.3f,  
                                             2.25f, 0.3f, 2.25f, 0.3f, 0.3f, 0.3f, 2.25f, 0.3f, 2.25f, 0.3f, 0.3f,   
                                             0.3f, 2.25f, 0.3f, 2.25f, 0.3f, 0.3f, 0.3f };
