@@ -19,7 +19,7 @@ namespace PQA.Tests
         /// payload length and the payload, little-endian. Setup text, then per second a FREQ, a VRMS
         /// (230 + i on L1, 231, 232) and an unbalance record (Uneg 1.5, Uzero 0.25), then two events.
         /// </summary>
-        private static string Write(string name, int rows)
+        internal static string Write(string name, int rows)
         {
             List<KeyValuePair<uint, byte[]>> records = new List<KeyValuePair<uint, byte[]>>();
             records.Add(new KeyValuePair<uint, byte[]>(0xA1000010, Encoding.ASCII.GetBytes("Freq 50Hz\nVolt 220V")));
@@ -66,7 +66,7 @@ namespace PQA.Tests
         }
 
         /// <summary>Starts the main window and opens file through File > Open file.</summary>
-        private static Form_main Open(string file)
+        internal static Form_main Open(string file)
         {
             Form_main main = new Form_main();
             main.Show();
