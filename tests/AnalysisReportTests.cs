@@ -23,7 +23,7 @@ namespace PQA.Tests
         private static List<string> Report(Action open, out Size picture)
         {
             // A folder of its own: Mono's file dialog can hang when the folder it shows holds pictures.
-            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "PQA.Tests.reports")).FullName;
+            string folder = Ui.Dir;
             string docx = Path.Combine(folder, "report_" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".docx");
             bool filled = false;
             Timer timer = new Timer { Interval = 100 };

@@ -31,7 +31,7 @@ namespace PQA.Tests
         public static string Write(string name, int rows, bool energy = true, Func<int, int, double> value = null)
         {
             value = value ?? Value;
-            string path = Path.Combine(Path.GetTempPath(), name + "_" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".csv");
+            string path = Path.Combine(Ui.Dir, name + "_" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".csv");
             StringBuilder sb = new StringBuilder("Time");
             foreach (string group in Groups)
                 sb.Append("," + group + " AVG," + group + " MAX," + group + " MIN");

@@ -19,7 +19,7 @@ namespace PQA.Tests
         /// </summary>
         private static W.Body Report(Form_main main, Action<Form_report> onPage0, Action<Form_report> onPage1)
         {
-            string docx = Path.Combine(Path.GetTempPath(), "report_" + Guid.NewGuid().ToString("N") + ".docx");
+            string docx = Path.Combine(Ui.Dir, "report_" + Guid.NewGuid().ToString("N") + ".docx");
             using (Dialogs dialogs = new Dialogs { FileName = docx })
             using (Timer timer = new Timer { Interval = 100 })
             {
@@ -99,7 +99,7 @@ namespace PQA.Tests
         {
             Ui.Run(() =>
             {
-                string csv = Path.Combine(Path.GetTempPath(), "noharm_" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".csv");
+                string csv = Path.Combine(Ui.Dir, "noharm_" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".csv");
                 File.WriteAllText(csv, "Time,FREQ AVG,FREQ MAX,FREQ MIN\n2024/01/15 10:00:00,50,50.1,49.9,\n2024/01/15 10:00:01,50.02,50.1,49.9,\n");
                 Form_main main = LoggerTests.OpenLogger(csv);
                 W.Body body = Report(main, report => { }, report => { });

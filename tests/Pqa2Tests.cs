@@ -39,7 +39,7 @@ namespace PQA.Tests
                 records.Add(new KeyValuePair<uint, byte[]>(0xA1010080, e.ToArray()));
             }
 
-            string path = Path.Combine(Path.GetTempPath(), name + "_" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".pqa2");
+            string path = Path.Combine(Ui.Dir, name + "_" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".pqa2");
             using (BinaryWriter file = new BinaryWriter(File.Create(path)))
             {
                 file.Write(new byte[24]);

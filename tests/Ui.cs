@@ -14,29 +14,41 @@ namespace PQA.Tests
     /// </summary>
     internal static class Ui
     {
+        /// <summary>The folder of the files the tests write.</summary>
+        public static readonly string Dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "PQA.Tests");
+
         /// <summary>
         /// Under the test host, Application.StartupPath is the host's folder, not this one: the
         /// files that ship beside the program are copied there, fresh for every run.
         /// </summary>
         static Ui()
         {
+            // Mono's file dialog can hang on a folder full of pictures, so the tests keep their
+            // files in a folder of their own, emptied for every run.
+            if (System.IO.Directory.Exists(Dir))
+                System.IO.Directory.Delete(Dir, true);
+            System.IO.Directory.CreateDirectory(Dir);
             string from = AppDomain.CurrentDomain.BaseDirectory;
             foreach (string name in new[] { "MyConfig.INI", "logo.jpg", "language_zh.xml" })
                 System.IO.File.Copy(System.IO.Path.Combine(from, name), System.IO.Path.Combine(Application.StartupPath, name), true);
-            // The program has one main window a run, the tests many: every run begins as a first
-            // start, which writes language.xml when its window closes, and goes on as a later start.
-            System.IO.File.Delete(System.IO.Path.Combine(Application.StartupPath, "language.xml"));
-            Thread first = new Thread(() =>
+            // The program has one main window a run, the tests many: on a machine without
+            // language.xml the run begins with a first start, which writes it when its window
+            // closes, and goes on as a later start does.
+            if (!System.IO.File.Exists(System.IO.Path.Combine(Application.StartupPath, "language.xml")))
             {
-                Form_main main = new Form_main();
-                main.Shown += (s, e) => main.BeginInvoke(new Action(main.Close));
-                Application.Run(main);
-            });
-            first.SetApartmentState(ApartmentState.STA);
-            first.Start();
-            first.Join();
-            Language.bExistEnXml = true;
-            Language.xmlWriter = null;
+                Thread first = new Thread(() =>
+                {
+                    Form_main main = new Form_main();
+                    main.Shown += (s, e) => main.BeginInvoke(new Action(main.Close));
+                    Application.Run(main);
+                });
+                first.SetApartmentState(ApartmentState.STA);
+                first.Start();
+                first.Join();
+                Language.bExistEnXml = true;
+                Language.xmlWriter = null;
+                ((System.Xml.XmlDocument)typeof(Language).GetField("writtenDoc", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).RemoveAll();
+            }
         }
 
         public static void Run(Action body)
@@ -87,7 +99,7 @@ namespace PQA.Tests
         /// </summary>
         public static bool Ready(Form form)
         {
-            if (!form.Visible)
+            if (!form.Visible || form.IsDisposed)
                 return false;
             return !seen.Add(form);
         }

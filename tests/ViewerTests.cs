@@ -56,7 +56,7 @@ namespace PQA.Tests
 
         internal static string TempFile(string extension)
         {
-            return Path.Combine(Path.GetTempPath(), "viewer_" + Guid.NewGuid().ToString("N").Substring(0, 8) + extension);
+            return Path.Combine(Ui.Dir, "viewer_" + Guid.NewGuid().ToString("N").Substring(0, 8) + extension);
         }
 
         /// <summary>Opens each file through File > Open file in one main window.</summary>
