@@ -79,11 +79,12 @@ namespace PQA
             axisY.LabelsFont = new Font(new FontFamily("Arial"), 9.5f, FontStyle.Regular);
             axisY.Minimum = 0.0;
             axisY.Maximum = 1.0;
-            axisY.Title.Text = item + this.GetParamUnit(item);
+            string name = item + this.GetParamUnit(item);
+            axisY.Title.Text = name;
             chart.ViewXY.YAxes.Add(axisY);
             chart.Title.Text = channel;
 
-            string path = this.folderPath + item + this.GetParamUnit(item) + " " + channel + ".csv";
+            string path = this.folderPath + name + " " + channel + ".csv";
             List<DateTime> list = new List<DateTime>();
             List<float>[] numArray = new List<float>[] { new List<float>(), new List<float>(), new List<float>() };
             if (File.Exists(path))
