@@ -26,7 +26,9 @@ namespace PQA.Tests
             foreach (Form form in new List<Form>(ToList(Application.OpenForms)))
             {
                 string type = form.GetType().Name;
-                if (type == "DialogForm" && FileName != null)
+                // Mono's file dialog makes thumbnails of its folder's pictures when it opens:
+                // clicking before it is ready deadlocks it.
+                if (type == "DialogForm" && FileName != null && Ui.Ready(form))
                 {
                     Find<ComboBox>(form, c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = FileName;
                     Find<Button>(form, b => b.Text.Contains("Open") || b.Text.Contains("Save")).PerformClick();
