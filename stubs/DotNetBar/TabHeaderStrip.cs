@@ -31,7 +31,7 @@ namespace DevComponents.DotNetBar
                 | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
             SetStyle(ControlStyles.Selectable, false);
             Dock = DockStyle.Top;
-            UpdateHeight();
+            ArrangeHeaders();
         }
 
         /// <summary>A header was clicked (outside its close button); the argument is its key.</summary>
@@ -50,7 +50,7 @@ namespace DevComponents.DotNetBar
         public Font SelectedFont
         {
             get => selectedFont;
-            set { selectedFont = value; UpdateHeight(); Invalidate(); }
+            set { selectedFont = value; ArrangeHeaders(); Invalidate(); }
         }
 
         public void Clear() => headers.Clear();
@@ -61,31 +61,34 @@ namespace DevComponents.DotNetBar
         protected override void OnFontChanged(EventArgs e)
         {
             base.OnFontChanged(e);
-            UpdateHeight();
-        }
-
-        private void UpdateHeight()
-        {
-            int fontHeight = Math.Max(Font.Height, selectedFont?.Height ?? 0);
-            Height = fontHeight + 12;
+            ArrangeHeaders();
         }
 
         private Font FontOf(Header h) => h.Selected && selectedFont != null ? selectedFont : Font;
 
+        /// <summary>Lays the headers out in rows: one that does not fit goes on to a new row, so that
+        /// every header can be clicked. The strip is as high as its rows.</summary>
         private void ArrangeHeaders()
         {
-            int x = 2;
+            int rowHeight = Math.Max(Font.Height, selectedFont?.Height ?? 0) + 9;
+            int x = 2, y = 3;
             foreach (Header h in headers)
             {
                 int width = TextRenderer.MeasureText(h.Text, FontOf(h)).Width + 2 * TextPadding;
                 if (showCloseButtons)
                     width += CloseSize + 4;
-                h.Bounds = new Rectangle(x, 3, width, Height - 3);
+                if (x > 2 && x + width > Width)
+                {
+                    x = 2;
+                    y += rowHeight;
+                }
+                h.Bounds = new Rectangle(x, y, width, rowHeight);
                 h.CloseBounds = showCloseButtons
                     ? new Rectangle(h.Bounds.Right - CloseSize - 6, h.Bounds.Top + (h.Bounds.Height - CloseSize) / 2, CloseSize, CloseSize)
                     : Rectangle.Empty;
                 x += width + 2;
             }
+            Height = y + rowHeight;
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -104,7 +107,7 @@ namespace DevComponents.DotNetBar
                     g.DrawLine(line, r.Left, r.Bottom, r.Left, r.Top);
                     g.DrawLine(line, r.Left, r.Top, r.Right, r.Top);
                     g.DrawLine(line, r.Right, r.Top, r.Right, r.Bottom);
-                    if (h.Selected)
+                    if (h.Selected && r.Bottom == Height)
                         using (var erase = new Pen(SystemColors.Window))
                             g.DrawLine(erase, r.Left + 1, Height - 1, r.Right - 1, Height - 1);
 

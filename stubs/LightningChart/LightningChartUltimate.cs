@@ -55,7 +55,7 @@ namespace Arction.WinForms.Charting
             }
         }
 
-        /// <summary>Shows the WinForms print preview dialog with a picture of the chart fitted to the page.</summary>
+        /// <summary>Shows the WinForms print preview dialog with a picture of the chart fitted to the page; its print button prints it.</summary>
         public void PrintPreview()
         {
             using (Bitmap picture = RenderToBitmap())
@@ -68,6 +68,16 @@ namespace Arction.WinForms.Charting
                     float scale = Math.Min((float)page.Width / picture.Width, (float)page.Height / picture.Height);
                     e.Graphics.DrawImage(picture, page.Left, page.Top, picture.Width * scale, picture.Height * scale);
                 };
+                // Mono's dialog has a ToolBar whose print button (Tag 0) only writes "do print here":
+                // that button prints the previewed page here, to the printer, not to the preview.
+                foreach (Control control in dialog.Controls)
+                    if (control is ToolBar bar)
+                        bar.ButtonClick += (sender, e) =>
+                        {
+                            if (!Equals(e.Button.Tag, 0)) return;
+                            document.PrintController = new StandardPrintController();
+                            document.Print();
+                        };
                 dialog.ShowDialog(FindForm());
             }
         }

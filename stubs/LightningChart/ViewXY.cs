@@ -99,7 +99,7 @@ namespace Arction.WinForms.Charting.Views.ViewXY
         public AxisLayoutOptions AxisLayout { get; } = new AxisLayoutOptions();
         public ZoomPanOptions ZoomPanOptions { get; } = new ZoomPanOptions();
 
-        /// <summary>Sets every axis' Minimum and Maximum to the range of the data drawn over it.</summary>
+        /// <summary>Sets every axis' Minimum and Maximum to the range of the data drawn over it, Y axes with room to spare.</summary>
         public void ZoomToFit()
         {
             SampleDataSeries[] series = SampleDataSeries.ToArray();
@@ -123,7 +123,9 @@ namespace Arction.WinForms.Charting.Views.ViewXY
                         low = Math.Min(low, l);
                         high = Math.Max(high, h);
                     }
-                if (low <= high) axis.SetRange(low, high);
+                // A twentieth of the span to spare on each side, so that curves at the extremes show.
+                double spare = (high - low) / 20;
+                if (low <= high) axis.SetRange(low - spare, high + spare);
             }
             Chart.RequestRepaint(false);
         }
