@@ -110,6 +110,7 @@ namespace PQA
         private void buttonConnect_Click(object sender, EventArgs e)
         {
             string address = textBoxIP.Text.Trim();
+            labelInfo.Text = "";
             IPAddress ip;
             int port;
             if (address == "")

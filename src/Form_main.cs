@@ -151,9 +151,9 @@ namespace PQA
                         char[] separator = { '.' };
                         string[] str = fileDialog.FileName.Split(separator);
                         string stringPoint = System.IO.Path.GetExtension(fileDialog.FileName);
-                        // Everything up to and including the last backslash. For "C:\data\rec.pqa"
-                        // this gives "C:\data\".
-                        string folderpath = fileDialog.FileName.Substring(0, fileDialog.FileName.LastIndexOf("\\")+1);  //获取文件夹路径
+                        // The folder with its separator at the end. For "C:\data\rec.pqa" this gives
+                        // "C:\data\".
+                        string folderpath = System.IO.Path.GetDirectoryName(fileDialog.FileName) + System.IO.Path.DirectorySeparatorChar;  //获取文件夹路径
                         // The INI file is only rewritten when the folder changes.
                         if (originalFilePath != folderpath)
                         {

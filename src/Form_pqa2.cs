@@ -1052,17 +1052,17 @@ namespace PQA
                 tChart.Axes.Left.Maximum = val[val.Length - 1] + (val[val.Length - 1] - val[0]) * 20;
                 tChart.Axes.Left.Minimum = val[0] - (val[val.Length - 1] - val[0]) * 20;
             }
-            else if ((val[val.Length - 1] - val[val.Length / 2]) > 1 && (val[val.Length - 1] - val[val.Length / 2]) < 10)
+            else if ((val[val.Length - 1] - val[val.Length / 2]) >= 1 && (val[val.Length - 1] - val[val.Length / 2]) < 10)
             {
                 tChart.Axes.Left.Maximum = val[val.Length - 1] + (val[val.Length - 1] - val[0]) * 9;
                 tChart.Axes.Left.Minimum = val[0] - (val[val.Length - 1] - val[0]) * 9;
             }
-            else if ((val[val.Length - 1] - val[val.Length / 2]) > 10 && (val[val.Length - 1] - val[val.Length / 2]) < 100)
+            else if ((val[val.Length - 1] - val[val.Length / 2]) >= 10 && (val[val.Length - 1] - val[val.Length / 2]) < 100)
             {
                 tChart.Axes.Left.Maximum = val[val.Length - 1] + (val[val.Length - 1] - val[0]) * 4;
                 tChart.Axes.Left.Minimum = val[0] - (val[val.Length - 1] - val[0]) * 4;
             }
-            else if ((val[val.Length - 1] - val[val.Length / 2]) > 100)
+            else if ((val[val.Length - 1] - val[val.Length / 2]) >= 100)
             {
                 tChart.Axes.Left.Maximum = val[val.Length - 1] + (val[val.Length - 1] - val[0]) * 1;
                 tChart.Axes.Left.Minimum = val[0] - (val[val.Length - 1] - val[0]) * 1;

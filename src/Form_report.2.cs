@@ -361,9 +361,9 @@ namespace PQA
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     strSaveFileName = saveFileDialog1.FileName;
-                    // curPath keeps the trailing backslash. The INI is written only when the
+                    // curPath keeps the trailing separator. The INI is written only when the
                     // folder differs from the stored one.
-                    string curPath = saveFileDialog1.FileName.Substring(0, strSaveFileName.LastIndexOf("\\") + 1);
+                    string curPath = Path.GetDirectoryName(strSaveFileName) + Path.DirectorySeparatorChar;
                     if (defaultPath != curPath)
                     {
                         ftpIni.WriteString("DirectoryPath", "SaveFilePath", curPath);
@@ -515,6 +515,8 @@ namespace PQA
         private void buttonX1_Click(object sender, EventArgs e)
         {
             int comboIndex = comboBoxEx1.SelectedIndex;
+            if (comboIndex < 0)
+                return;
             int checkCcount = 0;
             for (int i = 0; i < 10; i++)
             {
@@ -547,6 +549,8 @@ namespace PQA
         private void buttonX2_Click(object sender, EventArgs e)
         {
             int comboIndex = comboBoxEx1.SelectedIndex;
+            if (comboIndex < 0)
+                return;
             int checkCcount = 0;
             for (int i = 10; i < 20; i++)
             {
@@ -579,6 +583,8 @@ namespace PQA
         private void buttonX3_Click(object sender, EventArgs e)
         {
             int comboIndex = comboBoxEx1.SelectedIndex;
+            if (comboIndex < 0)
+                return;
             int checkCcount = 0;
             for (int i = 20; i < 30; i++)
             {
@@ -611,6 +617,8 @@ namespace PQA
         private void buttonX4_Click(object sender, EventArgs e)
         {
             int comboIndex = comboBoxEx1.SelectedIndex;
+            if (comboIndex < 0)
+                return;
             int checkCcount = 0;
             for (int i = 30; i < 40; i++)
             {
@@ -643,6 +651,8 @@ namespace PQA
         private void buttonX5_Click(object sender, EventArgs e)
         {
             int comboIndex = comboBoxEx1.SelectedIndex;
+            if (comboIndex < 0)
+                return;
             int checkCcount = 0;
             for (int i = 40; i < 50; i++)
             {

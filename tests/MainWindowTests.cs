@@ -34,5 +34,21 @@ namespace PQA.Tests
                 }
             });
         }
+
+        [Fact]
+        public void OpenFileRemembersItsFolder()
+        {
+            Ui.Run(() =>
+            {
+                Form_main main = new Form_main();
+                main.Show();
+                Ui.Pump();
+                IniFiles folders = new IniFiles(Form_main.strDir + "\\MyConfig.INI");
+                folders.WriteString("DirectoryPath", "OpenFilePath", "");
+                ViewerTests.Open(main, ViewerTests.WritePqa(data_struct.DATA_TYPE.DATA_TYPE_SETUP));
+                Assert.Equal(Ui.Dir + Path.DirectorySeparatorChar, folders.ReadString("DirectoryPath", "OpenFilePath", ""));
+                main.Close();
+            });
+        }
     }
 }

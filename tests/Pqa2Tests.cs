@@ -16,16 +16,17 @@ namespace PQA.Tests
         /// <summary>
         /// Writes the smallest .pqa2 that Form_pqa2 parses: 24 bytes of file header, then a chain of
         /// records, each UInt32 next-record offset (0xFFFFFFFF ends the chain), UInt32 type, UInt32
-        /// payload length and the payload, little-endian. Setup text, then per second a FREQ, a VRMS
-        /// (230 + i on L1, 231, 232) and an unbalance record (Uneg 1.5, Uzero 0.25), then two events.
+        /// payload length and the payload, little-endian. Setup text, then per second a FREQ
+        /// (50 + freqStep * (i - 1)), a VRMS (230 + i on L1, 231, 232) and an unbalance record
+        /// (Uneg 1.5, Uzero 0.25), then two events.
         /// </summary>
-        internal static string Write(string name, int rows)
+        internal static string Write(string name, int rows, float freqStep = 0)
         {
             List<KeyValuePair<uint, byte[]>> records = new List<KeyValuePair<uint, byte[]>>();
             records.Add(new KeyValuePair<uint, byte[]>(0xA1000010, Encoding.ASCII.GetBytes("Freq 50Hz\nVolt 220V")));
             for (int i = 0; i < rows; i++)
             {
-                records.Add(Values(0xA1010000, T0 + i, 50f));
+                records.Add(Values(0xA1010000, T0 + i, 50f + freqStep * (i - 1)));
                 records.Add(Values(0xA1010001, T0 + i, 230f + i, 231f, 232f));
                 records.Add(Values(0xA1010004, T0 + i, 1.5f, 0.25f));
             }
@@ -115,6 +116,20 @@ namespace PQA.Tests
                 TChart unbalance = Ui.Field<TChart>(pqa2, "tChart5");
                 Assert.Equal(20, unbalance.Series.Items[0].Y.Count);
                 Assert.Equal(1.5, unbalance.Series.Items[0].Y[3]);
+                main.Close();
+            });
+        }
+
+        [Fact]
+        public void TrendAxisHoldsASpreadOfExactlyOne()
+        {
+            Ui.Run(() =>
+            {
+                // FREQ 49, 50, 51: max minus upper median is 1, so the axis gets nine spans of room.
+                Form_main main = Open(Write("trend", 3, 1));
+                var left = Ui.Field<TChart>(Ui.Field<List<Form_pqa2>>(main, "listPQA2")[0], "tChart2").Axes.Left;
+                Assert.Equal(31, left.Minimum, 3);
+                Assert.Equal(69, left.Maximum, 3);
                 main.Close();
             });
         }
