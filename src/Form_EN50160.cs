@@ -1773,6 +1773,7 @@ namespace PQA
         {
             // Modal. The report form gets the same logger form this analysis was built from.
             Form_EN50160Report form = new Form_EN50160Report(formLogger);
+            form.TakeVerdicts(superGridControl1.PrimaryGrid);
             form.ShowDialog();
         }
 

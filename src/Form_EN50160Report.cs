@@ -5,8 +5,9 @@ namespace PQA
     /// <summary>
     /// The EN50160 report: the pass values of the logger's analysis (Form_EN50160.passValue with
     /// its presence flags and limits), or the pass values a monitor file carries, judged against
-    /// the built-in EN50160 limits. Rows, verdicts and limit texts follow Form_EN50160's grid;
-    /// frequency and voltage rows show the pass percentage, the other rows the 95% value.
+    /// the built-in EN50160 limits. Rows, verdicts and limit texts follow Form_EN50160's grid, and
+    /// an analysis hands its grid's verdicts on (TakeVerdicts); frequency and voltage rows show the
+    /// pass percentage, the other rows the 95% value.
     /// </summary>
     public class Form_EN50160Report : Form_analysisReport
     {
@@ -63,9 +64,9 @@ namespace PQA
             return bEn50160 ? builtIn : Form_paraSet.fPercent[index];
         }
 
-        private static string[] Row(string name, bool bOK, string limit, float value)
+        private string[] Row(string name, bool bOK, string limit, float value)
         {
-            return new string[] { name, bOK ? "OK" : "Not OK", limit, value.ToString("F2") };
+            return new string[] { name, Verdict(name, bOK), limit, value.ToString("F2") };
         }
 
         protected override List<string[]> ResultRows()
@@ -129,14 +130,6 @@ namespace PQA
                     }
                 }
             }
-            bool allOK = true;
-            for (int i = 1; i < rows.Count; i++)
-            {
-                if (rows[i][1] == "Not OK")
-                    allOK = false;
-            }
-            // The overall verdict comes first, as in the grid.
-            rows.Insert(1, new string[] { "Global", allOK ? "OK" : "Not OK", "", "" });
             return rows;
         }
     }

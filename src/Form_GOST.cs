@@ -289,11 +289,13 @@ namespace PQA
             if (bPqa2Data)
             {
                 Form_GOSTReport form2 = new Form_GOSTReport(formPqa2);
+                form2.TakeVerdicts(superGridControl1.PrimaryGrid);
                 form2.ShowDialog();
             }
             else
             {
                 Form_GOSTReport form = new Form_GOSTReport(formLogger);
+                form.TakeVerdicts(superGridControl1.PrimaryGrid);
                 form.ShowDialog();
             }
             

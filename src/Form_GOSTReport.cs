@@ -5,8 +5,8 @@ namespace PQA
 {
     /// <summary>
     /// The GOST report: Form_GOST's passValue and noPassValue with its presence flags, and the
-    /// chart picture its btnCreateReport_Click saves as 1.bmp. Rows, verdicts, limit texts and
-    /// number format follow Form_GOST's grid; the value is the pass percentage for frequency and
+    /// chart picture its btnCreateReport_Click saves as 1.bmp. Rows, verdicts (handed on by
+    /// TakeVerdicts), limit texts and number format follow Form_GOST's grid; the value is the pass percentage for frequency and
     /// voltage, the 95% value for 95% rows and the maximum for 100% rows; the last column is the
     /// share outside the limit that noPassValue keeps.
     /// </summary>
@@ -33,9 +33,9 @@ namespace PQA
             return value.ToString("F2").Replace(".", ",");
         }
 
-        private static string[] Row(string name, bool bOK, string limit, float value, float noPass)
+        private string[] Row(string name, bool bOK, string limit, float value, float noPass)
         {
-            return new string[] { name, bOK ? "OK" : "Not OK", limit, F(value), F(noPass) };
+            return new string[] { name, Verdict(name, bOK), limit, F(value), F(noPass) };
         }
 
         protected override List<string[]> ResultRows()

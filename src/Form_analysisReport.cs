@@ -6,6 +6,7 @@ using System.Threading;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
+using DevComponents.DotNetBar.SuperGrid;
 using Word = Microsoft.Office.Interop.Word;
 
 namespace PQA
@@ -39,6 +40,8 @@ namespace PQA
         private string[,] details;
         private List<string[]> listRows;
         private string strError;
+        /// <summary>The verdicts of the analysis grid the report was made from, by row name.</summary>
+        private readonly Dictionary<string, string> verdicts = new Dictionary<string, string>();
 
         private string promptInfo1 = "Report";
         protected string promptInfo2 = "Param";
@@ -61,6 +64,33 @@ namespace PQA
         /// Called on the UI thread, so numbers are formatted as the analysis grid formats them.
         /// </summary>
         protected abstract List<string[]> ResultRows();
+
+        /// <summary>
+        /// Takes the verdicts of the analysis grid (row name in column 0, verdict in column 1), so
+        /// that each report row says what the grid says.
+        /// </summary>
+        public void TakeVerdicts(GridPanel analysis)
+        {
+            foreach (GridRow row in analysis.Rows)
+                verdicts[Convert.ToString(row[0].Value)] = Convert.ToString(row[1].Value);
+        }
+
+        /// <summary>The verdict the analysis gave the row named name; without one, bOK's.</summary>
+        protected string Verdict(string name, bool bOK)
+        {
+            string verdict;
+            return verdicts.TryGetValue(name, out verdict) ? verdict : bOK ? "OK" : "Not OK";
+        }
+
+        /// <summary>Puts the overall verdict first, as in the grid: OK when every row is OK.</summary>
+        private List<string[]> WithGlobal(List<string[]> rows)
+        {
+            string[] global = Array.ConvertAll(rows[0], cell => "");
+            global[0] = "Global";
+            global[1] = Verdict("Global", rows.FindIndex(1, row => row[1] == "Not OK") < 0);
+            rows.Insert(1, global);
+            return rows;
+        }
 
         private void InitializeComponent()
         {
@@ -176,7 +206,7 @@ namespace PQA
 
             details = new string[,] { { labelX1.Text, textBoxX1.Text }, { labelX2.Text, textBoxX2.Text },
                 { labelX3.Text, textBoxX3.Text }, { labelX4.Text, textBoxX4.Text } };
-            listRows = ResultRows();
+            listRows = WithGlobal(ResultRows());
             Thread th = new Thread(new ThreadStart(ThreadFun));
             th.IsBackground = true;
             th.Start();

@@ -953,8 +953,9 @@ namespace PQA
             }
             else
             {
-                // Analysis and the second report work on a logger only.
-                this.buttonAnalysis.Enabled = false;
+                // Analysis works on a logger and, as GOST, on a .pqa2; the second report on a
+                // logger only.
+                this.buttonAnalysis.Enabled = tsTest.typeName == typeof(Form_pqa2);
                 this.buttonReport2.Enabled = false;
 
                 // The monitor report is offered on a monitor tab with new data only.

@@ -78,8 +78,10 @@ namespace PQA.Tests
                 Form_paraSet.fPercent[5] = Form_paraSet.fPercent[6] = Form_paraSet.fPercent[7] = 8;
                 Ui.Run(() =>
                 {
-                    // VRMS L1 jumps to 260 V in 4 of 40 rows; VNEG runs 0.50..0.56.
-                    Form_main main = LoggerTests.OpenLogger(LoggerCsv.Write("en50160", 40, true, (g, r) => g == 0 && r % 10 == 3 ? 260 : LoggerCsv.Value(g, r)));
+                    // VRMS L1 jumps to 260 V in 3 of 30 rows; VNEG is 0.6 in 2 of 30 rows, 0.5 in
+                    // the rest: 93.33% inside the limit fails, though the 95% value (rank 28) passes.
+                    Form_main main = LoggerTests.OpenLogger(LoggerCsv.Write("en50160", 30, true, (g, r) =>
+                        g == 0 && r % 10 == 3 ? 260 : g == 9 ? (r % 15 == 7 ? 0.6 : 0.5) : LoggerCsv.Value(g, r)));
                     Form_logger logger = main.listLogger[0];
                     // The analysis needs orders 2..25 of a harmonic once one is there: leave them out.
                     foreach (string file in Directory.GetFiles(logger.folderPath, "VHarmonic*"))
@@ -102,7 +104,7 @@ namespace PQA.Tests
                         Assert.Contains(rows, r => r.StartsWith(expected));
                     }
                     Assert.Contains("Voltage L1 95%|Not OK|>= -10%, <= +10%|90.00", rows);
-                    Assert.Contains("Unbalance 95%|Not OK|<= 0.55%|0.56", rows);
+                    Assert.Contains("Unbalance 95%|Not OK|<= 0.55%|0.50", rows);
                     Assert.Contains("Global|Not OK||", rows);
                     en.Close();
                     main.Close();
@@ -162,9 +164,10 @@ namespace PQA.Tests
                     List<string> rows = Report(() => Ui.Field<ButtonX>(gost, "btnCreateReport").PerformClick(), out Size picture);
 
                     GridPanel grid = Ui.Field<SuperGridControl>(gost, "superGridControl1").PrimaryGrid;
-                    Assert.Equal(4 + grid.Rows.Count, rows.Count);
-                    foreach (GridRow row in grid.Rows.Cast<GridRow>().Skip(1))
+                    Assert.Equal(4 + 1 + grid.Rows.Count, rows.Count);
+                    foreach (GridRow row in grid.Rows)
                         Assert.Contains(rows, r => r.StartsWith(row[0].Value + "|" + row[1].Value + "|"));
+                    Assert.Contains("Global|Not OK|||", rows);
                     // L1 runs 230..249 V: 7 of 20 values lie above 220 V + 10%.
                     Assert.Contains("напряжение100% L1|Not OK|>= -10,00%, <= +10,00%|65,00|35,00", rows);
                     Assert.Contains("K2U 95%|OK|<= 2,00%|1,50|0,00", rows);
