@@ -896,12 +896,16 @@ namespace PQA
 
                 // Add form to tab. Mono only lets an MDI child into a container whose Parent is the
                 // MDI parent, so the form goes into a host panel on this form, and the host moves
-                // into the tab. The form is shown once it is there, or Mono does not draw it.
+                // into the tab. The form is shown once it is there, or Mono does not draw it. The host
+                // has the tab's size from the start and fills the tab only once it is there: Mono
+                // can hand it a size it had on this form late, after the move, and nothing then
+                // lays it out again.
                 Panel host = new Panel();
-                host.Dock = System.Windows.Forms.DockStyle.Fill;
+                host.Bounds = pageNew.AttachedControl.ClientRectangle;
                 this.Controls.Add(host);
                 host.Controls.Add(newMDIChild);
                 pageNew.AttachedControl.Controls.Add(host);
+                host.Dock = System.Windows.Forms.DockStyle.Fill;
                 newMDIChild.Visible = true;
 
                 // Switch to new tab
