@@ -6,9 +6,9 @@ namespace PQA
     /// <summary>
     /// The GOST report: Form_GOST's passValue and noPassValue with its presence flags, and the
     /// chart picture its btnCreateReport_Click saves as 1.bmp. Rows, verdicts (handed on by
-    /// TakeVerdicts), limit texts and number format follow Form_GOST's grid; the value is the pass percentage for frequency and
-    /// voltage, the 95% value for 95% rows and the maximum for 100% rows; the last column is the
-    /// share outside the limit that noPassValue keeps.
+    /// TakeVerdicts), limit texts and number format follow Form_GOST's grid; the value is the
+    /// pass percentage for frequency and voltage, the 95% value for 95% rows and the maximum for
+    /// 100% rows; the last column is the share outside the limit that noPassValue keeps.
     /// </summary>
     public class Form_GOSTReport : Form_analysisReport
     {

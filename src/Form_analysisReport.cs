@@ -82,7 +82,9 @@ namespace PQA
             return verdicts.TryGetValue(name, out verdict) ? verdict : bOK ? "OK" : "Not OK";
         }
 
-        /// <summary>Puts the overall verdict first, as in the grid: OK when every row is OK.</summary>
+        /// <summary>
+        /// Puts the overall verdict first, as in the grid: the analysis's, else OK when every row is.
+        /// </summary>
         private List<string[]> WithGlobal(List<string[]> rows)
         {
             string[] global = Array.ConvertAll(rows[0], cell => "");

@@ -42,8 +42,12 @@ namespace PQA.Tests
             });
         }
 
+        /// <summary>
+        /// Chinese reaches the ribbon and a logger tab opened afterwards; the logger's quantity
+        /// list, whose entries are its texts, still picks the file the chart draws.
+        /// </summary>
         [Fact]
-        public void LanguageDialogSwitchesTheRibbonAndKeepsTheChoice()
+        public void LanguageDialogSwitchesTheRibbonAndLoggerAndKeepsTheChoice()
         {
             Ui.Run(() =>
             {
@@ -57,40 +61,15 @@ namespace PQA.Tests
                     Assert.Equal("文件", Ui.Field<RibbonTabItem>(main, "ribbonTabItem1").Text);
                     Assert.Equal("打开文件", Ui.Field<ButtonItem>(main, "buttonOpen").Text);
                     Assert.Equal("zh", Language.ReadDefaultLanguage());
-                    ChooseLanguage(main, "English");
-                    Assert.Equal("File", Ui.Field<RibbonTabItem>(main, "ribbonTabItem1").Text);
-                    Assert.Equal("Open file", Ui.Field<ButtonItem>(main, "buttonOpen").Text);
-                    Assert.Equal("en", Language.ReadDefaultLanguage());
-                }
-                finally
-                {
-                    Language.SetLang(kept);
-                    main.Close();
-                }
-            });
-        }
-
-        /// <summary>
-        /// The logger's texts come from language_zh.xml, and its quantity list, whose entries are
-        /// those texts, still picks the file the chart draws.
-        /// </summary>
-        [Fact]
-        public void LoggerOpenedInAChineseSessionShowsChineseTabs()
-        {
-            Ui.Run(() =>
-            {
-                string kept = Language.ReadDefaultLanguage();
-                Form_main main = new Form_main();
-                try
-                {
-                    main.Show();
-                    Ui.Pump();
-                    ChooseLanguage(main, "中文");
                     LoggerTests.OpenLogger(LoggerCsv.Write("zh", 20), main);
                     Form_logger logger = main.listLogger[0];
                     Assert.Equal("电压", Ui.Field<SuperTabItem>(logger, "superTabItem1").Text);
                     Assert.Equal("电压有效值", Ui.Field<ComboBox>(logger, "comboBoxEx1").SelectedItem);
                     Assert.Equal(20, Ui.Field<LightningChartUltimate>(logger, "lightningChartUltimate1").ViewXY.SampleDataSeries[0].SamplesSingle.Length);
+                    ChooseLanguage(main, "English");
+                    Assert.Equal("File", Ui.Field<RibbonTabItem>(main, "ribbonTabItem1").Text);
+                    Assert.Equal("Open file", Ui.Field<ButtonItem>(main, "buttonOpen").Text);
+                    Assert.Equal("en", Language.ReadDefaultLanguage());
                 }
                 finally
                 {
