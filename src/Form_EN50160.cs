@@ -210,9 +210,8 @@ namespace PQA
             foreach (System.IO.FileSystemInfo fsi in dir.GetFileSystemInfos())
             {
                 System.IO.FileInfo fi = fsi as System.IO.FileInfo;
-                // The scan stops at the first entry that is not a file. Entries listed after it
-                // are not read.
-                if (fi == null) return;
+                // An entry that is not a file is passed over.
+                if (fi == null) continue;
 
                 fileName = fi.Name;
                 //扫描FREQ文件
@@ -220,7 +219,7 @@ namespace PQA
                 {
                     // The path is built by plain concatenation, so folderPath must end with a
                     // directory separator.
-                    StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
+                    using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                     string line = "";
                     string[] s = new string[4];
                     while ((line = sr.ReadLine()) != null)
@@ -235,15 +234,15 @@ namespace PQA
                             fDataFREQ.Add(Convert.ToSingle(s[1]));
                         }
                     }
-                    // The flag is set even when no line falls inside the span. An empty list then
-                    // reaches DealFrequency.
-                    bFREQ = true;
+                    // The flag is set only when a line falls inside the span, as DealFrequency
+                    // needs at least one value.
+                    bFREQ = fDataFREQ.Count > 0;
                 }
 
                 //扫描VRMS文件
                 else if (fileName.Contains("VRMS(V) L1"))
                 {
-                    StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
+                    using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                     string line = "";
                     string[] s = new string[4];
                     while ((line = sr.ReadLine()) != null)
@@ -256,11 +255,11 @@ namespace PQA
                     }
                     // Only the L1 file sets bVRMS. The L2 and L3 files are read but do not turn
                     // voltage checking on by themselves.
-                    bVRMS = true;
+                    bVRMS = fDataVRMS1.Count > 0;
                 }
                 else if (fileName.Contains("VRMS(V) L2"))
                 {
-                    StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
+                    using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                     string line = "";
                     string[] s = new string[4];
                     while ((line = sr.ReadLine()) != null)
@@ -274,7 +273,7 @@ namespace PQA
                 }
                 else if (fileName.Contains("VRMS(V) L3"))
                 {
-                    StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
+                    using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                     string line = "";
                     string[] s = new string[4];
                     while ((line = sr.ReadLine()) != null)
@@ -290,7 +289,7 @@ namespace PQA
                 //扫描VNEG文件
                 else if (fileName.Contains("VNEG"))
                 {
-                    StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
+                    using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                     string line = "";
                     string[] s = new string[4];
                     while ((line = sr.ReadLine()) != null)
@@ -301,13 +300,13 @@ namespace PQA
                             fDataVNEG.Add(Convert.ToSingle(s[1]));
                         }
                     }
-                    bNEG = true;
+                    bNEG = fDataVNEG.Count > 0;
                 }
 
                 //扫描VTHD文件
                 else if (fileName.Contains("VTHD L1"))
                 {
-                    StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
+                    using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                     string line = "";
                     string[] s = new string[4];
                     while ((line = sr.ReadLine()) != null)
@@ -319,11 +318,11 @@ namespace PQA
                         }
                     }
                     // As with voltage, only the L1 file sets bTHD.
-                    bTHD = true;
+                    bTHD = fDataVTHD1.Count > 0;
                 }
                 else if (fileName.Contains("VTHD L2"))
                 {
-                    StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
+                    using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                     string line = "";
                     string[] s = new string[4];
                     while ((line = sr.ReadLine()) != null)
@@ -337,7 +336,7 @@ namespace PQA
                 }
                 else if (fileName.Contains("VTHD L3"))
                 {
-                    StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
+                    using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                     string line = "";
                     string[] s = new string[4];
                     while ((line = sr.ReadLine()) != null)
@@ -364,7 +363,7 @@ namespace PQA
                                 // 21'th", so each file goes to exactly one order slot.
                                 if (fileName.Contains(" " + (j + 1) + "'th"))
                                 {
-                                    StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
+                                    using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                                     string line = "";
                                     string[] s = new string[4];
                                     // vHarmonic[i][j] is an array element, so assigning a field of
@@ -385,7 +384,8 @@ namespace PQA
                             }
                         }
                     }
-                    bHarmonic = true;
+                    // As with frequency, only lines inside the span set the flag.
+                    bHarmonic = vHarmonic.Any(phase => phase.Any(slot => slot.vH != null && slot.vH.Count > 0));
                 }
             }
 
@@ -1668,8 +1668,8 @@ namespace PQA
         #region 各相电压谐波处理
         /// <summary>
         /// Checks order slots 1 to 24 (h2 to h25) on each phase against a per-order upper limit.
-        /// A slot DealData read no file for is null and gets no row. Slot 0 is not evaluated, so
-        /// fHarmonic95[i].fl[0] stays 0.
+        /// A slot DealData read no file or no line in the span for gets no row. Slot 0 is not
+        /// evaluated, so fHarmonic95[i].fl[0] stays 0.
         /// </summary>
         private void DealHarmonic()
         {
@@ -1687,7 +1687,7 @@ namespace PQA
                 passValue.fHarmonic95[i].fl = new float[25];
                 for (int j = 1; j < 25; j++)
                 {
-                    if (vHarmonic[i][j].vH == null)
+                    if (vHarmonic[i][j].vH == null || vHarmonic[i][j].vH.Count == 0)
                     {
                         // Still counted, so the later slots keep their bChoose index.
                         num++;

@@ -1172,7 +1172,7 @@ namespace PQA
                 myRow1[1].CellStyles.Default.TextColor = Color.Red;
                 myRow1[1].CellStyles.Default.Font = new Font("Times New Roman", 9, FontStyle.Bold, GraphicsUnit.Point, 134);
             }
-            myRow1[2].Value = ">= " + fCal1 + "%, <= +" + fCal2 + "%";
+            myRow1[2].Value = ">= " + fCal1.ToString("F2").Replace(".", ",") + "%, <= +" + fCal2.ToString("F2").Replace(".", ",") + "%";
             myRow1[3].Value = fPrecent100.ToString("F2").Replace(".", ",");
             myRow1[4].Value = min_v2.ToString("F2").Replace(".", ",");
             myRow1[5].Value = max_v2.ToString("F2").Replace(".", ",");

@@ -109,7 +109,7 @@ namespace PQA
                 FileInfo file = fileArray[i] as FileInfo;
                 if (file == null)
                 {
-                    return;
+                    continue;
                 }
                 string fileName = file.Name;
                 // Only the first file is read. Its lines set the time-range label, so later files
@@ -118,7 +118,7 @@ namespace PQA
                 {
                     // folderPath is joined to the name directly, so it must already end with a
                     // path separator.
-                    StreamReader sr = new StreamReader(folderPath + fileName);
+                    using StreamReader sr = new StreamReader(folderPath + fileName);
                     string str;
 
                     List<DateTime> vWaveTime = new List<DateTime>();
@@ -330,11 +330,9 @@ namespace PQA
                 #region 设置文件名
                 DateTime nowTime = DateTime.Now;
                 DateTime dt = nowTime.ToLocalTime();
-                string mytime = dt.ToString();
-                // Splitting the culture-formatted local time gives year, month, day, hour, minute
-                // and second, assuming the format lists them in that order. Single digits get a
-                // leading zero, so "5" becomes "05". The name then reads PQA
-                // Report_Logger_yyyyMMdd_HHmmss.docx.
+                string mytime = dt.ToString("yyyy/MM/dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
+                // Splitting the local time gives year, month, day, hour, minute and second. The
+                // name then reads PQA Report_Logger_yyyyMMdd_HHmmss.docx.
                 string[] strArray = mytime.Split('/', ' ', ':', '-');
                 for (int i = 0; i < strArray.Length; i++)
                 {

@@ -62,7 +62,8 @@ namespace PQA
             this.lightningChartUltimate1.ViewXY.ZoomPanOptions.MouseWheelZooming = Arction.WinForms.Charting.MouseWheelZooming.Off;
             this.lightningChartUltimate1.ViewXY.YAxes[0].ZoomingEnabled = true;
             this.lightningChartUltimate1.ViewXY.XAxes[0].ZoomingEnabled = true;
-            this.lightningChartUltimate1.Parent = this.groupPanel3;
+            // The panel belongs to the form's UI thread, so the chart is added to it there.
+            this.Invoke(new MethodInvoker(delegate { this.lightningChartUltimate1.Parent = this.groupPanel3; }));
 
             string strSavePicPath;
 

@@ -112,8 +112,8 @@ namespace PQA
         }
 
         /// <summary>
-        /// Returns the length of the second space-separated word of the first matching header,
-        /// skipping "ALL" headers, or 0 when none matches.
+        /// Returns the length of the second space-separated word of the first matching header
+        /// that has one, skipping "ALL" headers, or 0 when none matches.
         /// </summary>
         private int get_paramL_length(string str_item1,string str_item2)
         {
@@ -124,7 +124,7 @@ namespace PQA
                 if (str_col_header.Contains(str_item1) && str_col_header.Contains(str_item2)&&(!str_col_header.Contains("ALL")))
                 {
                     string[] strlist = str_col_header.Split(new char[2] { ' ', ' ' });
-                    if (strlist[1] != null)
+                    if (strlist.Length > 1)
                     {
                         str_unit = strlist[1];
                         return str_unit.Length;

@@ -14,6 +14,10 @@ namespace Arction.WinForms.Charting
     public class LightningChartUltimate : Control
     {
         private bool updating;
+        // A chart may be updated and saved on a worker thread while the UI thread paints it: the
+        // two never draw at once, and the UI thread does not draw while that worker updates it.
+        private readonly object renderLock = new object();
+        private System.Threading.Thread updater;
         private Point? panFrom;
 
         public LightningChartUltimate()
@@ -33,7 +37,11 @@ namespace Arction.WinForms.Charting
         /// <summary>Marks the start of a batch of changes (a flag, not a counter).</summary>
         public void BeginUpdate()
         {
-            updating = true;
+            lock (renderLock)
+            {
+                updating = true;
+                updater = System.Threading.Thread.CurrentThread;
+            }
         }
 
         /// <summary>Ends a batch of changes and repaints.</summary>
@@ -105,8 +113,9 @@ namespace Arction.WinForms.Charting
         {
             Size size = RenderSize;
             var picture = new Bitmap(size.Width, size.Height, PixelFormat.Format24bppRgb);
-            using (Graphics g = Graphics.FromImage(picture))
-                Render(g, size);
+            lock (renderLock)
+                using (Graphics g = Graphics.FromImage(picture))
+                    Render(g, size);
             return picture;
         }
 
@@ -128,7 +137,9 @@ namespace Arction.WinForms.Charting
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            Render(e.Graphics, RenderSize);
+            lock (renderLock)
+                if (!updating || updater == System.Threading.Thread.CurrentThread)
+                    Render(e.Graphics, RenderSize);
             base.OnPaint(e);
         }
 
