@@ -155,7 +155,7 @@ namespace PQA
             {
                 var fileInfo = file as FileInfo;
                 if (fileInfo == null)
-                    return;
+                    continue;
                 string s = fileInfo.Name;
                 // Every file name is recorded, whether or not it matches a category below.
                 strFileName.Add(s);
@@ -830,8 +830,8 @@ namespace PQA
         /// <summary>
         /// Returns the length of the second space-separated token of the first header line that
         /// contains both items and not "ALL", or 0 when no line does. The "ALL" test is
-        /// case-sensitive. "Vrms L12 x" gives "L12", length 3. A matching line must hold a space,
-        /// since str[1] is read without a length check.
+        /// case-sensitive. "Vrms L12 x" gives "L12", length 3. A matching line without a space is
+        /// passed over.
         /// </summary>
         private int getParamLen(string str_item1, string str_item2)
         {
@@ -845,7 +845,7 @@ namespace PQA
                     // Both separators are the same space character, so this splits on single
                     // spaces. Two spaces in a row give an empty second token and a length of 0.
                     var str = sLine.Split(' ', ' ');
-                    if (str[1] != null)
+                    if (str.Length > 1)
                     {
                         result = str[1];
                         return result.Length;
@@ -866,7 +866,7 @@ namespace PQA
                 if ((sLine.Contains(str_item1)) && (sLine.Contains(str_item2)) && (!sLine.Contains("ALL")))
                 {
                     var str = sLine.Split(' ', ' ');
-                    if (str[1] != null)
+                    if (str.Length > 1)
                     {
                         result = str[1];
                         return result.Length;

@@ -53,7 +53,7 @@ namespace PQA
                 str = "FREQ.csv";
             }
 
-            StreamReader sr = new StreamReader(this.folderPath + str);
+            using StreamReader sr = new StreamReader(this.folderPath + str);
             List<DateTime> list = new List<DateTime>();
             List<float>[] numArray = new List<float>[3];
             numArray[0] = new List<float>();
@@ -77,10 +77,14 @@ namespace PQA
                     numArray[2].Add(Convert.ToSingle(strArray2[3]));
                 }
             }
+            if (list.Count == 0)
+            {
+                // No row lies in the range: the chart is left empty.
+                this.lightningChartUltimate3.EndUpdate();
+                return;
+            }
             // DateOriginYear must be set before any DateTimeToAxisValue call, because axis values
-            // count from that origin; converting first would give values from the old origin. At
-            // least one row must fall inside the range, or list[0] throws
-            // ArgumentOutOfRangeException.
+            // count from that origin; converting first would give values from the old origin.
             axisX.DateOriginYear = list[0].Year;
             double num = axisX.DateTimeToAxisValue(list[list.Count - 1]);
             double num2 = axisX.DateTimeToAxisValue(list[0]);
@@ -231,7 +235,7 @@ namespace PQA
                 path = "tanΦ " + str + ".csv";
             }
             
-            StreamReader sr = new StreamReader(this.folderPath + path);
+            using StreamReader sr = new StreamReader(this.folderPath + path);
             List<DateTime> list = new List<DateTime>();
             List<float>[] numArray = new List<float>[3];
             numArray[0] = new List<float>();
@@ -252,8 +256,13 @@ namespace PQA
                     numArray[2].Add(Convert.ToSingle(strArray3[3]));
                 }
             }
-            // The origin must be set before the conversions below. At least one row must lie in
-            // the range, or list[0] throws.
+            if (list.Count == 0)
+            {
+                // No row lies in the range: the chart is left empty.
+                this.lightningChartUltimate4.EndUpdate();
+                return;
+            }
+            // The origin must be set before the conversions below.
             axisX.DateOriginYear = list[0].Year;
             double num = axisX.DateTimeToAxisValue(list[list.Count - 1]);
             double num2 = axisX.DateTimeToAxisValue(list[0]);
@@ -349,7 +358,7 @@ namespace PQA
                 item.Title.Text = "Izero(%)";
                 str = "IZERO.csv";
             }
-           StreamReader sr = new StreamReader(this.folderPath + str);
+           using StreamReader sr = new StreamReader(this.folderPath + str);
             List<DateTime> list = new List<DateTime>();
             List<float>[] numArray = new List<float>[3];
             numArray[0] = new List<float>();
@@ -370,8 +379,13 @@ namespace PQA
                     numArray[2].Add(Convert.ToSingle(strArray2[3]));
                 }
             }
-            // The origin must be set before the conversions. At least one row must lie in the
-            // range, or list[0] throws.
+            if (list.Count == 0)
+            {
+                // No row lies in the range: the chart is left empty.
+                this.lightningChartUltimate5.EndUpdate();
+                return;
+            }
+            // The origin must be set before the conversions.
             axisX.DateOriginYear = list[0].Year;
             double num = axisX.DateTimeToAxisValue(list[list.Count - 1]);
             double num2 = axisX.DateTimeToAxisValue(list[0]);

@@ -149,7 +149,7 @@ namespace PQA
 
                     // The file name is appended to folderPath as is, so folderPath must end with a
                     // directory separator.
-                    StreamReader sr = new StreamReader(folderPath + path);
+                    using StreamReader sr = new StreamReader(folderPath + path);
                     List<DateTime> timeList = new List<DateTime>();
                     //0->avg 1->max 2->min
                     List<float>[] valueLists = new List<float>[3]{
@@ -175,9 +175,14 @@ namespace PQA
                         }
                     }
                     sr.Close();
+                    if (timeList.Count == 0)
+                    {
+                        // No row lies in the range: the chart is left empty.
+                        lightningChartUltimate6.EndUpdate();
+                        return;
+                    }
                     // The origin year must be set before any DateTimeToAxisValue call, because
-                    // axis values are counted from it. At least one row must fall in the range, or
-                    // timeList[0] throws ArgumentOutOfRangeException.
+                    // axis values are counted from it.
                     xAxis.DateOriginYear = timeList[0].Year; //设置起始年份（必须）
                     double end = xAxis.DateTimeToAxisValue(timeList[timeList.Count - 1]);
                     double start = xAxis.DateTimeToAxisValue(timeList[0]);
@@ -364,7 +369,7 @@ namespace PQA
                         path = "IHarmonic " + observePhase + " " + i.ToString() + "'th.csv";
                     }
 
-                    StreamReader sr = new StreamReader(folderPath + path);
+                    using StreamReader sr = new StreamReader(folderPath + path);
                     List<DateTime> timeList = new List<DateTime>();
                     //0->avg 1->max 2->min
                     List<float>[] valueLists = new List<float>[3]{
@@ -389,8 +394,13 @@ namespace PQA
                         }
                     }
                     sr.Close();
-                    // This must be set before the conversions below. An empty selection throws
-                    // here.
+                    if (timeList.Count == 0)
+                    {
+                        // No row lies in the range: the chart is left empty.
+                        lightningChartUltimate7.EndUpdate();
+                        return;
+                    }
+                    // This must be set before the conversions below.
                     xAxis.DateOriginYear = timeList[0].Year; //设置起始年份（必须）
                     double end = xAxis.DateTimeToAxisValue(timeList[timeList.Count - 1]);
                     double start = xAxis.DateTimeToAxisValue(timeList[0]);

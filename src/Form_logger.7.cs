@@ -30,8 +30,8 @@ namespace PQA
 
         {
 
-            // BeginUpdate batches all changes until EndUpdate, which is reached only after a
-            // series has been built.
+            // BeginUpdate batches all changes until EndUpdate, which is reached once a series has
+            // been built or the file has no row in the range.
             lightningChartUltimate8.BeginUpdate();
 
             Arction.WinForms.Charting.Axes.AxisX myAxisX;
@@ -127,7 +127,7 @@ namespace PQA
                     myAxisY.Title.Text = promptInfo32 + "(%)";
                     fileName = "VInterHarmonic " + channel + " " + (i + 1) + "'th.csv";
 
-                    StreamReader sr = new StreamReader(folderPath + fileName);
+                    using StreamReader sr = new StreamReader(folderPath + fileName);
                     List<DateTime> time = new List<DateTime>();
                     var amp = new List<float>[3];
                     amp[0] = new List<float>();
@@ -153,10 +153,15 @@ namespace PQA
                             amp[2].Add(Convert.ToSingle(data[3]));
                         }
                     }
-                    // Every row between startTime and endTime counts, both ends included, and at
-                    // least one must match; otherwise time[0] throws here. DateOriginYear is set
-                    // before the conversions below because axis values are counted from this
-                    // origin year.
+                    if (time.Count == 0)
+                    {
+                        // No row lies in the range: the chart is left empty.
+                        lightningChartUltimate8.EndUpdate();
+                        return;
+                    }
+                    // Every row between startTime and endTime counts, both ends included.
+                    // DateOriginYear is set before the conversions below because axis values are
+                    // counted from this origin year.
                     myAxisX.DateOriginYear = time[0].Year;
                     end = myAxisX.DateTimeToAxisValue(time[time.Count - 1]);
                     start = myAxisX.DateTimeToAxisValue(time[0]);
@@ -315,7 +320,7 @@ namespace PQA
 
                     fileName = "IInterHarmonic " + channel + " " + (i + 1) + "'th.csv";
 
-                    StreamReader sr = new StreamReader(folderPath + fileName);
+                    using StreamReader sr = new StreamReader(folderPath + fileName);
                     List<DateTime> time = new List<DateTime>();
                     var amp = new List<float>[3];
                     amp[0] = new List<float>();
@@ -334,6 +339,12 @@ namespace PQA
                             amp[1].Add(Convert.ToSingle(data[2]));
                             amp[2].Add(Convert.ToSingle(data[3]));
                         }
+                    }
+                    if (time.Count == 0)
+                    {
+                        // No row lies in the range: the chart is left empty.
+                        lightningChartUltimate9.EndUpdate();
+                        return;
                     }
                     myAxisX.DateOriginYear = time[0].Year;
                     end = myAxisX.DateTimeToAxisValue(time[time.Count - 1]);
@@ -510,7 +521,7 @@ namespace PQA
                 }
             }
 
-            StreamReader sr = new StreamReader(folderPath + fileName);
+            using StreamReader sr = new StreamReader(folderPath + fileName);
             List<DateTime> time = new List<DateTime>();
             var amp = new List<float>();
             string line;
@@ -525,8 +536,14 @@ namespace PQA
 
                 }
             }
-            // At least one row must fall in the range; otherwise time[0] throws. The origin year
-            // is set first so that Minimum and Maximum below are measured from it.
+            if (time.Count == 0)
+            {
+                // No row lies in the range: the chart is left empty.
+                lightningChartUltimate10.EndUpdate();
+                return;
+            }
+            // The origin year is set first so that Minimum and Maximum below are measured from
+            // it.
             myAxisX.DateOriginYear = time[0].Year;
             end = myAxisX.DateTimeToAxisValue(time[time.Count - 1]);
             start = myAxisX.DateTimeToAxisValue(time[0]);

@@ -528,8 +528,8 @@ namespace PQA
                                 this.ribbonTabItem5.Select();
                             }
                         }
-
-
+                        // Every kind of file, also one no branch takes, has its stream closed.
+                        fileStream.Close();
                     }
                 }
                 catch (Exception exp)
@@ -541,15 +541,18 @@ namespace PQA
 
         private void ThreadDealData()
         {
+            // This file's name and range, kept before another open can change them.
+            string csvFile = OpenFileName;
+            DateTime csvStart = startTime, csvEnd = endTime;
             //打开用户选择csv文件， 创建文件夹，将多个信息分离到不同文件中，文件名为信息类型
-            StreamReader sr = new StreamReader(OpenFileName);
+            StreamReader sr = new StreamReader(csvFile);
             // The first line is the header. Column 0 is the timestamp, and the rest are grouped
             // into output files below.
             string _fileName = sr.ReadLine();
-            this.aryLineTop = _fileName.Split(',');
+            string[] aryLineTop = _fileName.Split(',');
 
             //判断临时文件夹下是否有已打开文件的记录，如果有的话停止对csv文件的解析
-            folderPath = Application.StartupPath + "\\TempData\\" + Path.GetFileNameWithoutExtension(OpenFileName) + "\\";
+            string folderPath = Application.StartupPath + "\\TempData\\" + Path.GetFileNameWithoutExtension(csvFile) + "\\";
             // An existing folder for this file name is treated as already split. Parsing is
             // skipped and the earlier split files are reused, so a changed CSV with the same name
             // is not split again until that folder is removed.
@@ -558,166 +561,188 @@ namespace PQA
             else
             {
                 SetTextMessage(100);
-                this.Invoke(new OnTemp(Temp));
+                this.Invoke(new OnTemp(() => Temp(csvFile, folderPath, aryLineTop, csvStart, csvEnd)));
                 sr.Close();
                 return;
             }
 
-            int spaceIndex = -1;
-            string lastStr = "";
-            string testStr = "";
-            List<string> listFile = new List<string>();  //文件名
-            // Builds the output file list from the header. Each "Energy" column becomes its own
-            // file. Other columns are grouped by the text before their last space, and
-            // neighbouring columns with the same prefix merge into one file. For example, "U1
-            // Max,U1 Min,U1 Avg" gives the single file "U1". Columns with no space produce no
-            // file.
-            for (int i = 1; i < aryLineTop.Length; i++)
+            StreamWriter[] swArray = new StreamWriter[0];
+            try
             {
-                if (aryLineTop[i].Contains("Energy"))
+                int spaceIndex = -1;
+                string lastStr = "";
+                string testStr = "";
+                List<string> listFile = new List<string>();  //文件名
+                // Builds the output file list from the header. Each "Energy" column becomes its own
+                // file. Other columns are grouped by the text before their last space, and
+                // neighbouring columns with the same prefix merge into one file. For example, "U1
+                // Max,U1 Min,U1 Avg" gives the single file "U1". Columns with no space produce no
+                // file.
+                for (int i = 1; i < aryLineTop.Length; i++)
                 {
-                    listFile.Add(aryLineTop[i]);//每段信息不连续，不同写入到不同的文件
-                    continue;
-                }
-                spaceIndex = aryLineTop[i].LastIndexOf(' ');
-                if (spaceIndex != -1)
-                {
-                    testStr = aryLineTop[i].Substring(0, spaceIndex);
-                    if (testStr != lastStr)
-                        listFile.Add(testStr);
-                    lastStr = testStr;
-                }
-            }
-
-            //新建文件和为新建文件写表头，
-            DateTime startTime_old = DateTime.Now;
-            bool boolID = true;//判断能量文件的第一个能量文件I
-            int firstID=0;
-            int eID = 0;
-            // One writer per entry in listFile, with the same index, so the row loop can write
-            // field groups in header order.
-            StreamWriter[] swArray = new StreamWriter[listFile.Count];
-            for (int i = 0; i < listFile.Count; i++)
-            {
-                string partFilePath = folderPath + listFile[i] + ".csv";
-                // A name from the header is only written when its full path stays inside
-                // folderPath, compared without regard to case. Any other name goes to Stream.Null,
-                // so its columns are consumed but not stored, and the field positions of later
-                // groups are unchanged.
-                if (IsInsideFolder(folderPath, partFilePath))
-                    swArray[i] = new StreamWriter(partFilePath, false);
-                else
-                    swArray[i] = new StreamWriter(Stream.Null);
-                // Records the first Energy entry (firstID) and how many there are (eID). The row
-                // loop expects the Energy entries to sit next to each other in listFile, starting
-                // at firstID.
-                if (listFile[i].Contains("Energy"))
-                {
-                    if (boolID)
+                    if (aryLineTop[i].Contains("Energy"))
                     {
-                        firstID = i;
-                        eID++;
-                        boolID =false;
+                        listFile.Add(aryLineTop[i]);//每段信息不连续，不同写入到不同的文件
+                        continue;
                     }
-                    else
+                    spaceIndex = aryLineTop[i].LastIndexOf(' ');
+                    if (spaceIndex != -1)
                     {
-                        eID++;
+                        testStr = aryLineTop[i].Substring(0, spaceIndex);
+                        if (testStr != lastStr)
+                            listFile.Add(testStr);
+                        lastStr = testStr;
                     }
                 }
-            }
-            DateTime startTime_new = DateTime.Now;
-            TimeSpan rannum = startTime_new - startTime_old;
-            long time1 = (long)rannum.TotalMilliseconds;
-            int spaceId = 0;
-            int tempSpaceId =0;
 
-            long positionSite = 0;
-            
-            // Reading stops at end of file or at the first line with no comma.
-            while ((_fileName = sr.ReadLine()) != null)
-            {
-                spaceId = _fileName.IndexOf(',');
-                if (spaceId == -1)    //没有逗号的行结束解析
-                    break;
-                // strTime keeps the trailing comma, so each output line is "time," followed by the
-                // copied fields.
-                string strTime = _fileName.Substring(0, spaceId + 1);
+                //新建文件和为新建文件写表头，
+                DateTime startTime_old = DateTime.Now;
+                bool boolID = true;//判断能量文件的第一个能量文件I
+                int firstID=0;
+                int eID = 0;
+                // One writer per entry in listFile, with the same index, so the row loop can write
+                // field groups in header order.
+                swArray = new StreamWriter[listFile.Count];
                 for (int i = 0; i < listFile.Count; i++)
                 {
-                    // Energy groups are one field each. The inner loop writes eID single fields
-                    // and moves i along with them. The final --i cancels the outer i++ so the next
-                    // group after the run is not skipped.
-                    if (eID > 0 && i == firstID)
-                    {
-                        for (int j = 0; j < eID; j++)
-                        {
-                            tempSpaceId = _fileName.IndexOf(',', spaceId + 1);
-                            string getStr = _fileName.Substring(spaceId + 1, tempSpaceId - spaceId - 1); //时间以外所有信息
-                            swArray[i].WriteLine(strTime + getStr);
-                            spaceId = tempSpaceId;
-                            i++;
-                        }
-                        --i;
-                    }
+                    string partFilePath = folderPath + listFile[i] + ".csv";
+                    // A name from the header is only written when its full path stays inside
+                    // folderPath, compared without regard to case. Any other name goes to Stream.Null,
+                    // so its columns are consumed but not stored, and the field positions of later
+                    // groups are unchanged.
+                    if (IsInsideFolder(folderPath, partFilePath))
+                        swArray[i] = new StreamWriter(partFilePath, false);
                     else
+                        swArray[i] = new StreamWriter(Stream.Null);
+                    // Records the first Energy entry (firstID) and how many there are (eID). The row
+                    // loop expects the Energy entries to sit next to each other in listFile, starting
+                    // at firstID.
+                    if (listFile[i].Contains("Energy"))
                     {
-                        // Other groups take three fields. The third field must be followed by a
-                        // comma, or nothing is written for that group and spaceId is not moved.
-                        // For "t,1,2,3,4" the first group writes "t,1,2,3".
-                        tempSpaceId = _fileName.IndexOf(',', spaceId + 1);
-                        if (tempSpaceId != -1)
+                        if (boolID)
                         {
-                            tempSpaceId = _fileName.IndexOf(',', tempSpaceId + 1);
+                            firstID = i;
+                            eID++;
+                            boolID =false;
+                        }
+                        else
+                        {
+                            eID++;
+                        }
+                    }
+                }
+                DateTime startTime_new = DateTime.Now;
+                TimeSpan rannum = startTime_new - startTime_old;
+                long time1 = (long)rannum.TotalMilliseconds;
+                int spaceId = 0;
+                int tempSpaceId =0;
+
+                long positionSite = 0;
+            
+                // Reading stops at end of file or at the first line with no comma.
+                while ((_fileName = sr.ReadLine()) != null)
+                {
+                    spaceId = _fileName.IndexOf(',');
+                    if (spaceId == -1)    //没有逗号的行结束解析
+                        break;
+                    // strTime keeps the trailing comma, so each output line is "time," followed by the
+                    // copied fields.
+                    string strTime = _fileName.Substring(0, spaceId + 1);
+                    for (int i = 0; i < listFile.Count; i++)
+                    {
+                        // Energy groups are one field each. The inner loop writes eID single fields
+                        // and moves i along with them. The final --i cancels the outer i++ so the next
+                        // group after the run is not skipped.
+                        if (eID > 0 && i == firstID)
+                        {
+                            for (int j = 0; j < eID; j++)
+                            {
+                                tempSpaceId = _fileName.IndexOf(',', spaceId + 1);
+                                // The last field of a row without a trailing comma runs to its end.
+                                if (tempSpaceId == -1) tempSpaceId = _fileName.Length;
+                                string getStr = _fileName.Substring(spaceId + 1, tempSpaceId - spaceId - 1); //时间以外所有信息
+                                swArray[i].WriteLine(strTime + getStr);
+                                spaceId = tempSpaceId;
+                                i++;
+                            }
+                            --i;
+                        }
+                        else
+                        {
+                            // Other groups take three fields. The third field must be followed by a
+                            // comma, or nothing is written for that group and spaceId is not moved.
+                            // For "t,1,2,3,4" the first group writes "t,1,2,3".
+                            tempSpaceId = _fileName.IndexOf(',', spaceId + 1);
                             if (tempSpaceId != -1)
                             {
-                                tempSpaceId = _fileName.IndexOf(',', tempSpaceId + 1);//前后时间确定，确保csv文件里面参数个数统一
+                                tempSpaceId = _fileName.IndexOf(',', tempSpaceId + 1);
                                 if (tempSpaceId != -1)
                                 {
-                                    string getStr = _fileName.Substring(spaceId + 1, tempSpaceId - spaceId - 1); //时间以外所有信息
-                                    swArray[i].WriteLine(strTime + getStr);
-                                    spaceId = tempSpaceId;
+                                    tempSpaceId = _fileName.IndexOf(',', tempSpaceId + 1);//前后时间确定，确保csv文件里面参数个数统一
+                                    if (tempSpaceId != -1)
+                                    {
+                                        string getStr = _fileName.Substring(spaceId + 1, tempSpaceId - spaceId - 1); //时间以外所有信息
+                                        swArray[i].WriteLine(strTime + getStr);
+                                        spaceId = tempSpaceId;
+                                    }
                                 }
                             }
                         }
                     }
+
+                    // Position is the reader's underlying stream, which runs ahead of the parsed line
+                    // because of buffering. At end of stream it is pulled back to Length-1, so the
+                    // loop never reports a full 100. Only the explicit call after the loop does that.
+                    if (sr.BaseStream.Position == sr.BaseStream.Length)
+                        positionSite = sr.BaseStream.Length - 1;
+                    else
+                        positionSite = sr.BaseStream.Position;
+
+                    // Percentage of bytes consumed. For 512 of 2048 bytes this gives 25.
+                    SetTextMessage((int)((double)positionSite / sr.BaseStream.Length * 100));
                 }
 
-                // Position is the reader's underlying stream, which runs ahead of the parsed line
-                // because of buffering. At end of stream it is pulled back to Length-1, so the
-                // loop never reports a full 100. Only the explicit call after the loop does that.
-                if (sr.BaseStream.Position == sr.BaseStream.Length)
-                    positionSite = sr.BaseStream.Length - 1;
-                else
-                    positionSite = sr.BaseStream.Position;
-
-                // Percentage of bytes consumed. For 512 of 2048 bytes this gives 25.
-                SetTextMessage((int)((double)positionSite / sr.BaseStream.Length * 100));
-            }
-
-            SetTextMessage(100);
-            sr.Close();
+                SetTextMessage(100);
+                sr.Close();
             
-            DateTime creatFileTime = DateTime.Now;
-            rannum = creatFileTime - startTime_new;
-            long time2 = (long)rannum.TotalMilliseconds;
+                DateTime creatFileTime = DateTime.Now;
+                rannum = creatFileTime - startTime_new;
+                long time2 = (long)rannum.TotalMilliseconds;
 
-            // Writers are closed only after the whole input is read, so the split files are
-            // complete before Temp opens the logger tab.
-            for (int i = 0; i < listFile.Count; i++)
-            {
-                swArray[i].Close();
+                // Writers are closed only after the whole input is read, so the split files are
+                // complete before Temp opens the logger tab.
+                for (int i = 0; i < listFile.Count; i++)
+                {
+                    swArray[i].Close();
+                }
+                DateTime closeFileTime = DateTime.Now;
+                rannum = closeFileTime - creatFileTime;
+                long time3 = (long)rannum.TotalMilliseconds;
+
+                rannum = closeFileTime - startTime_old;
+                long time4 = (long)rannum.TotalMilliseconds;
+
+                string msg = string.Format("创建文件:{0:D}\n生成小文件:{1:D}\n关闭文件:{2:D}\n总时间:{3:D}\n",
+                                           time1, time2, time3, time4);
             }
-            DateTime closeFileTime = DateTime.Now;
-            rannum = closeFileTime - creatFileTime;
-            long time3 = (long)rannum.TotalMilliseconds;
+            catch (Exception exp)
+            {
+                // A split that fails closes its files and removes its folder, so the file is split
+                // again when it is next opened.
+                sr.Close();
+                foreach (StreamWriter sw in swArray)
+                    if (sw != null) sw.Close();
+                Directory.Delete(folderPath, true);
+                this.Invoke(new MethodInvoker(delegate
+                {
+                    this.labelX1.Visible = false;
+                    this.progressBarX1.Visible = false;
+                    MessageBox.Show(exp.Message);
+                }));
+                return;
+            }
 
-            rannum = closeFileTime - startTime_old;
-            long time4 = (long)rannum.TotalMilliseconds;
-
-            string msg = string.Format("创建文件:{0:D}\n生成小文件:{1:D}\n关闭文件:{2:D}\n总时间:{3:D}\n",
-                                       time1, time2, time3, time4);
-
-            this.Invoke(new OnTemp(Temp));
+            this.Invoke(new OnTemp(() => Temp(csvFile, folderPath, aryLineTop, csvStart, csvEnd)));
         }
         /// <summary>
         /// True only when filePath resolves to baseFolder or below it. A separator is appended
@@ -732,16 +757,24 @@ namespace PQA
         }
 
 		//所有耗时操作已处理完成，UI恢复可用交互界面，数据已解析到本地文件（内存减轻很多）
-        private void Temp()
+        private void Temp(string csvFile, string csvFolder, string[] csvLineTop, DateTime csvStart, DateTime csvEnd)
         {
             this.labelX1.Visible = false;
             this.progressBarX1.Visible = false;
             this.buttonAnalysis.Enabled = true;
             this.buttonReport2.Enabled = true;
-            // Form_logger gets this form so it can read folderPath, startTime, endTime and
-            // aryLineTop.
+            // Form_logger gets this form so it can read folderPath, startTime, endTime,
+            // aryLineTop and OpenFileName. They are set to this file's own here, as another file
+            // may have been opened during the split, and OpenFileName is given back after.
+            string openFileName = OpenFileName;
+            OpenFileName = csvFile;
+            folderPath = csvFolder;
+            aryLineTop = csvLineTop;
+            startTime = csvStart;
+            endTime = csvEnd;
             Form_logger ploggerinterface = new Form_logger(this);
-            ploggerinterface.Text = OpenFileName;
+            OpenFileName = openFileName;
+            ploggerinterface.Text = csvFile;
             ploggerinterface.MdiParent = this;
 
             listLogger.Add(ploggerinterface);
@@ -749,10 +782,10 @@ namespace PQA
             TabStruct tsLog;
             tsLog.typeName = typeof(Form_logger);
             tsLog.index = countLog - 1;
-            tsLog.strPath = OpenFileName;
+            tsLog.strPath = csvFile;
             listTab.Add(tsLog);
 
-            SetMdiForm(OpenFileName, typeof(Form_logger));
+            SetMdiForm(csvFile, typeof(Form_logger));
             this.ribbonTabItem5.Select();
         }
 

@@ -16,7 +16,7 @@ namespace PQA.Tests
         /// controls, presses Analysis and returns the result form once it shows; then the result
         /// form and the dialog are closed.
         /// </summary>
-        private static Form Analyse(Form_main main, Action<Form_paraSet> choose)
+        internal static Form Analyse(Form_main main, Action<Form_paraSet> choose)
         {
             Form result = null;
             bool pressed = false;
@@ -65,7 +65,7 @@ namespace PQA.Tests
         }
 
         /// <summary>Column of the result row named name, or null when there is no such row.</summary>
-        private static object Cell(Form result, string name, int column)
+        internal static object Cell(Form result, string name, int column)
         {
             SuperGridControl grid = Ui.Field<SuperGridControl>(result, "superGridControl1");
             for (int i = 0; i < grid.PrimaryGrid.Rows.Count; i++)

@@ -6,11 +6,14 @@ namespace PQA.Tests
 {
     /// <summary>
     /// Answers the dialogs the program opens while a test runs, as a user would: the open-file
-    /// dialog gets FileName, the range dialog and message boxes get OK. Message texts are kept.
+    /// dialog gets FileName, the range dialog (after Range) and message boxes get OK. Message
+    /// texts are kept.
     /// </summary>
     internal sealed class Dialogs : IDisposable
     {
         public string FileName;
+        /// <summary>Sets the range dialog's times before OK, when given.</summary>
+        public Action<Form_chooseDataRange> Range;
         public readonly List<string> Messages = new List<string>();
         private readonly Timer timer = new Timer();
 
@@ -36,6 +39,7 @@ namespace PQA.Tests
                 }
                 else if (form is Form_chooseDataRange && Ui.Ready(form))
                 {
+                    Range?.Invoke((Form_chooseDataRange)form);
                     Ui.Field<Button>(form, "buttonOK").PerformClick();
                 }
                 else if (type.Contains("MessageBox"))
