@@ -74,9 +74,9 @@ namespace PQA
         }
 
         /// <summary>
-        /// Only the buttons change here. Nothing reaches the file or the main window until Save, or
-        /// a Yes at Exit. flagButton keeps its old values, so the next click on a line steps on
-        /// from the colour shown before the reset, not from the default.
+        /// Only the buttons and their colour indexes change here. Nothing reaches the file or the
+        /// main window until Save, or a Yes at Exit. The next click on a line steps on from the
+        /// default.
         /// </summary>
         private void buttonDefault_Click(object sender, System.EventArgs e)
         {
@@ -84,6 +84,7 @@ namespace PQA
             buttonX2.BackColor = Color.Green;
             buttonX3.BackColor = Color.Red;
             buttonX4.BackColor = Color.Blue;
+            flagButton = new int[] { 0, 1, 2, 3 };
         }
 
         /// <summary>
