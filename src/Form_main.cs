@@ -21,8 +21,6 @@ namespace PQA
 
         public static int frm_connected = 0;
 
-        public delegate void MenuClickHandler();
-
         /// <summary>
         /// Maps a tab to its form. typeName picks the per-type list, and index is the form's
         /// position in that list.
@@ -1054,53 +1052,43 @@ namespace PQA
             TabStruct tsX = listTab[indexSelectItem];
             if (tsX.typeName == typeof(Form_logger))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listLogger[tsX.index].XZoomIn);
-                menuX();
+                listLogger[tsX.index].XZoomIn();
             }
             else if (tsX.typeName == typeof(Form_dipswell))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listDipswell[tsX.index].XZoomIn);
-                menuX();
+                listDipswell[tsX.index].XZoomIn();
             }
             else if (tsX.typeName == typeof(Form_flicker))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listFlicker[tsX.index].XZoomIn);
-                menuX();
+                listFlicker[tsX.index].XZoomIn();
             }
             else if (tsX.typeName == typeof(Form_inrush))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listInrush[tsX.index].XZoomIn);
-                menuX();
+                listInrush[tsX.index].XZoomIn();
             }
             else if (tsX.typeName == typeof(Form_instans))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listInstans[tsX.index].XZoomIn);
-                menuX();
+                listInstans[tsX.index].XZoomIn();
             }
             else if (tsX.typeName == typeof(Form_monitor))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listMonitor[tsX.index].XZoomIn);
-                menuX();
+                listMonitor[tsX.index].XZoomIn();
             }
             else if (tsX.typeName == typeof(Form_power))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listPower[tsX.index].XZoomIn);
-                menuX();
+                listPower[tsX.index].XZoomIn();
             }
             else if (tsX.typeName == typeof(Form_scope))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listScope[tsX.index].XZoomIn);
-                menuX();
+                listScope[tsX.index].XZoomIn();
             }
             else if (tsX.typeName == typeof(Form_vif))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listVif[tsX.index].XZoomIn);
-                menuX();
+                listVif[tsX.index].XZoomIn();
             }
             else if (tsX.typeName == typeof(Form_wave))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listWave[tsX.index].XZoomIn);
-                menuX();
+                listWave[tsX.index].XZoomIn();
             }
         }
 
@@ -1109,53 +1097,43 @@ namespace PQA
             TabStruct tsX = listTab[indexSelectItem];
             if (tsX.typeName == typeof(Form_logger))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listLogger[tsX.index].XZoomOut);
-                menuX();
+                listLogger[tsX.index].XZoomOut();
             }
             else if (tsX.typeName == typeof(Form_dipswell))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listDipswell[tsX.index].XZoomOut);
-                menuX();
+                listDipswell[tsX.index].XZoomOut();
             }
             else if (tsX.typeName == typeof(Form_flicker))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listFlicker[tsX.index].XZoomOut);
-                menuX();
+                listFlicker[tsX.index].XZoomOut();
             }
             else if (tsX.typeName == typeof(Form_inrush))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listInrush[tsX.index].XZoomOut);
-                menuX();
+                listInrush[tsX.index].XZoomOut();
             }
             else if (tsX.typeName == typeof(Form_instans))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listInstans[tsX.index].XZoomOut);
-                menuX();
+                listInstans[tsX.index].XZoomOut();
             }
             else if (tsX.typeName == typeof(Form_monitor))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listMonitor[tsX.index].XZoomOut);
-                menuX();
+                listMonitor[tsX.index].XZoomOut();
             }
             else if (tsX.typeName == typeof(Form_power))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listPower[tsX.index].XZoomOut);
-                menuX();
+                listPower[tsX.index].XZoomOut();
             }
             else if (tsX.typeName == typeof(Form_scope))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listScope[tsX.index].XZoomOut);
-                menuX();
+                listScope[tsX.index].XZoomOut();
             }
             else if (tsX.typeName == typeof(Form_vif))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listVif[tsX.index].XZoomOut);
-                menuX();
+                listVif[tsX.index].XZoomOut();
             }
             else if (tsX.typeName == typeof(Form_wave))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listWave[tsX.index].XZoomOut);
-                menuX();
+                listWave[tsX.index].XZoomOut();
             }
         }
 
@@ -1164,53 +1142,43 @@ namespace PQA
             TabStruct tsX = listTab[indexSelectItem];
             if (tsX.typeName == typeof(Form_logger))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listLogger[tsX.index].YZoomIn);
-                menuX();
+                listLogger[tsX.index].YZoomIn();
             }
             else if (tsX.typeName == typeof(Form_dipswell))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listDipswell[tsX.index].YZoomIn);
-                menuX();
+                listDipswell[tsX.index].YZoomIn();
             }
             else if (tsX.typeName == typeof(Form_flicker))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listFlicker[tsX.index].YZoomIn);
-                menuX();
+                listFlicker[tsX.index].YZoomIn();
             }
             else if (tsX.typeName == typeof(Form_inrush))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listInrush[tsX.index].YZoomIn);
-                menuX();
+                listInrush[tsX.index].YZoomIn();
             }
             else if (tsX.typeName == typeof(Form_instans))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listInstans[tsX.index].YZoomIn);
-                menuX();
+                listInstans[tsX.index].YZoomIn();
             }
             else if (tsX.typeName == typeof(Form_monitor))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listMonitor[tsX.index].YZoomIn);
-                menuX();
+                listMonitor[tsX.index].YZoomIn();
             }
             else if (tsX.typeName == typeof(Form_power))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listPower[tsX.index].YZoomIn);
-                menuX();
+                listPower[tsX.index].YZoomIn();
             }
             else if (tsX.typeName == typeof(Form_scope))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listScope[tsX.index].YZoomIn);
-                menuX();
+                listScope[tsX.index].YZoomIn();
             }
             else if (tsX.typeName == typeof(Form_vif))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listVif[tsX.index].YZoomIn);
-                menuX();
+                listVif[tsX.index].YZoomIn();
             }
             else if (tsX.typeName == typeof(Form_wave))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listWave[tsX.index].YZoomIn);
-                menuX();
+                listWave[tsX.index].YZoomIn();
             }
         }
 
@@ -1219,53 +1187,43 @@ namespace PQA
             TabStruct tsX = listTab[indexSelectItem];
             if (tsX.typeName == typeof(Form_logger))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listLogger[tsX.index].YZoomOut);
-                menuX();
+                listLogger[tsX.index].YZoomOut();
             }
             else if (tsX.typeName == typeof(Form_dipswell))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listDipswell[tsX.index].YZoomOut);
-                menuX();
+                listDipswell[tsX.index].YZoomOut();
             }
             else if (tsX.typeName == typeof(Form_flicker))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listFlicker[tsX.index].YZoomOut);
-                menuX();
+                listFlicker[tsX.index].YZoomOut();
             }
             else if (tsX.typeName == typeof(Form_inrush))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listInrush[tsX.index].YZoomOut);
-                menuX();
+                listInrush[tsX.index].YZoomOut();
             }
             else if (tsX.typeName == typeof(Form_instans))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listInstans[tsX.index].YZoomOut);
-                menuX();
+                listInstans[tsX.index].YZoomOut();
             }
             else if (tsX.typeName == typeof(Form_monitor))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listMonitor[tsX.index].YZoomOut);
-                menuX();
+                listMonitor[tsX.index].YZoomOut();
             }
             else if (tsX.typeName == typeof(Form_power))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listPower[tsX.index].YZoomOut);
-                menuX();
+                listPower[tsX.index].YZoomOut();
             }
             else if (tsX.typeName == typeof(Form_scope))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listScope[tsX.index].YZoomOut);
-                menuX();
+                listScope[tsX.index].YZoomOut();
             }
             else if (tsX.typeName == typeof(Form_vif))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listVif[tsX.index].YZoomOut);
-                menuX();
+                listVif[tsX.index].YZoomOut();
             }
             else if (tsX.typeName == typeof(Form_wave))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listWave[tsX.index].YZoomOut);
-                menuX();
+                listWave[tsX.index].YZoomOut();
             }
         }
 
@@ -1274,53 +1232,43 @@ namespace PQA
             TabStruct tsX = listTab[indexSelectItem];
             if (tsX.typeName == typeof(Form_logger))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listLogger[tsX.index].Arrow);
-                menuX();
+                listLogger[tsX.index].Arrow();
             }
             else if (tsX.typeName == typeof(Form_dipswell))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listDipswell[tsX.index].Arrow);
-                menuX();
+                listDipswell[tsX.index].Arrow();
             }
             else if (tsX.typeName == typeof(Form_flicker))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listFlicker[tsX.index].Arrow);
-                menuX();
+                listFlicker[tsX.index].Arrow();
             }
             else if (tsX.typeName == typeof(Form_inrush))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listInrush[tsX.index].Arrow);
-                menuX();
+                listInrush[tsX.index].Arrow();
             }
             else if (tsX.typeName == typeof(Form_instans))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listInstans[tsX.index].Arrow);
-                menuX();
+                listInstans[tsX.index].Arrow();
             }
             else if (tsX.typeName == typeof(Form_monitor))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listMonitor[tsX.index].Arrow);
-                menuX();
+                listMonitor[tsX.index].Arrow();
             }
             else if (tsX.typeName == typeof(Form_power))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listPower[tsX.index].Arrow);
-                menuX();
+                listPower[tsX.index].Arrow();
             }
             else if (tsX.typeName == typeof(Form_scope))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listScope[tsX.index].Arrow);
-                menuX();
+                listScope[tsX.index].Arrow();
             }
             else if (tsX.typeName == typeof(Form_vif))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listVif[tsX.index].Arrow);
-                menuX();
+                listVif[tsX.index].Arrow();
             }
             else if (tsX.typeName == typeof(Form_wave))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listWave[tsX.index].Arrow);
-                menuX();
+                listWave[tsX.index].Arrow();
             }
         }
 
@@ -1329,53 +1277,43 @@ namespace PQA
             TabStruct tsX = listTab[indexSelectItem];
             if (tsX.typeName == typeof(Form_logger))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listLogger[tsX.index].MoveLine);
-                menuX();
+                listLogger[tsX.index].MoveLine();
             }
             else if (tsX.typeName == typeof(Form_dipswell))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listDipswell[tsX.index].MoveLine);
-                menuX();
+                listDipswell[tsX.index].MoveLine();
             }
             else if (tsX.typeName == typeof(Form_flicker))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listFlicker[tsX.index].MoveLine);
-                menuX();
+                listFlicker[tsX.index].MoveLine();
             }
             else if (tsX.typeName == typeof(Form_inrush))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listInrush[tsX.index].MoveLine);
-                menuX();
+                listInrush[tsX.index].MoveLine();
             }
             else if (tsX.typeName == typeof(Form_instans))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listInstans[tsX.index].MoveLine);
-                menuX();
+                listInstans[tsX.index].MoveLine();
             }
             else if (tsX.typeName == typeof(Form_monitor))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listMonitor[tsX.index].MoveLine);
-                menuX();
+                listMonitor[tsX.index].MoveLine();
             }
             else if (tsX.typeName == typeof(Form_power))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listPower[tsX.index].MoveLine);
-                menuX();
+                listPower[tsX.index].MoveLine();
             }
             else if (tsX.typeName == typeof(Form_scope))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listScope[tsX.index].MoveLine);
-                menuX();
+                listScope[tsX.index].MoveLine();
             }
             else if (tsX.typeName == typeof(Form_vif))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listVif[tsX.index].MoveLine);
-                menuX();
+                listVif[tsX.index].MoveLine();
             }
             else if (tsX.typeName == typeof(Form_wave))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listWave[tsX.index].MoveLine);
-                menuX();
+                listWave[tsX.index].MoveLine();
             }
         }
 
@@ -1384,53 +1322,43 @@ namespace PQA
             TabStruct tsX = listTab[indexSelectItem];
             if (tsX.typeName == typeof(Form_logger))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listLogger[tsX.index].Adaptive);
-                menuX();
+                listLogger[tsX.index].Adaptive();
             }
             else if (tsX.typeName == typeof(Form_dipswell))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listDipswell[tsX.index].Adaptive);
-                menuX();
+                listDipswell[tsX.index].Adaptive();
             }
             else if (tsX.typeName == typeof(Form_flicker))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listFlicker[tsX.index].Adaptive);
-                menuX();
+                listFlicker[tsX.index].Adaptive();
             }
             else if (tsX.typeName == typeof(Form_inrush))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listInrush[tsX.index].Adaptive);
-                menuX();
+                listInrush[tsX.index].Adaptive();
             }
             else if (tsX.typeName == typeof(Form_instans))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listInstans[tsX.index].Adaptive);
-                menuX();
+                listInstans[tsX.index].Adaptive();
             }
             else if (tsX.typeName == typeof(Form_monitor))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listMonitor[tsX.index].Adaptive);
-                menuX();
+                listMonitor[tsX.index].Adaptive();
             }
             else if (tsX.typeName == typeof(Form_power))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listPower[tsX.index].Adaptive);
-                menuX();
+                listPower[tsX.index].Adaptive();
             }
             else if (tsX.typeName == typeof(Form_scope))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listScope[tsX.index].Adaptive);
-                menuX();
+                listScope[tsX.index].Adaptive();
             }
             else if (tsX.typeName == typeof(Form_vif))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listVif[tsX.index].Adaptive);
-                menuX();
+                listVif[tsX.index].Adaptive();
             }
             else if (tsX.typeName == typeof(Form_wave))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listWave[tsX.index].Adaptive);
-                menuX();
+                listWave[tsX.index].Adaptive();
             }
         }
         #region closeTab
@@ -1615,48 +1543,39 @@ namespace PQA
             TabStruct tsX = listTab[indexSelectItem];
             if (tsX.typeName == typeof(Form_logger))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listLogger[tsX.index].Print);
-                menuX();
+                listLogger[tsX.index].Print();
             }
             else if (tsX.typeName == typeof(Form_dipswell))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listDipswell[tsX.index].Print);
-                menuX();
+                listDipswell[tsX.index].Print();
             }
             else if (tsX.typeName == typeof(Form_flicker))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listFlicker[tsX.index].Print);
-                menuX();
+                listFlicker[tsX.index].Print();
             }
             else if (tsX.typeName == typeof(Form_inrush))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listInrush[tsX.index].Print);
-                menuX();
+                listInrush[tsX.index].Print();
             }
             else if (tsX.typeName == typeof(Form_instans))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listInstans[tsX.index].Print);
-                menuX();
+                listInstans[tsX.index].Print();
             }
             else if (tsX.typeName == typeof(Form_monitor))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listMonitor[tsX.index].Print);
-                menuX();
+                listMonitor[tsX.index].Print();
             }
             else if (tsX.typeName == typeof(Form_power))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listPower[tsX.index].Print);
-                menuX();
+                listPower[tsX.index].Print();
             }
             else if (tsX.typeName == typeof(Form_scope))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listScope[tsX.index].Print);
-                menuX();
+                listScope[tsX.index].Print();
             }
             else if (tsX.typeName == typeof(Form_vif))
             {
-                MenuClickHandler menuX = new MenuClickHandler(listVif[tsX.index].Print);
-                menuX();
+                listVif[tsX.index].Print();
             }
         }
         #endregion
