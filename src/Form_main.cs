@@ -146,9 +146,7 @@ namespace PQA
                 {
                     if ((fileStream = fileDialog.OpenFile()) != null)
                     {
-                        char[] separator = { '.' };
-                        string[] str = fileDialog.FileName.Split(separator);
-                        string stringPoint = System.IO.Path.GetExtension(fileDialog.FileName);
+                        string extension = System.IO.Path.GetExtension(fileDialog.FileName);
                         // The folder with its separator at the end. For "C:\data\rec.pqa" this gives
                         // "C:\data\".
                         string folderpath = System.IO.Path.GetDirectoryName(fileDialog.FileName) + System.IO.Path.DirectorySeparatorChar;  //获取文件夹路径
@@ -157,7 +155,7 @@ namespace PQA
                         {
                             myConfigFile.WriteString("DirectoryPath", "OpenFilePath", folderpath);
                         }
-                        if (stringPoint.CompareTo(".bmp") == 0)
+                        if (extension.CompareTo(".bmp") == 0)
                         {
                             OpenFileName = fileDialog.FileName;
                             fileStream.Close();
@@ -178,7 +176,7 @@ namespace PQA
                             // be disabled after this call, not before.
                             SetMdiForm(OpenFileName, typeof(Form_bmp));//生成页面，传入打开路径
                         }
-                        if (stringPoint.CompareTo(".png") == 0)
+                        if (extension.CompareTo(".png") == 0)
                         {
                             OpenFileName = fileDialog.FileName;
                             fileStream.Close();
@@ -196,7 +194,7 @@ namespace PQA
 
                             SetMdiForm(OpenFileName, typeof(Form_bmp));
                         }
-                        else if (stringPoint.CompareTo(".pqa2") == 0)//pqa2格式
+                        else if (extension.CompareTo(".pqa2") == 0)//pqa2格式
                         {
                             OpenFileName = fileDialog.FileName;
                             fileStream.Close();
@@ -221,7 +219,7 @@ namespace PQA
                         }
                         else
                         {
-                            if (stringPoint.CompareTo(".pqa") == 0)//PQA格式文件进行解析操作
+                            if (extension.CompareTo(".pqa") == 0)//PQA格式文件进行解析操作
                             {
                                 this.buttonAnalysis.Enabled = false;
                                 OpenFileName = fileDialog.FileName;
@@ -477,7 +475,7 @@ namespace PQA
 
                                 }
                             }
-                            else if (stringPoint.CompareTo(".csv") == 0)  //用户选择Loger.csv文件  大文件
+                            else if (extension.CompareTo(".csv") == 0)  //用户选择Loger.csv文件  大文件
                             {
                                 // The progress dialog is started before the range dialog and keeps
                                 // running on its own thread.
@@ -503,7 +501,7 @@ namespace PQA
                                     threadDealdata.Start();
                                 }
                             }
-                            else if (stringPoint.CompareTo(".wav") == 0)
+                            else if (extension.CompareTo(".wav") == 0)
                             {
                                 Thread threadStop = new Thread(new ThreadStart(ThreadFun));
                                 threadStop.IsBackground = true;
