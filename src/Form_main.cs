@@ -544,8 +544,8 @@ namespace PQA
             StreamReader sr = new StreamReader(csvFile);
             // The first line is the header. Column 0 is the timestamp, and the rest are grouped
             // into output files below.
-            string _fileName = sr.ReadLine();
-            string[] aryLineTop = _fileName.Split(',');
+            string line = sr.ReadLine();
+            string[] aryLineTop = line.Split(',');
 
             //判断临时文件夹下是否有已打开文件的记录，如果有的话停止对csv文件的解析
             string folderPath = Application.StartupPath + "\\TempData\\" + Path.GetFileNameWithoutExtension(csvFile) + "\\";
@@ -630,20 +630,20 @@ namespace PQA
                 DateTime startTime_new = DateTime.Now;
                 TimeSpan rannum = startTime_new - startTime_old;
                 long time1 = (long)rannum.TotalMilliseconds;
-                int spaceId = 0;
-                int tempSpaceId =0;
+                int commaIndex = 0;
+                int nextComma = 0;
 
                 long positionSite = 0;
             
                 // Reading stops at end of file or at the first line with no comma.
-                while ((_fileName = sr.ReadLine()) != null)
+                while ((line = sr.ReadLine()) != null)
                 {
-                    spaceId = _fileName.IndexOf(',');
-                    if (spaceId == -1)    //没有逗号的行结束解析
+                    commaIndex = line.IndexOf(',');
+                    if (commaIndex == -1)    //没有逗号的行结束解析
                         break;
                     // strTime keeps the trailing comma, so each output line is "time," followed by the
                     // copied fields.
-                    string strTime = _fileName.Substring(0, spaceId + 1);
+                    string strTime = line.Substring(0, commaIndex + 1);
                     for (int i = 0; i < listFile.Count; i++)
                     {
                         // Energy groups are one field each. The inner loop writes eID single fields
@@ -653,12 +653,12 @@ namespace PQA
                         {
                             for (int j = 0; j < eID; j++)
                             {
-                                tempSpaceId = _fileName.IndexOf(',', spaceId + 1);
+                                nextComma = line.IndexOf(',', commaIndex + 1);
                                 // The last field of a row without a trailing comma runs to its end.
-                                if (tempSpaceId == -1) tempSpaceId = _fileName.Length;
-                                string getStr = _fileName.Substring(spaceId + 1, tempSpaceId - spaceId - 1); //时间以外所有信息
-                                swArray[i].WriteLine(strTime + getStr);
-                                spaceId = tempSpaceId;
+                                if (nextComma == -1) nextComma = line.Length;
+                                string fields = line.Substring(commaIndex + 1, nextComma - commaIndex - 1); //时间以外所有信息
+                                swArray[i].WriteLine(strTime + fields);
+                                commaIndex = nextComma;
                                 i++;
                             }
                             --i;
@@ -666,20 +666,20 @@ namespace PQA
                         else
                         {
                             // Other groups take three fields. The third field must be followed by a
-                            // comma, or nothing is written for that group and spaceId is not moved.
+                            // comma, or nothing is written for that group and commaIndex is not moved.
                             // For "t,1,2,3,4" the first group writes "t,1,2,3".
-                            tempSpaceId = _fileName.IndexOf(',', spaceId + 1);
-                            if (tempSpaceId != -1)
+                            nextComma = line.IndexOf(',', commaIndex + 1);
+                            if (nextComma != -1)
                             {
-                                tempSpaceId = _fileName.IndexOf(',', tempSpaceId + 1);
-                                if (tempSpaceId != -1)
+                                nextComma = line.IndexOf(',', nextComma + 1);
+                                if (nextComma != -1)
                                 {
-                                    tempSpaceId = _fileName.IndexOf(',', tempSpaceId + 1);//前后时间确定，确保csv文件里面参数个数统一
-                                    if (tempSpaceId != -1)
+                                    nextComma = line.IndexOf(',', nextComma + 1);//前后时间确定，确保csv文件里面参数个数统一
+                                    if (nextComma != -1)
                                     {
-                                        string getStr = _fileName.Substring(spaceId + 1, tempSpaceId - spaceId - 1); //时间以外所有信息
-                                        swArray[i].WriteLine(strTime + getStr);
-                                        spaceId = tempSpaceId;
+                                        string fields = line.Substring(commaIndex + 1, nextComma - commaIndex - 1); //时间以外所有信息
+                                        swArray[i].WriteLine(strTime + fields);
+                                        commaIndex = nextComma;
                                     }
                                 }
                             }
