@@ -802,7 +802,7 @@ namespace PQA
             else
             {
                 labelX1.Text = ipos + "/100";
-                progressBarX1.Value = Convert.ToInt32(ipos);
+                progressBarX1.Value = ipos;
             }
         }
 
@@ -901,57 +901,53 @@ namespace PQA
         /// <param name="formType">新生成的选项卡类型</param>
         public void SetMdiForm(string caption, Type formType)
         {
-            bool swflag = false;
-            if (swflag == false)
+            // Load new MDI form.
+            Form newMDIChild = ChildWinManagement.LoadMdiForm(this, formType);
+
+            // Style MDI form
+            newMDIChild.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            // Mono keeps a maximized MDI child at the MDI client's size, against Dock Fill below.
+            newMDIChild.WindowState = System.Windows.Forms.FormWindowState.Normal;
+            // Needed before a Form can be added as a control inside the tab page.
+            newMDIChild.TopLevel = false;
+            newMDIChild.Dock = System.Windows.Forms.DockStyle.Fill;
+
+            // Add tab
+            DevComponents.DotNetBar.SuperTabItem pageNew = this.superTabControl1.CreateTab(caption);
+
+            // The tab's name and text are the full file path, so opening the same file twice
+            // gives two tabs with the same name.
+            pageNew.Name = caption;
+            pageNew.Text = caption;
+
+            // Add form to tab. Mono only lets an MDI child into a container whose Parent is the
+            // MDI parent, so the form goes into a host panel on this form, and the host moves
+            // into the tab. The form is shown once it is there, or Mono does not draw it. The host
+            // has the tab's size from the start and fills the tab only once it is there: Mono
+            // can hand it a size it had on this form late, after the move, and nothing then
+            // lays it out again.
+            Panel host = new Panel();
+            host.Bounds = pageNew.AttachedControl.ClientRectangle;
+            this.Controls.Add(host);
+            host.Controls.Add(newMDIChild);
+            pageNew.AttachedControl.Controls.Add(host);
+            host.Dock = System.Windows.Forms.DockStyle.Fill;
+            newMDIChild.Visible = true;
+
+            // Switch to new tab
+            this.superTabControl1.SelectedTab = pageNew;
+
+            // Turns the chart tools on for every new tab. Callers that open tab kinds without
+            // a chart turn them off again afterwards.
+            if (this.Arrow.Enabled == false)                    //功能菜单不可用时，将之设置为可用
             {
-                // Load new MDI form.
-                Form newMDIChild = ChildWinManagement.LoadMdiForm(this, formType);
-
-                // Style MDI form
-                newMDIChild.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-                // Mono keeps a maximized MDI child at the MDI client's size, against Dock Fill below.
-                newMDIChild.WindowState = System.Windows.Forms.FormWindowState.Normal;
-                // Needed before a Form can be added as a control inside the tab page.
-                newMDIChild.TopLevel = false;
-                newMDIChild.Dock = System.Windows.Forms.DockStyle.Fill;
-
-                // Add tab
-                DevComponents.DotNetBar.SuperTabItem pageNew = this.superTabControl1.CreateTab(caption);
-
-                // The tab's name and text are the full file path, so opening the same file twice
-                // gives two tabs with the same name.
-                pageNew.Name = caption;
-                pageNew.Text = caption;
-
-                // Add form to tab. Mono only lets an MDI child into a container whose Parent is the
-                // MDI parent, so the form goes into a host panel on this form, and the host moves
-                // into the tab. The form is shown once it is there, or Mono does not draw it. The host
-                // has the tab's size from the start and fills the tab only once it is there: Mono
-                // can hand it a size it had on this form late, after the move, and nothing then
-                // lays it out again.
-                Panel host = new Panel();
-                host.Bounds = pageNew.AttachedControl.ClientRectangle;
-                this.Controls.Add(host);
-                host.Controls.Add(newMDIChild);
-                pageNew.AttachedControl.Controls.Add(host);
-                host.Dock = System.Windows.Forms.DockStyle.Fill;
-                newMDIChild.Visible = true;
-
-                // Switch to new tab
-                this.superTabControl1.SelectedTab = pageNew;
-
-                // Turns the chart tools on for every new tab. Callers that open tab kinds without
-                // a chart turn them off again afterwards.
-                if (this.Arrow.Enabled == false)                    //功能菜单不可用时，将之设置为可用
-                {
-                    this.Arrow.Enabled = true;
-                    this.XZoomIn.Enabled = true;
-                    this.XZoomOut.Enabled = true;
-                    this.YZoomIn.Enabled = true;
-                    this.YZoomOut.Enabled = true;
-                    this.MoveLine.Enabled = true;
-                    this.Adaptive.Enabled = true;
-                }
+                this.Arrow.Enabled = true;
+                this.XZoomIn.Enabled = true;
+                this.XZoomOut.Enabled = true;
+                this.YZoomIn.Enabled = true;
+                this.YZoomOut.Enabled = true;
+                this.MoveLine.Enabled = true;
+                this.Adaptive.Enabled = true;
             }
         }
 
@@ -1388,11 +1384,11 @@ namespace PQA
         /// </summary>
         private void superTabControl1_TabItemClose(object sender, DevComponents.DotNetBar.SuperTabStripTabItemCloseEventArgs e)
         {
-            long idFlag = ((DevComponents.DotNetBar.SuperTabStripTabActionCancelEventArgs)e).Tab.Id;
+            long closingTabId = e.Tab.Id;
             int countNum = this.superTabControl1.Tabs.Count;
             for (int i = 0; i < countNum; i++)
             {
-                if (this.superTabControl1.Tabs[i].Id == idFlag)
+                if (this.superTabControl1.Tabs[i].Id == closingTabId)
                 {
                     if (listTab[i].typeName == typeof(Form_logger))
                     {
