@@ -107,7 +107,7 @@ namespace PQA
         //-- Event Handler --
 
 
-        private void ThreadFun()//显示进度界面
+        private void ShowProgress()//显示进度界面
         {
             progressForm.ShowDialog();
         }
@@ -480,15 +480,15 @@ namespace PQA
                                 // The progress dialog is started before the range dialog and keeps
                                 // running on its own thread.
                                 progressForm = new Form_progress();
-                                Thread threadStop = new Thread(new ThreadStart(ThreadFun));
-                                threadStop.IsBackground = true;
-                                threadStop.Start();
+                                Thread progressThread = new Thread(ShowProgress);
+                                progressThread.IsBackground = true;
+                                progressThread.Start();
                                 OpenFileName = fileDialog.FileName;
                                 Form_chooseDataRange formChoose = new Form_chooseDataRange();
                                 // Splitting happens only if a time range is confirmed. startTime
                                 // and endTime are stored on this form for later use by the logger
                                 // viewer. The split itself runs in the background, and the logger
-                                // tab is added from Temp once it finishes.
+                                // tab is added from AddLoggerTab once it finishes.
                                 if (formChoose.ShowDialog() == DialogResult.OK)
                                 {
                                     startTime = formChoose.startTime;
@@ -496,16 +496,16 @@ namespace PQA
                                     this.labelX1.Visible = true;
                                     this.progressBarX1.Visible = true;
 
-                                    Thread threadDealdata = new Thread(new ThreadStart(ThreadDealData));
+                                    Thread threadDealdata = new Thread(ThreadDealData);
                                     threadDealdata.IsBackground = true;
                                     threadDealdata.Start();
                                 }
                             }
                             else if (extension.CompareTo(".wav") == 0)
                             {
-                                Thread threadStop = new Thread(new ThreadStart(ThreadFun));
-                                threadStop.IsBackground = true;
-                                threadStop.Start();
+                                Thread progressThread = new Thread(ShowProgress);
+                                progressThread.IsBackground = true;
+                                progressThread.Start();
                                 OpenFileName = fileDialog.FileName;
                                 Form_wave wavviewer = new Form_wave();
                                 wavviewer.Text = OpenFileName;
@@ -557,7 +557,7 @@ namespace PQA
             else
             {
                 SetTextMessage(100);
-                this.Invoke(new OnTemp(() => Temp(csvFile, folderPath, aryLineTop, csvStart, csvEnd)));
+                this.Invoke(new MethodInvoker(() => AddLoggerTab(csvFile, folderPath, aryLineTop, csvStart, csvEnd)));
                 sr.Close();
                 return;
             }
@@ -706,7 +706,7 @@ namespace PQA
                 long time2 = (long)rannum.TotalMilliseconds;
 
                 // Writers are closed only after the whole input is read, so the split files are
-                // complete before Temp opens the logger tab.
+                // complete before AddLoggerTab opens the logger tab.
                 for (int i = 0; i < listFile.Count; i++)
                 {
                     swArray[i].Close();
@@ -738,7 +738,7 @@ namespace PQA
                 return;
             }
 
-            this.Invoke(new OnTemp(() => Temp(csvFile, folderPath, aryLineTop, csvStart, csvEnd)));
+            this.Invoke(new MethodInvoker(() => AddLoggerTab(csvFile, folderPath, aryLineTop, csvStart, csvEnd)));
         }
         /// <summary>
         /// True only when filePath resolves to baseFolder or below it. A separator is appended
@@ -753,7 +753,7 @@ namespace PQA
         }
 
 		//所有耗时操作已处理完成，UI恢复可用交互界面，数据已解析到本地文件（内存减轻很多）
-        private void Temp(string csvFile, string csvFolder, string[] csvLineTop, DateTime csvStart, DateTime csvEnd)
+        private void AddLoggerTab(string csvFile, string csvFolder, string[] csvLineTop, DateTime csvStart, DateTime csvEnd)
         {
             this.labelX1.Visible = false;
             this.progressBarX1.Visible = false;
@@ -768,12 +768,12 @@ namespace PQA
             aryLineTop = csvLineTop;
             startTime = csvStart;
             endTime = csvEnd;
-            Form_logger ploggerinterface = new Form_logger(this);
+            Form_logger loggerviewer = new Form_logger(this);
             OpenFileName = openFileName;
-            ploggerinterface.Text = csvFile;
-            ploggerinterface.MdiParent = this;
+            loggerviewer.Text = csvFile;
+            loggerviewer.MdiParent = this;
 
-            listLogger.Add(ploggerinterface);
+            listLogger.Add(loggerviewer);
             int countLog = listLogger.Count;
             TabStruct tsLog;
             tsLog.typeName = typeof(Form_logger);
@@ -784,8 +784,6 @@ namespace PQA
             SetMdiForm(csvFile, typeof(Form_logger));
             this.ribbonTabItem5.Select();
         }
-
-		delegate void OnTemp();
 
 		private delegate void SetPos(int ipos);
         /// <summary>
