@@ -566,8 +566,8 @@ namespace PQA
             try
             {
                 int spaceIndex = -1;
-                string lastStr = "";
-                string testStr = "";
+                string lastGroupName = "";
+                string groupName = "";
                 List<string> listFile = new List<string>();  //文件名
                 // Builds the output file list from the header. Each "Energy" column becomes its own
                 // file. Other columns are grouped by the text before their last space, and
@@ -584,18 +584,18 @@ namespace PQA
                     spaceIndex = aryLineTop[i].LastIndexOf(' ');
                     if (spaceIndex != -1)
                     {
-                        testStr = aryLineTop[i].Substring(0, spaceIndex);
-                        if (testStr != lastStr)
-                            listFile.Add(testStr);
-                        lastStr = testStr;
+                        groupName = aryLineTop[i].Substring(0, spaceIndex);
+                        if (groupName != lastGroupName)
+                            listFile.Add(groupName);
+                        lastGroupName = groupName;
                     }
                 }
 
                 //新建文件和为新建文件写表头，
                 DateTime startTime_old = DateTime.Now;
-                bool boolID = true;//判断能量文件的第一个能量文件I
-                int firstID=0;
-                int eID = 0;
+                bool firstEnergy = true;//判断能量文件的第一个能量文件I
+                int firstEnergyIndex = 0;
+                int energyCount = 0;
                 // One writer per entry in listFile, with the same index, so the row loop can write
                 // field groups in header order.
                 swArray = new StreamWriter[listFile.Count];
@@ -610,26 +610,26 @@ namespace PQA
                         swArray[i] = new StreamWriter(partFilePath, false);
                     else
                         swArray[i] = new StreamWriter(Stream.Null);
-                    // Records the first Energy entry (firstID) and how many there are (eID). The row
+                    // Records the first Energy entry (firstEnergyIndex) and how many there are (energyCount). The row
                     // loop expects the Energy entries to sit next to each other in listFile, starting
-                    // at firstID.
+                    // at firstEnergyIndex.
                     if (listFile[i].Contains("Energy"))
                     {
-                        if (boolID)
+                        if (firstEnergy)
                         {
-                            firstID = i;
-                            eID++;
-                            boolID =false;
+                            firstEnergyIndex = i;
+                            energyCount++;
+                            firstEnergy = false;
                         }
                         else
                         {
-                            eID++;
+                            energyCount++;
                         }
                     }
                 }
                 DateTime startTime_new = DateTime.Now;
-                TimeSpan rannum = startTime_new - startTime_old;
-                long time1 = (long)rannum.TotalMilliseconds;
+                TimeSpan elapsed = startTime_new - startTime_old;
+                long time1 = (long)elapsed.TotalMilliseconds;
                 int commaIndex = 0;
                 int nextComma = 0;
 
@@ -646,12 +646,12 @@ namespace PQA
                     string strTime = line.Substring(0, commaIndex + 1);
                     for (int i = 0; i < listFile.Count; i++)
                     {
-                        // Energy groups are one field each. The inner loop writes eID single fields
+                        // Energy groups are one field each. The inner loop writes energyCount single fields
                         // and moves i along with them. The final --i cancels the outer i++ so the next
                         // group after the run is not skipped.
-                        if (eID > 0 && i == firstID)
+                        if (energyCount > 0 && i == firstEnergyIndex)
                         {
-                            for (int j = 0; j < eID; j++)
+                            for (int j = 0; j < energyCount; j++)
                             {
                                 nextComma = line.IndexOf(',', commaIndex + 1);
                                 // The last field of a row without a trailing comma runs to its end.
@@ -702,8 +702,8 @@ namespace PQA
                 sr.Close();
             
                 DateTime creatFileTime = DateTime.Now;
-                rannum = creatFileTime - startTime_new;
-                long time2 = (long)rannum.TotalMilliseconds;
+                elapsed = creatFileTime - startTime_new;
+                long time2 = (long)elapsed.TotalMilliseconds;
 
                 // Writers are closed only after the whole input is read, so the split files are
                 // complete before AddLoggerTab opens the logger tab.
@@ -712,11 +712,11 @@ namespace PQA
                     swArray[i].Close();
                 }
                 DateTime closeFileTime = DateTime.Now;
-                rannum = closeFileTime - creatFileTime;
-                long time3 = (long)rannum.TotalMilliseconds;
+                elapsed = closeFileTime - creatFileTime;
+                long time3 = (long)elapsed.TotalMilliseconds;
 
-                rannum = closeFileTime - startTime_old;
-                long time4 = (long)rannum.TotalMilliseconds;
+                elapsed = closeFileTime - startTime_old;
+                long time4 = (long)elapsed.TotalMilliseconds;
 
                 string msg = string.Format("创建文件:{0:D}\n生成小文件:{1:D}\n关闭文件:{2:D}\n总时间:{3:D}\n",
                                            time1, time2, time3, time4);
