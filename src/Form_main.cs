@@ -633,7 +633,7 @@ namespace PQA
                 int commaIndex = 0;
                 int nextComma = 0;
 
-                long positionSite = 0;
+                long bytesRead = 0;
             
                 // Reading stops at end of file or at the first line with no comma.
                 while ((line = sr.ReadLine()) != null)
@@ -690,12 +690,12 @@ namespace PQA
                     // because of buffering. At end of stream it is pulled back to Length-1, so the
                     // loop never reports a full 100. Only the explicit call after the loop does that.
                     if (sr.BaseStream.Position == sr.BaseStream.Length)
-                        positionSite = sr.BaseStream.Length - 1;
+                        bytesRead = sr.BaseStream.Length - 1;
                     else
-                        positionSite = sr.BaseStream.Position;
+                        bytesRead = sr.BaseStream.Position;
 
                     // Percentage of bytes consumed. For 512 of 2048 bytes this gives 25.
-                    SetTextMessage((int)((double)positionSite / sr.BaseStream.Length * 100));
+                    SetTextMessage((int)((double)bytesRead / sr.BaseStream.Length * 100));
                 }
 
                 SetTextMessage(100);
