@@ -839,7 +839,7 @@ namespace PQA
 
             strDir = Path.GetTempPath() + "PowerView";
             // Does nothing if the directory already exists.
-            Directory.CreateDirectory(strDir);	// If the directory already exists, this method does not create a new directory.
+            Directory.CreateDirectory(strDir);
 
             //language.xml文件不存在时创建
             if (Language.bExistEnXml == false)
