@@ -34,50 +34,49 @@ namespace PQA
             // an earlier visit do not stack up.
             this.DisposeAllAndClear(this.lightningChartUltimate3.ViewXY.SampleDataSeries);
             this.DisposeAllAndClear(this.lightningChartUltimate3.ViewXY.YAxes);
-            AxisY item = new AxisY(this.lightningChartUltimate3.ViewXY);
-            item.Title.Color = Color.Black;
-            item.LabelsColor = Color.Black;
-            item.MajorGrid.Color = Color.DarkGray;
-            item.MajorGrid.Pattern = LinePattern.Dot;
-            item.LabelsFont = new Font(new FontFamily("Arial"), 9.5f, FontStyle.Regular);
+            AxisY axisY = new AxisY(this.lightningChartUltimate3.ViewXY);
+            axisY.Title.Color = Color.Black;
+            axisY.LabelsColor = Color.Black;
+            axisY.MajorGrid.Color = Color.DarkGray;
+            axisY.MajorGrid.Pattern = LinePattern.Dot;
+            axisY.LabelsFont = new Font(new FontFamily("Arial"), 9.5f, FontStyle.Regular);
             // A placeholder range only; ZoomToFit later rescales it to the data.
-            item.Minimum = 0.0;
-            item.Maximum = 1.0;
-            this.lightningChartUltimate3.ViewXY.YAxes.Add(item);
-            string str = "";
-            // SelectedItem must be set, or ToString throws. If nothing matches, str stays empty
+            axisY.Minimum = 0.0;
+            axisY.Maximum = 1.0;
+            this.lightningChartUltimate3.ViewXY.YAxes.Add(axisY);
+            string fileName = "";
+            // SelectedItem must be set, or ToString throws. If nothing matches, fileName stays empty
             // and the folder path alone is opened.
             if (this.comboBoxEx3.SelectedItem.ToString() == this.promptInfo13)       //频率Frequency
             {
-                item.Title.Text = this.promptInfo13 + "(Hz)";
-                str = "FREQ.csv";
+                axisY.Title.Text = this.promptInfo13 + "(Hz)";
+                fileName = "FREQ.csv";
             }
 
-            using StreamReader sr = new StreamReader(this.folderPath + str);
-            List<DateTime> list = new List<DateTime>();
-            List<float>[] numArray = new List<float>[3];
-            numArray[0] = new List<float>();
-            numArray[1] = new List<float>();
-            numArray[2] = new List<float>();
-            string s;
-            while ((s = sr.ReadLine()) != null)
+            using StreamReader sr = new StreamReader(this.folderPath + fileName);
+            List<DateTime> times = new List<DateTime>();
+            List<float>[] values = new List<float>[3];
+            values[0] = new List<float>();
+            values[1] = new List<float>();
+            values[2] = new List<float>();
+            string line;
+            while ((line = sr.ReadLine()) != null)
             {
-                char[] separator = new char[] { ',' };
-                string[] strArray2 = s.Split(separator);
+                string[] fields = line.Split(',');
                 // Both ends are inclusive. DateTime.Parse and Convert.ToSingle use the current
                 // culture, so a different date format or decimal separator throws FormatException.
                 // Every row needs at least four columns, or the indexing throws.
-                if ((DateTime.Parse(strArray2[0]) >= this.startTime) && (DateTime.Parse(strArray2[0]) <= this.endTime))
+                if ((DateTime.Parse(fields[0]) >= this.startTime) && (DateTime.Parse(fields[0]) <= this.endTime))
                 {
-                    list.Add(DateTime.Parse(strArray2[0]));
+                    times.Add(DateTime.Parse(fields[0]));
                     // Columns 1, 2 and 3 fill AVG, MAX and MIN in that order, matching the colours
                     // and titles by index below.
-                    numArray[0].Add(Convert.ToSingle(strArray2[1]));
-                    numArray[1].Add(Convert.ToSingle(strArray2[2]));
-                    numArray[2].Add(Convert.ToSingle(strArray2[3]));
+                    values[0].Add(Convert.ToSingle(fields[1]));
+                    values[1].Add(Convert.ToSingle(fields[2]));
+                    values[2].Add(Convert.ToSingle(fields[3]));
                 }
             }
-            if (list.Count == 0)
+            if (times.Count == 0)
             {
                 // No row lies in the range: the chart is left empty.
                 this.lightningChartUltimate3.EndUpdate();
@@ -85,40 +84,38 @@ namespace PQA
             }
             // DateOriginYear must be set before any DateTimeToAxisValue call, because axis values
             // count from that origin; converting first would give values from the old origin.
-            axisX.DateOriginYear = list[0].Year;
-            double num = axisX.DateTimeToAxisValue(list[list.Count - 1]);
-            double num2 = axisX.DateTimeToAxisValue(list[0]);
-            axisX.Minimum = num2;
-            axisX.Maximum = num;
+            axisX.DateOriginYear = times[0].Year;
+            axisX.Minimum = axisX.DateTimeToAxisValue(times[0]);
+            axisX.Maximum = axisX.DateTimeToAxisValue(times[times.Count - 1]);
             // A fixed range, so the view does not scroll off the loaded data.
             axisX.ScrollMode = XAxisScrollMode.None;
-            Color[] colorArray = new Color[] { Color.Green, Color.Red, Color.Blue };
-            string[] strArray3 = new string[] { "AVG", "MAX", "MIN" };
+            Color[] colors = new Color[] { Color.Green, Color.Red, Color.Blue };
+            string[] titles = new string[] { "AVG", "MAX", "MIN" };
             for (int i = 0; i < 3; i++)
             {
-                SampleDataSeries series = new SampleDataSeries(this.lightningChartUltimate3.ViewXY, axisX, item);
+                SampleDataSeries series = new SampleDataSeries(this.lightningChartUltimate3.ViewXY, axisX, axisY);
                 series.PointsVisible = false;
-                series.LineStyle.Color = colorArray[i];
+                series.LineStyle.Color = colors[i];
                 series.LineStyle.Width = 2f;
                 series.Title.Visible = false;
-                series.Title.Text = strArray3[i];
+                series.Title.Text = titles[i];
                 series.Title.Color = series.LineStyle.Color;
                 series.ShowInLegendBox = true;
                 series.MouseInteraction = false;
                 series.MouseHighlight = MouseOverHighlight.None;
                 series.LimitYToStackSegment = true;
                 series.SampleFormat = SampleFormat.SingleFloat;
-                series.SamplesSingle = numArray[i].ToArray();
+                series.SamplesSingle = values[i].ToArray();
                 // All three series start at the first row's time and share one rate, so their
                 // samples line up in time.
-                series.FirstSampleTimeStamp = axisX.DateTimeToAxisValue(list[0]);
-                if (numArray[i].Count > 1)
+                series.FirstSampleTimeStamp = axisX.DateTimeToAxisValue(times[0]);
+                if (values[i].Count > 1)
                 {
                     // The rate comes from the first two timestamps only, so rows are taken as
                     // evenly spaced; rows 10 s apart give 1 / 10 = 0.1 Hz. Two rows with the same
                     // timestamp give 0 s and an infinite rate. With a single row the series keeps
                     // its default rate.
-                    series.SamplingFrequency = 1.0 / ((list[1] - list[0]).TotalSeconds);        //时间差
+                    series.SamplingFrequency = 1.0 / ((times[1] - times[0]).TotalSeconds);        //时间差
                 }
                 this.lightningChartUltimate3.ViewXY.SampleDataSeries.Add(series);
             }
@@ -127,12 +124,12 @@ namespace PQA
             // Read after ZoomToFit and EndUpdate so ValueToCoord sees the fitted ranges. The
             // centre is the mid value, e.g. min 100 and max 300 give 200, turned into a screen
             // coordinate.
-            double num3 = this.lightningChartUltimate3.ViewXY.XAxes[0].Maximum;
-            double num4 = this.lightningChartUltimate3.ViewXY.XAxes[0].Minimum;
-            this.pCenter.X = (int)this.lightningChartUltimate3.ViewXY.XAxes[0].ValueToCoord((num3 - num4) / 2.0 + num4, true);
-            double num5 = this.lightningChartUltimate3.ViewXY.YAxes[0].Maximum;
-            double num6 = this.lightningChartUltimate3.ViewXY.YAxes[0].Minimum;
-            this.pCenter.Y = (int)this.lightningChartUltimate3.ViewXY.YAxes[0].ValueToCoord((num5 - num6) / 2.0 + num6, true);
+            double xMax = this.lightningChartUltimate3.ViewXY.XAxes[0].Maximum;
+            double xMin = this.lightningChartUltimate3.ViewXY.XAxes[0].Minimum;
+            this.pCenter.X = (int)this.lightningChartUltimate3.ViewXY.XAxes[0].ValueToCoord((xMax - xMin) / 2.0 + xMin, true);
+            double yMax = this.lightningChartUltimate3.ViewXY.YAxes[0].Maximum;
+            double yMin = this.lightningChartUltimate3.ViewXY.YAxes[0].Minimum;
+            this.pCenter.Y = (int)this.lightningChartUltimate3.ViewXY.YAxes[0].ValueToCoord((yMax - yMin) / 2.0 + yMin, true);
         }
 
         /// <summary>
@@ -154,156 +151,153 @@ namespace PQA
             this.lightningChartUltimate4.ViewXY.AxisLayout.YAxesLayout = YAxesLayout.Layered;
             this.DisposeAllAndClear(this.lightningChartUltimate4.ViewXY.SampleDataSeries);
             this.DisposeAllAndClear(this.lightningChartUltimate4.ViewXY.YAxes);
-            AxisY item = new AxisY(this.lightningChartUltimate4.ViewXY);
-            item.Title.Color = Color.Black;
-            item.LabelsColor = Color.Black;
-            item.MajorGrid.Color = Color.DarkGray;
-            item.MajorGrid.Pattern = LinePattern.Dot;
-            item.LabelsFont = new Font(new FontFamily("Arial"), 9.5f, FontStyle.Regular);
-            item.Minimum = 0.0;
-            item.Maximum = 1.0;
-            this.lightningChartUltimate4.ViewXY.YAxes.Add(item);
-            string str = "";
-            string str2 = "L1";
-            string str3 = "L2";
-            string str4 = "L3";
+            AxisY axisY = new AxisY(this.lightningChartUltimate4.ViewXY);
+            axisY.Title.Color = Color.Black;
+            axisY.LabelsColor = Color.Black;
+            axisY.MajorGrid.Color = Color.DarkGray;
+            axisY.MajorGrid.Pattern = LinePattern.Dot;
+            axisY.LabelsFont = new Font(new FontFamily("Arial"), 9.5f, FontStyle.Regular);
+            axisY.Minimum = 0.0;
+            axisY.Maximum = 1.0;
+            this.lightningChartUltimate4.ViewXY.YAxes.Add(axisY);
+            string channel = "";
+            string L1 = "L1";
+            string L2 = "L2";
+            string L3 = "L3";
             // The first checked box wins, in the order checkBoxX22, checkBoxX21, checkBoxX23,
-            // checkBoxX24; with none checked str stays empty.
+            // checkBoxX24; with none checked channel stays empty.
             if (this.checkBoxX22.Checked)
             {
-                this.lightningChartUltimate4.Title.Text = str2;
-                str = str2;
+                this.lightningChartUltimate4.Title.Text = L1;
+                channel = L1;
             }
             else if (this.checkBoxX21.Checked)
             {
-                this.lightningChartUltimate4.Title.Text = str3;
-                str = str3;
+                this.lightningChartUltimate4.Title.Text = L2;
+                channel = L2;
             }
             else if (this.checkBoxX23.Checked)
             {
-                this.lightningChartUltimate4.Title.Text = str4;
-                str = str4;
+                this.lightningChartUltimate4.Title.Text = L3;
+                channel = L3;
             }
             else if (this.checkBoxX24.Checked)
             {
                 this.lightningChartUltimate4.Title.Text = this.promptInfo25;
-                str = this.log_channel[4];
+                channel = this.log_channel[4];
             }
             string path = "";
 
             // SelectedItem must be set, or ToString throws. With no match, path stays empty.
             if (this.comboBoxEx4.SelectedItem.ToString() == this.promptInfo21)              //有功功率Real Power(P)
             {
-                item.Title.Text = "P" + this.GetParamUnit(this.log_items[12]);
+                axisY.Title.Text = "P" + this.GetParamUnit(this.log_items[12]);
                 // The file name is quantity, unit text, a space and the channel, e.g. "P" + unit +
                 // " L1.csv"; the char ' ' joins as text because the left side is already a string.
-                path = "P" + this.GetParamUnit(this.log_items[12]) + ' ' + str + ".csv";
+                path = "P" + this.GetParamUnit(this.log_items[12]) + ' ' + channel + ".csv";
             }
             else if (this.comboBoxEx4.SelectedItem.ToString() == this.promptInfo22)         //视在功率Apparent Power(S)
             {
-                item.Title.Text = "S" + this.GetParamUnit(this.log_items[13]);
-                path = "S" + this.GetParamUnit(this.log_items[13]) + ' ' + str + ".csv";
+                axisY.Title.Text = "S" + this.GetParamUnit(this.log_items[13]);
+                path = "S" + this.GetParamUnit(this.log_items[13]) + ' ' + channel + ".csv";
             }
             else if (this.comboBoxEx4.SelectedItem.ToString() == this.promptInfo23)         //无功功率Reactive Power(Q)
             {
-                item.Title.Text = "Q" + this.GetParamUnit(this.log_items[14]);
-                path = "Q" + this.GetParamUnit(this.log_items[14]) + ' ' + str + ".csv";
+                axisY.Title.Text = "Q" + this.GetParamUnit(this.log_items[14]);
+                path = "Q" + this.GetParamUnit(this.log_items[14]) + ' ' + channel + ".csv";
             }
             else if (this.comboBoxEx4.SelectedItem.ToString() == "TPF")                      //总功率因素Total Power Factor
             {
-                item.Title.Text = "TPF";
-                path = "TPF " + str + ".csv";
+                axisY.Title.Text = "TPF";
+                path = "TPF " + channel + ".csv";
             }
             else if (this.comboBoxEx4.SelectedItem.ToString() == "DPF")                      //位移功率因素  Displacement Power Factor
             {
-                item.Title.Text = "DPF";
-                path = "DPF " + str + ".csv";
+                axisY.Title.Text = "DPF";
+                path = "DPF " + channel + ".csv";
             }
             else if (this.comboBoxEx4.SelectedItem.ToString() == "PF")                       //功率因素 Power Factor
             {
-                item.Title.Text = "PF";
-                path = "TPF " + str + ".csv";
+                axisY.Title.Text = "PF";
+                path = "TPF " + channel + ".csv";
             }
             else if (this.comboBoxEx4.SelectedItem.ToString() == "cosΦ")
             {
-                item.Title.Text = "cosΦ";
-                path = "cosΦ " + str + ".csv";
+                axisY.Title.Text = "cosΦ";
+                path = "cosΦ " + channel + ".csv";
             }
             else if (this.comboBoxEx4.SelectedItem.ToString() == "tanΦ")
             {
-                item.Title.Text = "tanΦ";
-                path = "tanΦ " + str + ".csv";
+                axisY.Title.Text = "tanΦ";
+                path = "tanΦ " + channel + ".csv";
             }
             
             using StreamReader sr = new StreamReader(this.folderPath + path);
-            List<DateTime> list = new List<DateTime>();
-            List<float>[] numArray = new List<float>[3];
-            numArray[0] = new List<float>();
-            numArray[1] = new List<float>();
-            numArray[2] = new List<float>();
-            string s;
-            while ((s = sr.ReadLine()) != null)
+            List<DateTime> times = new List<DateTime>();
+            List<float>[] values = new List<float>[3];
+            values[0] = new List<float>();
+            values[1] = new List<float>();
+            values[2] = new List<float>();
+            string line;
+            while ((line = sr.ReadLine()) != null)
             {
-                char[] separator = new char[] { ',' };
-                string[] strArray3 = s.Split(separator);
+                string[] fields = line.Split(',');
                 // Both ends inclusive; parsing follows the current culture, and rows need at least
                 // four columns.
-                if ((DateTime.Parse(strArray3[0]) >= this.startTime) && (DateTime.Parse(strArray3[0]) <= this.endTime))
+                if ((DateTime.Parse(fields[0]) >= this.startTime) && (DateTime.Parse(fields[0]) <= this.endTime))
                 {
-                    list.Add(DateTime.Parse(strArray3[0]));
-                    numArray[0].Add(Convert.ToSingle(strArray3[1]));
-                    numArray[1].Add(Convert.ToSingle(strArray3[2]));
-                    numArray[2].Add(Convert.ToSingle(strArray3[3]));
+                    times.Add(DateTime.Parse(fields[0]));
+                    values[0].Add(Convert.ToSingle(fields[1]));
+                    values[1].Add(Convert.ToSingle(fields[2]));
+                    values[2].Add(Convert.ToSingle(fields[3]));
                 }
             }
-            if (list.Count == 0)
+            if (times.Count == 0)
             {
                 // No row lies in the range: the chart is left empty.
                 this.lightningChartUltimate4.EndUpdate();
                 return;
             }
             // The origin must be set before the conversions below.
-            axisX.DateOriginYear = list[0].Year;
-            double num = axisX.DateTimeToAxisValue(list[list.Count - 1]);
-            double num2 = axisX.DateTimeToAxisValue(list[0]);
-            axisX.Minimum = num2;
-            axisX.Maximum = num;
+            axisX.DateOriginYear = times[0].Year;
+            axisX.Minimum = axisX.DateTimeToAxisValue(times[0]);
+            axisX.Maximum = axisX.DateTimeToAxisValue(times[times.Count - 1]);
             axisX.ScrollMode = XAxisScrollMode.None;
-            Color[] colorArray = new Color[] { Color.Green, Color.Red, Color.Blue };
-            string[] strArray4 = new string[] { "AVG", "MAX", "MIN" };
+            Color[] colors = new Color[] { Color.Green, Color.Red, Color.Blue };
+            string[] titles = new string[] { "AVG", "MAX", "MIN" };
             for (int i = 0; i < 3; i++)
             {
-                SampleDataSeries series = new SampleDataSeries(this.lightningChartUltimate4.ViewXY, axisX, item);
+                SampleDataSeries series = new SampleDataSeries(this.lightningChartUltimate4.ViewXY, axisX, axisY);
                 series.PointsVisible = false;
-                series.LineStyle.Color = colorArray[i];
+                series.LineStyle.Color = colors[i];
                 series.LineStyle.Width = 2f;
                 series.Title.Visible = false;
-                series.Title.Text = strArray4[i];
+                series.Title.Text = titles[i];
                 series.Title.Color = series.LineStyle.Color;
                 series.ShowInLegendBox = true;
                 series.MouseInteraction = false;
                 series.MouseHighlight = MouseOverHighlight.None;
                 series.LimitYToStackSegment = true;
                 series.SampleFormat = SampleFormat.SingleFloat;
-                series.SamplesSingle = numArray[i].ToArray();
-                series.FirstSampleTimeStamp = axisX.DateTimeToAxisValue(list[0]);
-                if (numArray[i].Count > 1)
+                series.SamplesSingle = values[i].ToArray();
+                series.FirstSampleTimeStamp = axisX.DateTimeToAxisValue(times[0]);
+                if (values[i].Count > 1)
                 {
                     // Rate from the first two timestamps, as in the frequency tab; rows 60 s apart
                     // give 1 / 60 ≈ 0.0167 Hz.
-                    series.SamplingFrequency = 1.0 / ((list[1] - list[0]).TotalSeconds);
+                    series.SamplingFrequency = 1.0 / ((times[1] - times[0]).TotalSeconds);
                 }
                 this.lightningChartUltimate4.ViewXY.SampleDataSeries.Add(series);
             }
             this.lightningChartUltimate4.ViewXY.ZoomToFit();
             this.lightningChartUltimate4.EndUpdate();   
             // Read after fitting and EndUpdate, so the midpoint maps to the final screen layout.
-            double num3 = this.lightningChartUltimate4.ViewXY.XAxes[0].Maximum;
-            double num4 = this.lightningChartUltimate4.ViewXY.XAxes[0].Minimum;
-            this.pCenter.X = (int)this.lightningChartUltimate4.ViewXY.XAxes[0].ValueToCoord((num3 - num4) / 2.0 + num4, true);
-            double num5 = this.lightningChartUltimate4.ViewXY.YAxes[0].Maximum;
-            double num6 = this.lightningChartUltimate4.ViewXY.YAxes[0].Minimum;
-            this.pCenter.Y = (int)this.lightningChartUltimate4.ViewXY.YAxes[0].ValueToCoord((num5 - num6) / 2.0 + num6, true);
+            double xMax = this.lightningChartUltimate4.ViewXY.XAxes[0].Maximum;
+            double xMin = this.lightningChartUltimate4.ViewXY.XAxes[0].Minimum;
+            this.pCenter.X = (int)this.lightningChartUltimate4.ViewXY.XAxes[0].ValueToCoord((xMax - xMin) / 2.0 + xMin, true);
+            double yMax = this.lightningChartUltimate4.ViewXY.YAxes[0].Maximum;
+            double yMin = this.lightningChartUltimate4.ViewXY.YAxes[0].Minimum;
+            this.pCenter.Y = (int)this.lightningChartUltimate4.ViewXY.YAxes[0].ValueToCoord((yMax - yMin) / 2.0 + yMin, true);
         }
 
         /// <summary>
@@ -326,106 +320,103 @@ namespace PQA
             // Series go before the Y axes they were built on, clearing the previous curves.
             this.DisposeAllAndClear(this.lightningChartUltimate5.ViewXY.SampleDataSeries);
             this.DisposeAllAndClear(this.lightningChartUltimate5.ViewXY.YAxes);
-            AxisY item = new AxisY(this.lightningChartUltimate5.ViewXY);
-            item.Title.Color = Color.Black;
-            item.LabelsColor = Color.Black;
-            item.MajorGrid.Color = Color.DarkGray;
-            item.MajorGrid.Pattern = LinePattern.Dot;
-            item.LabelsFont = new Font(new FontFamily("Arial"), 9.5f, FontStyle.Regular);
-            item.Minimum = 0.0;
-            item.Maximum = 1.0;
-            this.lightningChartUltimate5.ViewXY.YAxes.Add(item);
-            string str = "";
-            // SelectedItem must be set. With no match, str stays empty and the folder path alone
+            AxisY axisY = new AxisY(this.lightningChartUltimate5.ViewXY);
+            axisY.Title.Color = Color.Black;
+            axisY.LabelsColor = Color.Black;
+            axisY.MajorGrid.Color = Color.DarkGray;
+            axisY.MajorGrid.Pattern = LinePattern.Dot;
+            axisY.LabelsFont = new Font(new FontFamily("Arial"), 9.5f, FontStyle.Regular);
+            axisY.Minimum = 0.0;
+            axisY.Maximum = 1.0;
+            this.lightningChartUltimate5.ViewXY.YAxes.Add(axisY);
+            string fileName = "";
+            // SelectedItem must be set. With no match, fileName stays empty and the folder path alone
             // is opened.
             if (this.comboBoxEx5.SelectedItem.ToString() == this.promptInfo4)       //Negative Sequence Voltage Unbalance(%)电压不平衡  Vneg
             {
-                item.Title.Text = "Vneg(%)";
-                str = "VNEG.csv";
+                axisY.Title.Text = "Vneg(%)";
+                fileName = "VNEG.csv";
             }
             else if (this.comboBoxEx5.SelectedItem.ToString() == this.promptInfo5)  //Zero Sequence Voltage Unbalance(%)电压不平衡    Vzero
             {
-                item.Title.Text = "Vzero(%)";
-                str = "VZERO.csv";
+                axisY.Title.Text = "Vzero(%)";
+                fileName = "VZERO.csv";
             }
             else if (this.comboBoxEx5.SelectedItem.ToString() == this.promptInfo10)  //Negative Sequence Current Unbalance(%)电流不平衡  Ineg
             {
-                item.Title.Text = "Ineg(%)";
-                str = "INEG.csv";
+                axisY.Title.Text = "Ineg(%)";
+                fileName = "INEG.csv";
             }
             else if (this.comboBoxEx5.SelectedItem.ToString() == this.promptInfo11)  //Zero Sequence Current Unbalance(%)电流不平衡   Izero
             {
-                item.Title.Text = "Izero(%)";
-                str = "IZERO.csv";
+                axisY.Title.Text = "Izero(%)";
+                fileName = "IZERO.csv";
             }
-           using StreamReader sr = new StreamReader(this.folderPath + str);
-            List<DateTime> list = new List<DateTime>();
-            List<float>[] numArray = new List<float>[3];
-            numArray[0] = new List<float>();
-            numArray[1] = new List<float>();
-            numArray[2] = new List<float>();
-            string s;
-            while ((s = sr.ReadLine()) != null)
+           using StreamReader sr = new StreamReader(this.folderPath + fileName);
+            List<DateTime> times = new List<DateTime>();
+            List<float>[] values = new List<float>[3];
+            values[0] = new List<float>();
+            values[1] = new List<float>();
+            values[2] = new List<float>();
+            string line;
+            while ((line = sr.ReadLine()) != null)
             {
-                char[] separator = new char[] { ',' };
-                string[] strArray2 = s.Split(separator);
+                string[] fields = line.Split(',');
                 // Both ends inclusive; parsing follows the current culture, and rows need at least
                 // four columns.
-                if ((DateTime.Parse(strArray2[0]) >= this.startTime) && (DateTime.Parse(strArray2[0]) <= this.endTime))
+                if ((DateTime.Parse(fields[0]) >= this.startTime) && (DateTime.Parse(fields[0]) <= this.endTime))
                 {
-                    list.Add(DateTime.Parse(strArray2[0]));
-                    numArray[0].Add(Convert.ToSingle(strArray2[1]));
-                    numArray[1].Add(Convert.ToSingle(strArray2[2]));
-                    numArray[2].Add(Convert.ToSingle(strArray2[3]));
+                    times.Add(DateTime.Parse(fields[0]));
+                    values[0].Add(Convert.ToSingle(fields[1]));
+                    values[1].Add(Convert.ToSingle(fields[2]));
+                    values[2].Add(Convert.ToSingle(fields[3]));
                 }
             }
-            if (list.Count == 0)
+            if (times.Count == 0)
             {
                 // No row lies in the range: the chart is left empty.
                 this.lightningChartUltimate5.EndUpdate();
                 return;
             }
             // The origin must be set before the conversions.
-            axisX.DateOriginYear = list[0].Year;
-            double num = axisX.DateTimeToAxisValue(list[list.Count - 1]);
-            double num2 = axisX.DateTimeToAxisValue(list[0]);
-            axisX.Minimum = num2;
-            axisX.Maximum = num;
+            axisX.DateOriginYear = times[0].Year;
+            axisX.Minimum = axisX.DateTimeToAxisValue(times[0]);
+            axisX.Maximum = axisX.DateTimeToAxisValue(times[times.Count - 1]);
             axisX.ScrollMode = XAxisScrollMode.None;
-            Color[] colorArray = new Color[] { Color.Green, Color.Red, Color.Blue };
-            string[] strArray3 = new string[] { "AVG", "MAX", "MIN" };
+            Color[] colors = new Color[] { Color.Green, Color.Red, Color.Blue };
+            string[] titles = new string[] { "AVG", "MAX", "MIN" };
             for (int i = 0; i < 3; i++)
             {
-                SampleDataSeries series = new SampleDataSeries(this.lightningChartUltimate5.ViewXY, axisX, item);
+                SampleDataSeries series = new SampleDataSeries(this.lightningChartUltimate5.ViewXY, axisX, axisY);
                 series.PointsVisible = false;
-                series.LineStyle.Color = colorArray[i];
+                series.LineStyle.Color = colors[i];
                 series.LineStyle.Width = 2f;
                 series.Title.Visible = false;
-                series.Title.Text = strArray3[i];
+                series.Title.Text = titles[i];
                 series.Title.Color = series.LineStyle.Color;
                 series.ShowInLegendBox = true;
                 series.MouseInteraction = false;
                 series.MouseHighlight = MouseOverHighlight.None;
                 series.LimitYToStackSegment = true;
                 series.SampleFormat = SampleFormat.SingleFloat;
-                series.SamplesSingle = numArray[i].ToArray();
-                series.FirstSampleTimeStamp = axisX.DateTimeToAxisValue(list[0]);
-                if (numArray[i].Count > 1)
+                series.SamplesSingle = values[i].ToArray();
+                series.FirstSampleTimeStamp = axisX.DateTimeToAxisValue(times[0]);
+                if (values[i].Count > 1)
                 {
                     // Rate from the first two timestamps, as in the frequency tab.
-                    series.SamplingFrequency = 1.0 / ((list[1] - list[0]).TotalSeconds);
+                    series.SamplingFrequency = 1.0 / ((times[1] - times[0]).TotalSeconds);
                 }
                 this.lightningChartUltimate5.ViewXY.SampleDataSeries.Add(series);
             }
             this.lightningChartUltimate5.ViewXY.ZoomToFit();
             this.lightningChartUltimate5.EndUpdate();
             // Read after fitting and EndUpdate, so the midpoint maps to the final screen layout.
-            double num3 = this.lightningChartUltimate5.ViewXY.XAxes[0].Maximum;
-            double num4 = this.lightningChartUltimate5.ViewXY.XAxes[0].Minimum;
-            this.pCenter.X = (int)this.lightningChartUltimate5.ViewXY.XAxes[0].ValueToCoord((num3 - num4) / 2.0 + num4, true);
-            double num5 = this.lightningChartUltimate5.ViewXY.YAxes[0].Maximum;
-            double num6 = this.lightningChartUltimate5.ViewXY.YAxes[0].Minimum;
-            this.pCenter.Y = (int)this.lightningChartUltimate5.ViewXY.YAxes[0].ValueToCoord((num5 - num6) / 2.0 + num6, true);
+            double xMax = this.lightningChartUltimate5.ViewXY.XAxes[0].Maximum;
+            double xMin = this.lightningChartUltimate5.ViewXY.XAxes[0].Minimum;
+            this.pCenter.X = (int)this.lightningChartUltimate5.ViewXY.XAxes[0].ValueToCoord((xMax - xMin) / 2.0 + xMin, true);
+            double yMax = this.lightningChartUltimate5.ViewXY.YAxes[0].Maximum;
+            double yMin = this.lightningChartUltimate5.ViewXY.YAxes[0].Minimum;
+            this.pCenter.Y = (int)this.lightningChartUltimate5.ViewXY.YAxes[0].ValueToCoord((yMax - yMin) / 2.0 + yMin, true);
         }
 
     }
