@@ -133,12 +133,12 @@ namespace PQA
         /// </summary>
         private void fill_param()
         {
-            bool bFind_vpp1 = false, bFind_vpp2 = false;
-            bool bFind_iphp = false, bFind_vphp = false;
+            bool bFind_voltage = false, bFind_current = false;
+            bool bFind_v_interharm = false, bFind_i_interharm = false;
             bool bFind_frequency = false;
             bool bFind_power = false;
             bool bFind_v_harm = false, bFind_i_harm = false,bFind_iPhi_harm=false,bFind_vPhi_harm=false;
-            bool bFind_vpslqt = false,bFind_physical=false;
+            bool bFind_unbalance = false,bFind_energy=false;
             // flag holds one bit per category, taken from flag_bit. A set bit means the entry was
             // already added, so a second file for the same quantity adds nothing. Bits 15, 16 and
             // 22 to 24 are each shared by two items.
@@ -166,73 +166,73 @@ namespace PQA
                 {
                     comboBoxEx1.Items.Add(promptInfo1);
                     flag |= flag_bit[0];
-                    bFind_vpp1 = true;
+                    bFind_voltage = true;
                 }
                 else if (s.Contains(log_items[1]) && (flag & flag_bit[1]) == 0)//uabDC
                 {
                     comboBoxEx1.Items.Add(promptInfo2);
                     flag |= flag_bit[1];
-                    bFind_vpp1 = true;
+                    bFind_voltage = true;
                 }
                 else if (s.Contains(log_items[2]) && (flag & flag_bit[2]) == 0)//uaharmDC
                 {
                     comboBoxEx1.Items.Add(promptInfo3);
                     flag |= flag_bit[2];
-                    bFind_vpp1 = true;
+                    bFind_voltage = true;
                 }
                 else if (s.Contains(log_items[3]) && (flag & flag_bit[3]) == 0)  //p
                 {
                     comboBoxEx5.Items.Add(promptInfo4);
                     flag |= flag_bit[3];
-                    bFind_vpslqt = true;
+                    bFind_unbalance = true;
                 }
                 else if (s.Contains(log_items[4]) && (flag & flag_bit[4]) == 0) //bpSq
                 {
                     comboBoxEx5.Items.Add(promptInfo5);
                     flag |= flag_bit[4];
-                    bFind_vpslqt = true;
+                    bFind_unbalance = true;
                 }
                 else if (s.Contains(log_items[5]) && (flag & flag_bit[5]) == 0) //vrmsHarm
                 {
                     comboBoxEx1.Items.Add(promptInfo6);
                     flag |= flag_bit[5];
-                    bFind_vpp1 = true;
+                    bFind_voltage = true;
                 }
                 else if (s.Contains(log_items[6]) && (flag & flag_bit[6]) == 0) //vppMax
                 {
                     comboBoxEx2.Items.Add(promptInfo7);
                     flag |= flag_bit[6];
-                    bFind_vpp2 = true;
+                    bFind_current = true;
                 }
                 else if (s.Contains(log_items[7]) && (flag & flag_bit[7]) == 0)//vppMin
                 {
                     comboBoxEx2.Items.Add(promptInfo8);
                     flag |= flag_bit[7];
-                    bFind_vpp2 = true;
+                    bFind_current = true;
                 }
                 else if (s.Contains(log_items[8]) && (flag & flag_bit[8]) == 0)//vppAvg
                 {
                     comboBoxEx2.Items.Add(promptInfo9);
                     flag |= flag_bit[8];
-                    bFind_vpp2 = true;
+                    bFind_current = true;
                 }
                 else if (s.Contains(log_items[9]) && (flag & flag_bit[9]) == 0)   //eP
                 {
                     comboBoxEx5.Items.Add(promptInfo10);
                     flag |= flag_bit[9];
-                    bFind_vpslqt = true;
+                    bFind_unbalance = true;
                 }
                 else if (s.Contains(log_items[10]) && (flag & flag_bit[10]) == 0) //eSq
                 {
                     comboBoxEx5.Items.Add(promptInfo11);
                     flag |= flag_bit[10];
-                    bFind_vpslqt = true;
+                    bFind_unbalance = true;
                 }
                 else if (s.Contains(log_items[11]) && (flag & flag_bit[11]) == 0) //vppCp99
                 {
                     comboBoxEx2.Items.Add(promptInfo12);
                     flag |= flag_bit[11];
-                    bFind_vpp2 = true;
+                    bFind_current = true;
                 }
                 else if (s.Contains(log_items[15]) && (flag & flag_bit[15]) == 0) //PF
                 {
@@ -285,14 +285,14 @@ namespace PQA
                     for (int i = 1; i < 51; ++i)
                         comboBoxEx8.Items.Add("I " + i.ToString());
                     flag |= flag_bit[20];
-                    bFind_iphp = true;
+                    bFind_v_interharm = true;
                 }
                 else if (s.Contains(log_items[21]) && (flag & flag_bit[21]) == 0) //iH max
                 {
                     for (int i = 1; i < 51; ++i)
                         comboBoxEx9.Items.Add("I " + i.ToString());
                     flag |= flag_bit[21];
-                    bFind_vphp= true;
+                    bFind_i_interharm= true;
                 }
                 else if (s.Contains(log_items[31]) && (flag & flag_bit[26]) == 0) //Harmonic Group Array VRMS-Φ
                 {
@@ -313,39 +313,39 @@ namespace PQA
                     bNewEnergy = true;
                     comboBoxEx10.Items.Add(promptInfo18);
                     flag |= flag_bit[22];
-                    bFind_physical = true;
+                    bFind_energy = true;
                 }
                 else if (s.Contains(log_items[27]) && (flag & flag_bit[23]) == 0) //Phy10:E_Imp_Total
                 {
                     bNewEnergy = true;
                     comboBoxEx10.Items.Add(promptInfo19);
                     flag |= flag_bit[23];
-                    bFind_physical = true;
+                    bFind_energy = true;
                 }
                 else if (s.Contains(log_items[28]) && (flag & flag_bit[24]) == 0) //Phy17:E_Imp_10SecInterval
                 {
                     bNewEnergy = true;
                     comboBoxEx10.Items.Add(promptInfo20);
                     flag |= flag_bit[24];
-                    bFind_physical = true;
+                    bFind_energy = true;
                 }
                 else if (s.Contains(log_items[22]) && (flag & flag_bit[22]) == 0)  //Physical Values set
                 {
                     comboBoxEx10.Items.Add(promptInfo18);
                     flag |= flag_bit[22];
-                    bFind_physical = true;
+                    bFind_energy = true;
                 }
                 else if (s.Contains(log_items[23]) && (flag & flag_bit[23]) == 0)  //Phy10 :E_Imp_Total
                 {
                     comboBoxEx10.Items.Add(promptInfo19);
                     flag |= flag_bit[23];
-                    bFind_physical = true;
+                    bFind_energy = true;
                 }
                 else if (s.Contains(log_items[24]) && (flag & flag_bit[24]) == 0)  //Phy17:E_Imp_10SecInterval
                 {
                     comboBoxEx10.Items.Add(promptInfo20);
                     flag |= flag_bit[24];
-                    bFind_physical = true;
+                    bFind_energy = true;
                 }
                 else if (s.Contains(log_items[25]) && (flag & flag_bit[25]) == 0)  //tanΦ
                 {
@@ -394,12 +394,12 @@ namespace PQA
             // A tab is shown only when its selector received at least one entry, which keeps
             // SelectedIndex = 0 in range. Tabs with nothing found are left as they were and are
             // not hidden here.
-            if (bFind_vpp1)
+            if (bFind_voltage)
             {
                 superTabItem1.Visible = true;
                 comboBoxEx1.SelectedIndex = 0;
             }
-            if (bFind_vpp2)
+            if (bFind_current)
             {
                 superTabItem2.Visible = true;
                 comboBoxEx2.SelectedIndex = 0;
@@ -414,7 +414,7 @@ namespace PQA
                 superTabItem4.Visible = true;
                 comboBoxEx4.SelectedIndex = 0;
             }
-            if (bFind_vpslqt)
+            if (bFind_unbalance)
             {
                 superTabItem5.Visible = true;
                 comboBoxEx5.SelectedIndex = 0;
@@ -429,17 +429,17 @@ namespace PQA
                 superTabItem7.Visible = true;
                 comboBoxEx7.SelectedIndex = 0;
             }
-            if (bFind_iphp)
+            if (bFind_v_interharm)
             {
                 superTabItem8.Visible = true;
                 comboBoxEx8.SelectedIndex = 0;
             }
-            if (bFind_vphp)
+            if (bFind_i_interharm)
             {
                 superTabItem9.Visible = true;
                 comboBoxEx9.SelectedIndex = 0;
             }
-            if (bFind_physical)
+            if (bFind_energy)
             {
                 superTabItem10.Visible = true;
                 comboBoxEx10.SelectedIndex = 0;
@@ -470,12 +470,12 @@ namespace PQA
             // CSV counterpart of fill_param. It uses the same branch order, shared flag bits and
             // tab rules, but reads the cells of row 0 instead of file names and offers 100
             // harmonic entries per selector.
-            bool bFind_vpp1 = false, bFind_vpp2 = false;
-            bool bFind_iphp = false, bFind_vphp = false;
+            bool bFind_voltage = false, bFind_current = false;
+            bool bFind_v_interharm = false, bFind_i_interharm = false;
             bool bFind_frequency = false;
             bool bFind_power = false;
             bool bFind_v_harm = false, bFind_i_harm = false, bFind_iPhi_harm = false, bFind_vPhi_harm = false;
-            bool bFind_vpslqt = false, bFind_physical = false;
+            bool bFind_unbalance = false, bFind_energy = false;
             int flag = 0;
 
             // Column 0 is skipped, and names are read from the header cells in row 0. The table
@@ -487,73 +487,73 @@ namespace PQA
                 {
                     comboBoxEx1.Items.Add(promptInfo1);
                     flag |= flag_bit[0];
-                    bFind_vpp1 = true;
+                    bFind_voltage = true;
                 }
                 else if (s.Contains(log_items[1]) && (flag & flag_bit[1]) == 0)//uabDC
                 {
                     comboBoxEx1.Items.Add(promptInfo2);
                     flag |= flag_bit[1];
-                    bFind_vpp1 = true;
+                    bFind_voltage = true;
                 }
                 else if (s.Contains(log_items[2]) && (flag & flag_bit[2]) == 0)//uaharmDC
                 {
                     comboBoxEx1.Items.Add(promptInfo3);
                     flag |= flag_bit[2];
-                    bFind_vpp1 = true;
+                    bFind_voltage = true;
                 }
                 else if (s.Contains(log_items[3]) && (flag & flag_bit[3]) == 0)  //p
                 {
                     comboBoxEx5.Items.Add(promptInfo4);
                     flag |= flag_bit[3];
-                    bFind_vpslqt = true;
+                    bFind_unbalance = true;
                 }
                 else if (s.Contains(log_items[4]) && (flag & flag_bit[4]) == 0) //bpSq
                 {
                     comboBoxEx5.Items.Add(promptInfo5);
                     flag |= flag_bit[4];
-                    bFind_vpslqt = true;
+                    bFind_unbalance = true;
                 }
                 else if (s.Contains(log_items[5]) && (flag & flag_bit[5]) == 0) //vrmsHarm
                 {
                     comboBoxEx1.Items.Add(promptInfo6);
                     flag |= flag_bit[5];
-                    bFind_vpp1 = true;
+                    bFind_voltage = true;
                 }
                 else if (s.Contains(log_items[6]) && (flag & flag_bit[6]) == 0) //vppMax
                 {
                     comboBoxEx2.Items.Add(promptInfo7);
                     flag |= flag_bit[6];
-                    bFind_vpp2 = true;
+                    bFind_current = true;
                 }
                 else if (s.Contains(log_items[7]) && (flag & flag_bit[7]) == 0)//vppMin
                 {
                     comboBoxEx2.Items.Add(promptInfo8);
                     flag |= flag_bit[7];
-                    bFind_vpp2 = true;
+                    bFind_current = true;
                 }
                 else if (s.Contains(log_items[8]) && (flag & flag_bit[8]) == 0)//vppAvg
                 {
                     comboBoxEx2.Items.Add(promptInfo9);
                     flag |= flag_bit[8];
-                    bFind_vpp2 = true;
+                    bFind_current = true;
                 }
                 else if (s.Contains(log_items[9]) && (flag & flag_bit[9]) == 0)   //eP
                 {
                     comboBoxEx5.Items.Add(promptInfo10);
                     flag |= flag_bit[9];
-                    bFind_vpslqt = true;
+                    bFind_unbalance = true;
                 }
                 else if (s.Contains(log_items[10]) && (flag & flag_bit[10]) == 0) //eSq
                 {
                     comboBoxEx5.Items.Add(promptInfo11);
                     flag |= flag_bit[10];
-                    bFind_vpslqt = true;
+                    bFind_unbalance = true;
                 }
                 else if (s.Contains(log_items[11]) && (flag & flag_bit[11]) == 0) //vppCp99
                 {
                     comboBoxEx2.Items.Add(promptInfo12);
                     flag |= flag_bit[11];
-                    bFind_vpp2 = true;
+                    bFind_current = true;
                 }
                 else if (s.Contains(log_items[15]) && (flag & flag_bit[15]) == 0) //PF
                 {
@@ -606,14 +606,14 @@ namespace PQA
                     for (int j = 1; j < 101; ++j)
                         comboBoxEx8.Items.Add("I " + j.ToString());
                     flag |= flag_bit[20];
-                    bFind_iphp = true;
+                    bFind_v_interharm = true;
                 }
                 else if (s.Contains(log_items[21]) && (flag & flag_bit[21]) == 0) //iH max
                 {
                     for (int j = 1; j < 101; ++j)
                         comboBoxEx9.Items.Add("I " + j.ToString());
                     flag |= flag_bit[21];
-                    bFind_vphp = true;
+                    bFind_i_interharm = true;
                 }
                 else if (s.Contains(log_items[31]) && (flag & flag_bit[26]) == 0) //Harmonic Group Array VRMS-Φ
                 {
@@ -634,39 +634,39 @@ namespace PQA
                     bNewEnergy = true;
                     comboBoxEx10.Items.Add(promptInfo18);
                     flag |= flag_bit[22];
-                    bFind_physical = true;
+                    bFind_energy = true;
                 }
                 else if (s.Contains(log_items[27]) && (flag & flag_bit[23]) == 0) //Phy10 :E_Imp_Total
                 {
                     bNewEnergy = true;
                     comboBoxEx10.Items.Add(promptInfo19);
                     flag |= flag_bit[23];
-                    bFind_physical = true;
+                    bFind_energy = true;
                 }
                 else if (s.Contains(log_items[28]) && (flag & flag_bit[24]) == 0) //Phy17:E_Imp_10SecInterval
                 {
                     bNewEnergy = true;
                     comboBoxEx10.Items.Add(promptInfo20);
                     flag |= flag_bit[24];
-                    bFind_physical = true;
+                    bFind_energy = true;
                 }
                 else if (s.Contains(log_items[22]) && (flag & flag_bit[22]) == 0)  //Physical Values set
                 {
                     comboBoxEx10.Items.Add(promptInfo18);
                     flag |= flag_bit[22];
-                    bFind_physical = true;
+                    bFind_energy = true;
                 }
                 else if (s.Contains(log_items[23]) && (flag & flag_bit[23]) == 0)  //Phy10 :E_Imp_Total
                 {
                     comboBoxEx10.Items.Add(promptInfo19);
                     flag |= flag_bit[23];
-                    bFind_physical = true;
+                    bFind_energy = true;
                 }
                 else if (s.Contains(log_items[24]) && (flag & flag_bit[24]) == 0)  //Phy17:E_Imp_10SecInterval
                 {
                     comboBoxEx10.Items.Add(promptInfo20);
                     flag |= flag_bit[24];
-                    bFind_physical = true;
+                    bFind_energy = true;
                 }
                 else if (s.Contains(log_items[25]) && (flag & flag_bit[25]) == 0)  //tanΦ
                 {
@@ -708,12 +708,12 @@ namespace PQA
                     }
                 }
             }
-            if (bFind_vpp1)
+            if (bFind_voltage)
             {
                 superTabItem1.Visible = true;
                 comboBoxEx1.SelectedIndex = 0;
             }
-            if (bFind_vpp2)
+            if (bFind_current)
             {
                 superTabItem2.Visible = true;
                 comboBoxEx2.SelectedIndex = 0;
@@ -728,7 +728,7 @@ namespace PQA
                 superTabItem4.Visible = true;
                 comboBoxEx4.SelectedIndex = 0;
             }
-            if (bFind_vpslqt)
+            if (bFind_unbalance)
             {
                 superTabItem5.Visible = true;
                 comboBoxEx5.SelectedIndex = 0;
@@ -743,17 +743,17 @@ namespace PQA
                 superTabItem7.Visible = true;
                 comboBoxEx7.SelectedIndex = 0;
             }
-            if (bFind_iphp)
+            if (bFind_v_interharm)
             {
                 superTabItem8.Visible = true;
                 comboBoxEx8.SelectedIndex = 0;
             }
-            if (bFind_vphp)
+            if (bFind_i_interharm)
             {
                 superTabItem9.Visible = true;
                 comboBoxEx9.SelectedIndex = 0;
             }
-            if (bFind_physical)
+            if (bFind_energy)
             {
                 superTabItem10.Visible = true;
                 comboBoxEx10.SelectedIndex = 0;
