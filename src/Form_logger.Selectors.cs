@@ -168,67 +168,67 @@ namespace PQA
                     flag |= flag_bit[0];
                     bFind_voltage = true;
                 }
-                else if (s.Contains(log_items[1]) && (flag & flag_bit[1]) == 0)//uabDC
+                else if (s.Contains(log_items[1]) && (flag & flag_bit[1]) == 0)//VCF
                 {
                     comboBoxEx1.Items.Add(promptInfo2);
                     flag |= flag_bit[1];
                     bFind_voltage = true;
                 }
-                else if (s.Contains(log_items[2]) && (flag & flag_bit[2]) == 0)//uaharmDC
+                else if (s.Contains(log_items[2]) && (flag & flag_bit[2]) == 0)//VTHD
                 {
                     comboBoxEx1.Items.Add(promptInfo3);
                     flag |= flag_bit[2];
                     bFind_voltage = true;
                 }
-                else if (s.Contains(log_items[3]) && (flag & flag_bit[3]) == 0)  //p
+                else if (s.Contains(log_items[3]) && (flag & flag_bit[3]) == 0)  //VNEG
                 {
                     comboBoxEx5.Items.Add(promptInfo4);
                     flag |= flag_bit[3];
                     bFind_unbalance = true;
                 }
-                else if (s.Contains(log_items[4]) && (flag & flag_bit[4]) == 0) //bpSq
+                else if (s.Contains(log_items[4]) && (flag & flag_bit[4]) == 0) //VZERO
                 {
                     comboBoxEx5.Items.Add(promptInfo5);
                     flag |= flag_bit[4];
                     bFind_unbalance = true;
                 }
-                else if (s.Contains(log_items[5]) && (flag & flag_bit[5]) == 0) //vrmsHarm
+                else if (s.Contains(log_items[5]) && (flag & flag_bit[5]) == 0) //VDC
                 {
                     comboBoxEx1.Items.Add(promptInfo6);
                     flag |= flag_bit[5];
                     bFind_voltage = true;
                 }
-                else if (s.Contains(log_items[6]) && (flag & flag_bit[6]) == 0) //vppMax
+                else if (s.Contains(log_items[6]) && (flag & flag_bit[6]) == 0) //IRMS
                 {
                     comboBoxEx2.Items.Add(promptInfo7);
                     flag |= flag_bit[6];
                     bFind_current = true;
                 }
-                else if (s.Contains(log_items[7]) && (flag & flag_bit[7]) == 0)//vppMin
+                else if (s.Contains(log_items[7]) && (flag & flag_bit[7]) == 0)//ICF
                 {
                     comboBoxEx2.Items.Add(promptInfo8);
                     flag |= flag_bit[7];
                     bFind_current = true;
                 }
-                else if (s.Contains(log_items[8]) && (flag & flag_bit[8]) == 0)//vppAvg
+                else if (s.Contains(log_items[8]) && (flag & flag_bit[8]) == 0)//ITHD
                 {
                     comboBoxEx2.Items.Add(promptInfo9);
                     flag |= flag_bit[8];
                     bFind_current = true;
                 }
-                else if (s.Contains(log_items[9]) && (flag & flag_bit[9]) == 0)   //eP
+                else if (s.Contains(log_items[9]) && (flag & flag_bit[9]) == 0)   //INEG
                 {
                     comboBoxEx5.Items.Add(promptInfo10);
                     flag |= flag_bit[9];
                     bFind_unbalance = true;
                 }
-                else if (s.Contains(log_items[10]) && (flag & flag_bit[10]) == 0) //eSq
+                else if (s.Contains(log_items[10]) && (flag & flag_bit[10]) == 0) //IZERO
                 {
                     comboBoxEx5.Items.Add(promptInfo11);
                     flag |= flag_bit[10];
                     bFind_unbalance = true;
                 }
-                else if (s.Contains(log_items[11]) && (flag & flag_bit[11]) == 0) //vppCp99
+                else if (s.Contains(log_items[11]) && (flag & flag_bit[11]) == 0) //IDC
                 {
                     comboBoxEx2.Items.Add(promptInfo12);
                     flag |= flag_bit[11];
@@ -264,7 +264,7 @@ namespace PQA
                     flag |= flag_bit[17];
                     bFind_frequency = true;
                 }
-                else if (s.Contains(log_items[18]) && (flag & flag_bit[18]) == 0) //vItemsH col7
+                else if (s.Contains(log_items[18]) && (flag & flag_bit[18]) == 0) //VHarmonic
                 {
                     flag |= flag_bit[18];
                     // Folder logs offer harmonics 1 to 50, as "H 1" to "H 50". The index in each
@@ -273,21 +273,21 @@ namespace PQA
                         comboBoxEx6.Items.Add("H " + i.ToString());
                     bFind_v_harm = true;
                 }
-                else if (s.Contains(log_items[19]) && (flag & flag_bit[19]) == 0) //a_rms_h
+                else if (s.Contains(log_items[19]) && (flag & flag_bit[19]) == 0) //IHarmonic
                 {
                     for (int i = 1; i < 51; ++i)
                         comboBoxEx7.Items.Add("H " + i.ToString());
                     flag |= flag_bit[19];
                     bFind_i_harm = true;
                 }
-                else if (s.Contains(log_items[20]) && (flag & flag_bit[20]) == 0) //iH min
+                else if (s.Contains(log_items[20]) && (flag & flag_bit[20]) == 0) //VInterHarmonic
                 {
                     for (int i = 1; i < 51; ++i)
                         comboBoxEx8.Items.Add("I " + i.ToString());
                     flag |= flag_bit[20];
                     bFind_v_interharm = true;
                 }
-                else if (s.Contains(log_items[21]) && (flag & flag_bit[21]) == 0) //iH max
+                else if (s.Contains(log_items[21]) && (flag & flag_bit[21]) == 0) //IInterHarmonic
                 {
                     for (int i = 1; i < 51; ++i)
                         comboBoxEx9.Items.Add("I " + i.ToString());
@@ -308,40 +308,40 @@ namespace PQA
                     flag |= flag_bit[27];
                     bFind_iPhi_harm = true;
                 }
-                else if (s.Contains(log_items[26]) && (flag & flag_bit[22]) == 0) //Physical Values set
+                else if (s.Contains(log_items[26]) && (flag & flag_bit[22]) == 0) //EnergyP
                 {
                     bNewEnergy = true;
                     comboBoxEx10.Items.Add(promptInfo18);
                     flag |= flag_bit[22];
                     bFind_energy = true;
                 }
-                else if (s.Contains(log_items[27]) && (flag & flag_bit[23]) == 0) //Phy10:E_Imp_Total
+                else if (s.Contains(log_items[27]) && (flag & flag_bit[23]) == 0) //EnergyS
                 {
                     bNewEnergy = true;
                     comboBoxEx10.Items.Add(promptInfo19);
                     flag |= flag_bit[23];
                     bFind_energy = true;
                 }
-                else if (s.Contains(log_items[28]) && (flag & flag_bit[24]) == 0) //Phy17:E_Imp_10SecInterval
+                else if (s.Contains(log_items[28]) && (flag & flag_bit[24]) == 0) //EnergyQ
                 {
                     bNewEnergy = true;
                     comboBoxEx10.Items.Add(promptInfo20);
                     flag |= flag_bit[24];
                     bFind_energy = true;
                 }
-                else if (s.Contains(log_items[22]) && (flag & flag_bit[22]) == 0)  //Physical Values set
+                else if (s.Contains(log_items[22]) && (flag & flag_bit[22]) == 0)  //Energy(kWh)
                 {
                     comboBoxEx10.Items.Add(promptInfo18);
                     flag |= flag_bit[22];
                     bFind_energy = true;
                 }
-                else if (s.Contains(log_items[23]) && (flag & flag_bit[23]) == 0)  //Phy10 :E_Imp_Total
+                else if (s.Contains(log_items[23]) && (flag & flag_bit[23]) == 0)  //Energy(kVAh)
                 {
                     comboBoxEx10.Items.Add(promptInfo19);
                     flag |= flag_bit[23];
                     bFind_energy = true;
                 }
-                else if (s.Contains(log_items[24]) && (flag & flag_bit[24]) == 0)  //Phy17:E_Imp_10SecInterval
+                else if (s.Contains(log_items[24]) && (flag & flag_bit[24]) == 0)  //Energy(kvarh)
                 {
                     comboBoxEx10.Items.Add(promptInfo20);
                     flag |= flag_bit[24];
@@ -359,7 +359,7 @@ namespace PQA
                     // the first '(' must equal the item exactly: with item "Ab", the name "Ab(V)"
                     // counts but "Abc(V)" does not. A non-exact name leaves the bit clear, so a
                     // later file can still supply the entry.
-                    if (s.Contains(log_items[12]) && (flag & flag_bit[12]) == 0)  //Vrms Harmoonic
+                    if (s.Contains(log_items[12]) && (flag & flag_bit[12]) == 0)  //P
                     {
                         var str = s.Split('(');
                         if (str[0] == log_items[12])
@@ -369,7 +369,7 @@ namespace PQA
                             bFind_power = true;
                         }
                     }
-                    else if (s.Contains(log_items[13]) && (flag & flag_bit[13]) == 0) //Irms Harmonic
+                    else if (s.Contains(log_items[13]) && (flag & flag_bit[13]) == 0) //S
                     {
                         var str = s.Split('(');
                         if (str[0] == log_items[13])
@@ -379,7 +379,7 @@ namespace PQA
                             bFind_power = true;
                         }
                     }
-                    else if (s.Contains(log_items[14]) && (flag & flag_bit[14]) == 0) //Pst Column
+                    else if (s.Contains(log_items[14]) && (flag & flag_bit[14]) == 0) //Q
                     {
                         var str = s.Split('(');
                         if (str[0] == log_items[14])
@@ -489,67 +489,67 @@ namespace PQA
                     flag |= flag_bit[0];
                     bFind_voltage = true;
                 }
-                else if (s.Contains(log_items[1]) && (flag & flag_bit[1]) == 0)//uabDC
+                else if (s.Contains(log_items[1]) && (flag & flag_bit[1]) == 0)//VCF
                 {
                     comboBoxEx1.Items.Add(promptInfo2);
                     flag |= flag_bit[1];
                     bFind_voltage = true;
                 }
-                else if (s.Contains(log_items[2]) && (flag & flag_bit[2]) == 0)//uaharmDC
+                else if (s.Contains(log_items[2]) && (flag & flag_bit[2]) == 0)//VTHD
                 {
                     comboBoxEx1.Items.Add(promptInfo3);
                     flag |= flag_bit[2];
                     bFind_voltage = true;
                 }
-                else if (s.Contains(log_items[3]) && (flag & flag_bit[3]) == 0)  //p
+                else if (s.Contains(log_items[3]) && (flag & flag_bit[3]) == 0)  //VNEG
                 {
                     comboBoxEx5.Items.Add(promptInfo4);
                     flag |= flag_bit[3];
                     bFind_unbalance = true;
                 }
-                else if (s.Contains(log_items[4]) && (flag & flag_bit[4]) == 0) //bpSq
+                else if (s.Contains(log_items[4]) && (flag & flag_bit[4]) == 0) //VZERO
                 {
                     comboBoxEx5.Items.Add(promptInfo5);
                     flag |= flag_bit[4];
                     bFind_unbalance = true;
                 }
-                else if (s.Contains(log_items[5]) && (flag & flag_bit[5]) == 0) //vrmsHarm
+                else if (s.Contains(log_items[5]) && (flag & flag_bit[5]) == 0) //VDC
                 {
                     comboBoxEx1.Items.Add(promptInfo6);
                     flag |= flag_bit[5];
                     bFind_voltage = true;
                 }
-                else if (s.Contains(log_items[6]) && (flag & flag_bit[6]) == 0) //vppMax
+                else if (s.Contains(log_items[6]) && (flag & flag_bit[6]) == 0) //IRMS
                 {
                     comboBoxEx2.Items.Add(promptInfo7);
                     flag |= flag_bit[6];
                     bFind_current = true;
                 }
-                else if (s.Contains(log_items[7]) && (flag & flag_bit[7]) == 0)//vppMin
+                else if (s.Contains(log_items[7]) && (flag & flag_bit[7]) == 0)//ICF
                 {
                     comboBoxEx2.Items.Add(promptInfo8);
                     flag |= flag_bit[7];
                     bFind_current = true;
                 }
-                else if (s.Contains(log_items[8]) && (flag & flag_bit[8]) == 0)//vppAvg
+                else if (s.Contains(log_items[8]) && (flag & flag_bit[8]) == 0)//ITHD
                 {
                     comboBoxEx2.Items.Add(promptInfo9);
                     flag |= flag_bit[8];
                     bFind_current = true;
                 }
-                else if (s.Contains(log_items[9]) && (flag & flag_bit[9]) == 0)   //eP
+                else if (s.Contains(log_items[9]) && (flag & flag_bit[9]) == 0)   //INEG
                 {
                     comboBoxEx5.Items.Add(promptInfo10);
                     flag |= flag_bit[9];
                     bFind_unbalance = true;
                 }
-                else if (s.Contains(log_items[10]) && (flag & flag_bit[10]) == 0) //eSq
+                else if (s.Contains(log_items[10]) && (flag & flag_bit[10]) == 0) //IZERO
                 {
                     comboBoxEx5.Items.Add(promptInfo11);
                     flag |= flag_bit[10];
                     bFind_unbalance = true;
                 }
-                else if (s.Contains(log_items[11]) && (flag & flag_bit[11]) == 0) //vppCp99
+                else if (s.Contains(log_items[11]) && (flag & flag_bit[11]) == 0) //IDC
                 {
                     comboBoxEx2.Items.Add(promptInfo12);
                     flag |= flag_bit[11];
@@ -585,7 +585,7 @@ namespace PQA
                     flag |= flag_bit[17];
                     bFind_frequency = true;
                 }
-                else if (s.Contains(log_items[18]) && (flag & flag_bit[18]) == 0) //vItemsH col7
+                else if (s.Contains(log_items[18]) && (flag & flag_bit[18]) == 0) //VHarmonic
                 {
                     flag |= flag_bit[18];
                     // 100 entries here, against 50 in fill_param, so the same harmonic selector
@@ -594,21 +594,21 @@ namespace PQA
                         comboBoxEx6.Items.Add("H " + j.ToString());
                     bFind_v_harm = true;
                 }
-                else if (s.Contains(log_items[19]) && (flag & flag_bit[19]) == 0) //a_rms_h
+                else if (s.Contains(log_items[19]) && (flag & flag_bit[19]) == 0) //IHarmonic
                 {
                     for (int j = 1; j < 101; ++j)
                         comboBoxEx7.Items.Add("H " + j.ToString());
                     flag |= flag_bit[19];
                     bFind_i_harm = true;
                 }
-                else if (s.Contains(log_items[20]) && (flag & flag_bit[20]) == 0) //iH min
+                else if (s.Contains(log_items[20]) && (flag & flag_bit[20]) == 0) //VInterHarmonic
                 {
                     for (int j = 1; j < 101; ++j)
                         comboBoxEx8.Items.Add("I " + j.ToString());
                     flag |= flag_bit[20];
                     bFind_v_interharm = true;
                 }
-                else if (s.Contains(log_items[21]) && (flag & flag_bit[21]) == 0) //iH max
+                else if (s.Contains(log_items[21]) && (flag & flag_bit[21]) == 0) //IInterHarmonic
                 {
                     for (int j = 1; j < 101; ++j)
                         comboBoxEx9.Items.Add("I " + j.ToString());
@@ -629,40 +629,40 @@ namespace PQA
                     flag |= flag_bit[27];
                     bFind_iPhi_harm = true;
                 }
-                else if (s.Contains(log_items[26]) && (flag & flag_bit[22]) == 0) //Physical Values set
+                else if (s.Contains(log_items[26]) && (flag & flag_bit[22]) == 0) //EnergyP
                 {
                     bNewEnergy = true;
                     comboBoxEx10.Items.Add(promptInfo18);
                     flag |= flag_bit[22];
                     bFind_energy = true;
                 }
-                else if (s.Contains(log_items[27]) && (flag & flag_bit[23]) == 0) //Phy10 :E_Imp_Total
+                else if (s.Contains(log_items[27]) && (flag & flag_bit[23]) == 0) //EnergyS
                 {
                     bNewEnergy = true;
                     comboBoxEx10.Items.Add(promptInfo19);
                     flag |= flag_bit[23];
                     bFind_energy = true;
                 }
-                else if (s.Contains(log_items[28]) && (flag & flag_bit[24]) == 0) //Phy17:E_Imp_10SecInterval
+                else if (s.Contains(log_items[28]) && (flag & flag_bit[24]) == 0) //EnergyQ
                 {
                     bNewEnergy = true;
                     comboBoxEx10.Items.Add(promptInfo20);
                     flag |= flag_bit[24];
                     bFind_energy = true;
                 }
-                else if (s.Contains(log_items[22]) && (flag & flag_bit[22]) == 0)  //Physical Values set
+                else if (s.Contains(log_items[22]) && (flag & flag_bit[22]) == 0)  //Energy(kWh)
                 {
                     comboBoxEx10.Items.Add(promptInfo18);
                     flag |= flag_bit[22];
                     bFind_energy = true;
                 }
-                else if (s.Contains(log_items[23]) && (flag & flag_bit[23]) == 0)  //Phy10 :E_Imp_Total
+                else if (s.Contains(log_items[23]) && (flag & flag_bit[23]) == 0)  //Energy(kVAh)
                 {
                     comboBoxEx10.Items.Add(promptInfo19);
                     flag |= flag_bit[23];
                     bFind_energy = true;
                 }
-                else if (s.Contains(log_items[24]) && (flag & flag_bit[24]) == 0)  //Phy17:E_Imp_10SecInterval
+                else if (s.Contains(log_items[24]) && (flag & flag_bit[24]) == 0)  //Energy(kvarh)
                 {
                     comboBoxEx10.Items.Add(promptInfo20);
                     flag |= flag_bit[24];
@@ -676,7 +676,7 @@ namespace PQA
                 }
                 else
                 {
-                    if (s.Contains(log_items[12]) && (flag & flag_bit[12]) == 0)  //Vrms Harmoonic
+                    if (s.Contains(log_items[12]) && (flag & flag_bit[12]) == 0)  //P
                     {
                         var str = s.Split('(');
                         if (str[0] == log_items[12])
@@ -686,7 +686,7 @@ namespace PQA
                             bFind_power = true;
                         }
                     }
-                    else if (s.Contains(log_items[13]) && (flag & flag_bit[13]) == 0) //Irms Harmonic
+                    else if (s.Contains(log_items[13]) && (flag & flag_bit[13]) == 0) //S
                     {
                         var str = s.Split('(');
                         if (str[0] == log_items[13])
@@ -696,7 +696,7 @@ namespace PQA
                             bFind_power = true;
                         }
                     }
-                    else if (s.Contains(log_items[14]) && (flag & flag_bit[14]) == 0) //Pst Column
+                    else if (s.Contains(log_items[14]) && (flag & flag_bit[14]) == 0) //Q
                     {
                         var str = s.Split('(');
                         if (str[0] == log_items[14])
