@@ -24,45 +24,45 @@ namespace PQA
             this.tChart11.Series.Clear();
             this.tChart11.Aspect.View3D = false;
             string channel = this.log_channel[0];
-            string str2 = "";
-            string str3 = "";
-            string str4 = "";
+            string L1 = "";
+            string L2 = "";
+            string L3 = "";
             // get_paramL_length decides the phase labels. A result of 3 labels them line-to-line
             // (L12, L23, L31) and rewrites the three phase checkbox captions to match. Any other
             // result uses L1, L2 and L3, and this branch leaves the captions as they are.
-            int num = this.get_paramL_length(this.log_items[0x1f], this.log_type[0]);
-            if (num == 3)
+            int channelLength = this.get_paramL_length(this.log_items[31], this.log_type[0]);
+            if (channelLength == 3)
             {
-                str2 = "L12";
-                str3 = "L23";
-                str4 = "L31";
-                this.checkBoxX64.Text = str2;
-                this.checkBoxX63.Text = str3;
-                this.checkBoxX65.Text = str4;
+                L1 = "L12";
+                L2 = "L23";
+                L3 = "L31";
+                this.checkBoxX64.Text = L1;
+                this.checkBoxX63.Text = L2;
+                this.checkBoxX65.Text = L3;
             }
             else
             {
-                str2 = "L1";
-                str3 = "L2";
-                str4 = "L3";
+                L1 = "L1";
+                L2 = "L2";
+                L3 = "L3";
             }
             // Only the first ticked box counts, in the order first, second, third phase, then N,
             // even if several are ticked. If none is ticked, channel stays log_channel[0] and the
             // header keeps whatever text it had from the previous rebuild.
             if (this.checkBoxX64.Checked)
             {
-                this.tChart11.Header.Text = str2;
-                channel = str2;
+                this.tChart11.Header.Text = L1;
+                channel = L1;
             }
             else if (this.checkBoxX63.Checked)
             {
-                this.tChart11.Header.Text = str3;
-                channel = str3;
+                this.tChart11.Header.Text = L2;
+                channel = L2;
             }
             else if (this.checkBoxX65.Checked)
             {
-                this.tChart11.Header.Text = str4;
-                channel = str4;
+                this.tChart11.Header.Text = L3;
+                channel = L3;
             }
             else if (this.checkBoxX66.Checked)
             {
@@ -83,10 +83,10 @@ namespace PQA
             this.tChart11.Axes.Bottom.Automatic = true;
             this.tChart11.Axes.Bottom.Labels.DateTimeFormat = "yyyy/MM/dd HH:mm:ss";
             this.tChart11.Axes.Bottom.Labels.MultiLine = true;
-            // 0x65 is 101, so i runs from 1 to 100. The combo text must equal "VHarmΦ " plus the
+            // i runs from 1 to 100. The combo text must equal "VHarmΦ " plus the
             // number exactly, e.g. "VHarmΦ 5", which gives series names like "L12 5'th". Any other
             // text leaves the chart empty after the clear above.
-            for (int i = 1; i < 0x65; i++)
+            for (int i = 1; i < 101; i++)
             {
                 // SelectedItem must not be null here, since ToString is called on it on every pass
                 // of the loop. At most one value of i can match.
@@ -97,15 +97,15 @@ namespace PQA
                     // order sets the order of the series in the legend.
                     if (this.checkBoxX57.Checked)
                     {
-                        this.add_pane_to_master(this.log_items[0x1f], channel + " " + i + "'th", this.log_type[2], this.tChart11);
+                        this.add_pane_to_master(this.log_items[31], channel + " " + i + "'th", this.log_type[2], this.tChart11);
                     }
                     if (this.checkBoxX58.Checked)
                     {
-                        this.add_pane_to_master(this.log_items[0x1f], channel + " " + i + "'th", this.log_type[0], this.tChart11);
+                        this.add_pane_to_master(this.log_items[31], channel + " " + i + "'th", this.log_type[0], this.tChart11);
                     }
                     if (this.checkBoxX56.Checked)
                     {
-                        this.add_pane_to_master(this.log_items[0x1f], channel + " " + i + "'th", this.log_type[1], this.tChart11);
+                        this.add_pane_to_master(this.log_items[31], channel + " " + i + "'th", this.log_type[1], this.tChart11);
                     }
                 }
             }
@@ -114,43 +114,43 @@ namespace PQA
         private void superTabItem12_changed()
         {
             // This is tab 11's logic for the current harmonics. It differs only in the controls
-            // used, in log_items[0x20] and in the "IHarmΦ" prefix and axis title.
+            // used, in log_items[32] and in the "IHarmΦ" prefix and axis title.
             this.tChart12.Series.Clear();
             this.tChart12.Aspect.View3D = false;
             string channel = this.log_channel[0];
-            string str2 = "";
-            string str3 = "";
-            string str4 = "";
-            int num = this.get_paramL_length(this.log_items[0x20], this.log_type[0]);
-            if (num == 3)
+            string L1 = "";
+            string L2 = "";
+            string L3 = "";
+            int channelLength = this.get_paramL_length(this.log_items[32], this.log_type[0]);
+            if (channelLength == 3)
             {
-                str2 = "L12";
-                str3 = "L23";
-                str4 = "L31";
-                this.checkBoxX71.Text = str2;
-                this.checkBoxX70.Text = str3;
-                this.checkBoxX72.Text = str4;
+                L1 = "L12";
+                L2 = "L23";
+                L3 = "L31";
+                this.checkBoxX71.Text = L1;
+                this.checkBoxX70.Text = L2;
+                this.checkBoxX72.Text = L3;
             }
             else
             {
-                str2 = "L1";
-                str3 = "L2";
-                str4 = "L3";
+                L1 = "L1";
+                L2 = "L2";
+                L3 = "L3";
             }
             if (this.checkBoxX71.Checked)
             {
-                this.tChart12.Header.Text = str2;
-                channel = str2;
+                this.tChart12.Header.Text = L1;
+                channel = L1;
             }
             else if (this.checkBoxX70.Checked)
             {
-                this.tChart12.Header.Text = str3;
-                channel = str3;
+                this.tChart12.Header.Text = L2;
+                channel = L2;
             }
             else if (this.checkBoxX72.Checked)
             {
-                this.tChart12.Header.Text = str4;
-                channel = str4;
+                this.tChart12.Header.Text = L3;
+                channel = L3;
             }
             else if (this.checkBoxX73.Checked)
             {
@@ -169,22 +169,22 @@ namespace PQA
             this.tChart12.Axes.Bottom.Labels.MultiLine = true;
             // The same 1 to 100 range applies. The combo text must be exactly "IHarmΦ " plus the
             // number.
-            for (int i = 1; i < 0x65; i++)
+            for (int i = 1; i < 101; i++)
             {
                 if (this.comboBoxEx12.SelectedItem.ToString() == ("IHarmΦ " + i.ToString()))
                 {
                     this.tChart12.Axes.Left.Title.Text = "IHarmΦ";
                     if (this.checkBoxX68.Checked)
                     {
-                        this.add_pane_to_master(this.log_items[0x20], channel + " " + i + "'th", this.log_type[2], this.tChart12);
+                        this.add_pane_to_master(this.log_items[32], channel + " " + i + "'th", this.log_type[2], this.tChart12);
                     }
                     if (this.checkBoxX69.Checked)
                     {
-                        this.add_pane_to_master(this.log_items[0x20], channel + " " + i + "'th", this.log_type[0], this.tChart12);
+                        this.add_pane_to_master(this.log_items[32], channel + " " + i + "'th", this.log_type[0], this.tChart12);
                     }
                     if (this.checkBoxX67.Checked)
                     {
-                        this.add_pane_to_master(this.log_items[0x20], channel + " " + i + "'th", this.log_type[1], this.tChart12);
+                        this.add_pane_to_master(this.log_items[32], channel + " " + i + "'th", this.log_type[1], this.tChart12);
                     }
                 }
             }
