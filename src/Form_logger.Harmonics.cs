@@ -83,8 +83,8 @@ namespace PQA
             // A parameter length of 3 means phase-to-phase labels, and the checkbox texts are
             // renamed to match. Otherwise L1..L3 are used and the checkbox texts are left as they
             // were.
-            int num = getParamLen(log_items[18], log_type[0]);// 取得参数长度
-            if (num == 3)// 三相终端
+            int channelLength = getParamLen(log_items[18], log_type[0]);// 取得参数长度
+            if (channelLength == 3)// 三相终端
             {
                 P1 = "L12";
                 P2 = "L23";
@@ -308,8 +308,8 @@ namespace PQA
             string P1 = "";
             string P2 = "";
             string P3 = "";
-            int num = getParamLen(log_items[19], log_type[0]);// 取得参数长度
-            if (num == 3)// 三相终端
+            int channelLength = getParamLen(log_items[19], log_type[0]);// 取得参数长度
+            if (channelLength == 3)// 三相终端
             {
                 P1 = "L12";
                 P2 = "L23";

@@ -78,11 +78,11 @@ namespace PQA
             string L2="L2";
             string L3="L3";
 
-            int uL_n = getParamLen(log_items[20], log_type[0]);
+            int channelLength = getParamLen(log_items[20], log_type[0]);
             // When the value count for this item is 3, channels are named line to line (L12, L23,
             // L31). The file names below then use those names, and checkBoxX46, X45 and X47 are
             // relabelled to match.
-            if (uL_n == 3)
+            if (channelLength == 3)
             {
                 L1 = "L12";
                 L2 = "L23";
@@ -272,10 +272,10 @@ namespace PQA
             string L2 = "L2";
             string L3 = "L3";
 
-            int iL_n = getParamLen(log_items[21], log_type[0]);
+            int channelLength = getParamLen(log_items[21], log_type[0]);
             // The names switch to line-to-line form when getParamLen returns 3, and this tab's
             // check boxes are relabelled to match.
-            if (iL_n == 3)
+            if (channelLength == 3)
             {
                 L1 = "L12";
                 L2 = "L23";

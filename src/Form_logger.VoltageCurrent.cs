@@ -85,8 +85,8 @@ namespace PQA
             chart.Title.Text = channel;
 
             string path = this.folderPath + name + " " + channel + ".csv";
-            List<DateTime> list = new List<DateTime>();
-            List<float>[] numArray = new List<float>[] { new List<float>(), new List<float>(), new List<float>() };
+            List<DateTime> times = new List<DateTime>();
+            List<float>[] values = new List<float>[] { new List<float>(), new List<float>(), new List<float>() };
             if (File.Exists(path))
             {
                 foreach (string s in File.ReadAllLines(path))
@@ -95,20 +95,20 @@ namespace PQA
                     DateTime time = DateTime.Parse(fields[0]);
                     if (time >= this.startTime && time <= this.endTime)
                     {
-                        list.Add(time);
+                        times.Add(time);
                         for (int i = 0; i < 3; i++)
-                            numArray[i].Add(Convert.ToSingle(fields[i + 1]));
+                            values[i].Add(Convert.ToSingle(fields[i + 1]));
                     }
                 }
             }
-            if (list.Count == 0)
+            if (times.Count == 0)
             {
                 chart.EndUpdate();
                 return;
             }
-            axisX.DateOriginYear = list[0].Year;
-            axisX.Minimum = axisX.DateTimeToAxisValue(list[0]);
-            axisX.Maximum = axisX.DateTimeToAxisValue(list[list.Count - 1]);
+            axisX.DateOriginYear = times[0].Year;
+            axisX.Minimum = axisX.DateTimeToAxisValue(times[0]);
+            axisX.Maximum = axisX.DateTimeToAxisValue(times[times.Count - 1]);
             axisX.ScrollMode = XAxisScrollMode.None;
             Color[] colors = new Color[] { this.cAvg, this.cMax, this.cMin };
             for (int i = 0; i < 3; i++)
@@ -125,10 +125,10 @@ namespace PQA
                 series.MouseHighlight = MouseOverHighlight.None;
                 series.LimitYToStackSegment = true;
                 series.SampleFormat = SampleFormat.SingleFloat;
-                series.SamplesSingle = numArray[i].ToArray();
-                series.FirstSampleTimeStamp = axisX.DateTimeToAxisValue(list[0]);
-                if (list.Count > 1)
-                    series.SamplingFrequency = 1.0 / (list[1] - list[0]).TotalSeconds;
+                series.SamplesSingle = values[i].ToArray();
+                series.FirstSampleTimeStamp = axisX.DateTimeToAxisValue(times[0]);
+                if (times.Count > 1)
+                    series.SamplingFrequency = 1.0 / (times[1] - times[0]).TotalSeconds;
                 chart.ViewXY.SampleDataSeries.Add(series);
             }
             chart.ViewXY.ZoomToFit();
