@@ -236,7 +236,7 @@ namespace PQA
             InitializeComponent();
         }
 
-        private void Form_GOSTData_Load(object sender, EventArgs e)
+        private void Form_pqa2_Load(object sender, EventArgs e)
         {
             if (Language.bExistEnXml == true)
             {
