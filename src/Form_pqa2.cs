@@ -43,8 +43,8 @@ namespace PQA
         /// </summary>
         public pqa2Data pqa2data;
 
-        private uint tmp;
-        private uint tmp1;
+        private uint nextOffset;
+        private uint endOfChain;
 
         private uint DBT;
         private uint DL;
@@ -267,21 +267,21 @@ namespace PQA
             listData.Add(ds);
 
             // A next offset of 0xFFFFFFFF marks the end of the chain.
-            tmp1 = System.UInt32.MaxValue;
+            endOfChain = System.UInt32.MaxValue;
 
-            tmp = BitConverter.ToUInt32(ds.byNext, 0);
+            nextOffset = BitConverter.ToUInt32(ds.byNext, 0);
             Dictionary<uint, bool> visited = new Dictionary<uint, bool>();
             visited[24] = true;
-            while (tmp != tmp1)
+            while (nextOffset != endOfChain)
             {
                 // Stop before reading a 12-byte header that would run past the end of the file.
                 // Also stop at an offset already seen, so a chain that links back on itself cannot
                 // loop forever.
-                if ((long)tmp + 12 > aFile.Length || visited.ContainsKey(tmp))
+                if ((long)nextOffset + 12 > aFile.Length || visited.ContainsKey(nextOffset))
                 {
                     break;
                 }
-                visited[tmp] = true;
+                visited[nextOffset] = true;
 
                 DataStruct ds1;
                 ds1.byCurrent = new byte[4];
@@ -289,14 +289,14 @@ namespace PQA
                 ds1.byType = new byte[4];
                 ds1.byLength = new byte[4];
 
-                ds1.byCurrent = BitConverter.GetBytes(tmp);
-                aFile.Seek(tmp, SeekOrigin.Begin);
+                ds1.byCurrent = BitConverter.GetBytes(nextOffset);
+                aFile.Seek(nextOffset, SeekOrigin.Begin);
                 aFile.Read(ds1.byNext, 0, 4);
                 aFile.Read(ds1.byType, 0, 4);
                 aFile.Read(ds1.byLength, 0, 4);
                 listData.Add(ds1);
 
-                tmp = BitConverter.ToUInt32(ds1.byNext, 0);
+                nextOffset = BitConverter.ToUInt32(ds1.byNext, 0);
             }
 
             superTabItem_Voltage.Visible = false;//VRMS
