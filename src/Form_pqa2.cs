@@ -46,8 +46,8 @@ namespace PQA
         private uint nextOffset;
         private uint endOfChain;
 
-        private uint DBT;
-        private uint DL;
+        private uint recordType;
+        private uint recordLength;
 
         private string promptInfo1 = "Number";
         private string promptInfo2 = "Time";
@@ -516,10 +516,10 @@ namespace PQA
                 // Reset for each record, so every AddSeconds or AddMilliseconds below counts from
                 // the epoch, not from the previous record.
                 DateTime dateStart = new DateTime(1970, 1, 1, 0, 0, 0);
-                DBT = BitConverter.ToUInt32(listData[i].byType, 0);
-                if (DBT == type[0])
+                recordType = BitConverter.ToUInt32(listData[i].byType, 0);
+                if (recordType == type[0])
                 {
-                    DL = BitConverter.ToUInt32(listData[i].byLength, 0);
+                    recordLength = BitConverter.ToUInt32(listData[i].byLength, 0);
                     aFile.Seek(BitConverter.ToInt32(listData[i].byCurrent, 0), SeekOrigin.Begin);
 
                     aFile.Seek(12, SeekOrigin.Current);
@@ -527,33 +527,33 @@ namespace PQA
                     // with a 100-byte file and a record at 80, the payload starts at 92, so a
                     // length of 50 becomes 8. Max(0) covers a position already past the end.
                     long remain = Math.Max(0L, aFile.Length - aFile.Position);
-                    if (DL > remain)
+                    if (recordLength > remain)
                     {
-                        DL = (uint)remain;
+                        recordLength = (uint)remain;
                     }
-                    byInst = new byte[DL];
-                    aFile.Read(byInst, 0, (int)DL);
+                    byInst = new byte[recordLength];
+                    aFile.Read(byInst, 0, (int)recordLength);
                     // Encoding.Default is the machine's ANSI code page, so this text decodes
                     // differently on machines with other code pages.
                     pqa2data.strInst = Encoding.Default.GetString(byInst);
                 }
-                else if (DBT == type[1])
+                else if (recordType == type[1])
                 {
-                    DL = BitConverter.ToUInt32(listData[i].byLength, 0);
+                    recordLength = BitConverter.ToUInt32(listData[i].byLength, 0);
                     aFile.Seek(BitConverter.ToInt32(listData[i].byCurrent, 0), SeekOrigin.Begin);
 
                     aFile.Seek(12, SeekOrigin.Current);
                     long remain = Math.Max(0L, aFile.Length - aFile.Position);
-                    if (DL > remain)
+                    if (recordLength > remain)
                     {
-                        DL = (uint)remain;
+                        recordLength = (uint)remain;
                     }
-                    bySetup = new byte[DL];
-                    aFile.Read(bySetup, 0, (int)DL);
+                    bySetup = new byte[recordLength];
+                    aFile.Read(bySetup, 0, (int)recordLength);
                     pqa2data.strSetup = Encoding.Default.GetString(bySetup);
 
                 }
-                else if (DBT == type[2])
+                else if (recordType == type[2])
                 {
                     aFile.Seek(BitConverter.ToInt32(listData[i].byCurrent, 0), SeekOrigin.Begin);
                     aFile.Seek(12, SeekOrigin.Current);
@@ -564,7 +564,7 @@ namespace PQA
                     dateStart = dateStart.AddSeconds(d);
                     pqa2data.strStartTime = dateStart.ToString("yyyy/MM/dd HH:mm:ss");
                 }
-                else if (DBT == type[3])
+                else if (recordType == type[3])
                 {
                     aFile.Seek(BitConverter.ToInt32(listData[i].byCurrent, 0), SeekOrigin.Begin);
                     aFile.Seek(12, SeekOrigin.Current);
@@ -573,11 +573,11 @@ namespace PQA
                     dateStart = dateStart.AddSeconds(d);
                     pqa2data.strEndTime = dateStart.ToString("yyyy/MM/dd HH:mm:ss");
                 }
-                else if (DBT == type[4])
+                else if (recordType == type[4])
                 {
 
                 }
-                else if (DBT == type[11])
+                else if (recordType == type[11])
                 {
                     aFile.Seek(BitConverter.ToInt32(listData[i].byCurrent, 0), SeekOrigin.Begin);
                     aFile.Seek(12, SeekOrigin.Current);
@@ -609,7 +609,7 @@ namespace PQA
                     ev.endTime = dateStart.ToString("yyyy/MM/dd HH:mm:ss.fff");
                     listEvent.Add(ev);
                 }
-                else if (DBT == type[5] || DBT == type[6] || DBT == type[7] || DBT == type[8] || DBT == type[9] || DBT == type[10])
+                else if (recordType == type[5] || recordType == type[6] || recordType == type[7] || recordType == type[8] || recordType == type[9] || recordType == type[10])
                 {
                     Row val;
                     val.row = new string[n];
@@ -658,7 +658,7 @@ namespace PQA
                     }
                     // Only the fields of this record's type are read. All other slots of val stay
                     // null.
-                    if (DBT == type[5])
+                    if (recordType == type[5])
                     {
                         aFile.Read(byFreq, 0, 4);
                         float f = BitConverter.ToSingle(byFreq, 0);
@@ -669,7 +669,7 @@ namespace PQA
                         listFreq.Add(f);
                         pqa2data.bFREQ = true;
                     }
-                    else if (DBT == type[6])
+                    else if (recordType == type[6])
                     {
                         aFile.Read(byVolt1, 0, 4);
                         aFile.Read(byVolt2, 0, 4);
@@ -690,7 +690,7 @@ namespace PQA
                         listUrms3.Add(f2);
                         pqa2data.bVRMS = true;
                     }
-                    else if (DBT == type[7])
+                    else if (recordType == type[7])
                     {
                         aFile.Read(byPst1, 0, 4);
                         aFile.Read(byPst2, 0, 4);
@@ -714,7 +714,7 @@ namespace PQA
 
                         pqa2data.bPst = true;
                     }
-                    else if (DBT == type[8])
+                    else if (recordType == type[8])
                     {
                         aFile.Read(byPlt1, 0, 4);
                         aFile.Read(byPlt2, 0, 4);
@@ -738,7 +738,7 @@ namespace PQA
 
                         pqa2data.bPlt = true;
                     }
-                    else if (DBT == type[9])
+                    else if (recordType == type[9])
                     {
                         aFile.Read(byUneg, 0, 4);
                         aFile.Read(byUzero, 0, 4);
@@ -754,7 +754,7 @@ namespace PQA
                         listUzero.Add(f1);
                         pqa2data.bUnbal = true;
                     }
-                    else if (DBT == type[10])
+                    else if (recordType == type[10])
                     {
                         harmStruct hs;
                         hs.fHarm = new float[3][];
