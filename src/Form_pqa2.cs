@@ -500,11 +500,11 @@ namespace PQA
             // This is one column per value shown in the grid: time 1 + frequency 1 + voltage 3 +
             // Pst 3 + Plt 3 + unbalance 2 + THD 3 + harmonics 3 x 49 = 163. The grid columns built
             // in draw_param_grid_head add up to the same 163, in the same order.
-            int n = 163;
+            int columnCount = 163;
             int j;
             DataColumn dc;
 
-            for (j = 0; j < n; j++)
+            for (j = 0; j < columnCount; j++)
             {
                 dc = new DataColumn();
                 mydt.Columns.Add(dc);
@@ -612,7 +612,7 @@ namespace PQA
                 else if (recordType == type[5] || recordType == type[6] || recordType == type[7] || recordType == type[8] || recordType == type[9] || recordType == type[10])
                 {
                     Row val;
-                    val.row = new string[n];
+                    val.row = new string[columnCount];
 
                     aFile.Seek(BitConverter.ToInt32(listData[i].byCurrent, 0), SeekOrigin.Begin);
                     aFile.Seek(12, SeekOrigin.Current);
@@ -638,7 +638,7 @@ namespace PQA
                             // group.
                             for (int c = 0; c < listRow.Count; c++)
                             {
-                                for (int k = 0; k < n; k++)
+                                for (int k = 0; k < columnCount; k++)
                                 {
                                     if (listRow[c].row[k] != null)
                                     {
@@ -837,7 +837,7 @@ namespace PQA
                 DataRow dr = mydt.NewRow();
                 for (int c = 0; c < listRow.Count; c++)
                 {
-                    for (int k = 0; k < n; k++)
+                    for (int k = 0; k < columnCount; k++)
                     {
                         if (listRow[c].row[k] != null)
                         {
