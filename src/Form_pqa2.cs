@@ -744,12 +744,12 @@ namespace PQA
                         aFile.Read(byUzero, 0, 4);
 
                         float f0 = BitConverter.ToSingle(byUneg, 0);
-                        string _uneg = Convert.ToString(f0);
+                        string strUneg = Convert.ToString(f0);
                         float f1 = BitConverter.ToSingle(byUzero, 0);
-                        string _uzero = Convert.ToString(f1);
+                        string strUzero = Convert.ToString(f1);
                         val.row[0] = strTimeStamp;
-                        val.row[11] = _uneg;
-                        val.row[12] = _uzero;
+                        val.row[11] = strUneg;
+                        val.row[12] = strUzero;
                         listUneg.Add(f0);
                         listUzero.Add(f1);
                         pqa2data.bUnbal = true;
@@ -761,7 +761,7 @@ namespace PQA
 
                         aFile.Read(byTHD1, 0, 4);
                         float f1 = BitConverter.ToSingle(byTHD1, 0);
-                        string strtm1 = Convert.ToString(f1);
+                        string strTHD1 = Convert.ToString(f1);
 
                         // A harmonic record holds, for each phase in turn, one THD float followed
                         // by 49 harmonic floats. That is 3 x 50 floats = 600 bytes after the
@@ -775,7 +775,7 @@ namespace PQA
                             hs.fHarm[0][j0] = f;
                         }
                         val.row[0] = strTimeStamp;
-                        val.row[13] = strtm1;
+                        val.row[13] = strTHD1;
                         for (int j0 = 0; j0 < 49; j0++)
                         {
                             // L1 harmonics go to columns 16 to 64, L2 to 65 to 113, and L3 to 114
@@ -785,7 +785,7 @@ namespace PQA
 
                         aFile.Read(byTHD2, 0, 4);
                         float f2 = BitConverter.ToSingle(byTHD2, 0);
-                        string strtm2 = Convert.ToString(f2);
+                        string strTHD2 = Convert.ToString(f2);
                         hs.fHarm[1] = new float[49];
                         for (int j0 = 0; j0 < 49; j0++)
                         {
@@ -795,7 +795,7 @@ namespace PQA
                             hs.fHarm[1][j0] = f;
                         }
                         val.row[0] = strTimeStamp;
-                        val.row[14] = strtm2;
+                        val.row[14] = strTHD2;
                         for (int j0 = 0; j0 < 49; j0++)
                         {
                             val.row[j0 + 65] = strHarm2[j0];
@@ -803,7 +803,7 @@ namespace PQA
 
                         aFile.Read(byTHD3, 0, 4);
                         float f3 = BitConverter.ToSingle(byTHD3, 0);
-                        string strtm3 = Convert.ToString(f3);
+                        string strTHD3 = Convert.ToString(f3);
                         hs.fHarm[2] = new float[49];
                         for (int j0 = 0; j0 < 49; j0++)
                         {
@@ -813,7 +813,7 @@ namespace PQA
                             hs.fHarm[2][j0] = f;
                         }
                         val.row[0] = strTimeStamp;
-                        val.row[15] = strtm3;
+                        val.row[15] = strTHD3;
                         for (int j0 = 0; j0 < 49; j0++)
                         {
                             val.row[j0 + 114] = strHarm3[j0];
