@@ -1029,10 +1029,9 @@ namespace PQA
                 if (mydt.Rows[i][index] != DBNull.Value)
                 {
                     val[i] = Convert.ToDouble(mydt.Rows[i][index]);
-                    double val0 = Convert.ToDouble(mydt.Rows[i][index]);
                     // The X value is parsed back from the timestamp text in column 0, so it goes
                     // through the current culture's date parsing.
-                    Serie1.Add(DateTime.Parse(mydt.Rows[i][0].ToString()), val0, color);
+                    Serie1.Add(DateTime.Parse(mydt.Rows[i][0].ToString()), val[i], color);
                 }
             }
 
