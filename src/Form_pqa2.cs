@@ -560,8 +560,8 @@ namespace PQA
                     aFile.Read(byStartTime, 0, 4);
                     // The value is signed 32-bit seconds since 1970-01-01. No time-zone conversion
                     // is applied, so the time shows as stored.
-                    Int64 d = BitConverter.ToInt32(byStartTime, 0);
-                    dateStart = dateStart.AddSeconds(d);
+                    Int64 seconds = BitConverter.ToInt32(byStartTime, 0);
+                    dateStart = dateStart.AddSeconds(seconds);
                     pqa2data.strStartTime = dateStart.ToString("yyyy/MM/dd HH:mm:ss");
                 }
                 else if (recordType == type[3])
@@ -569,8 +569,8 @@ namespace PQA
                     aFile.Seek(BitConverter.ToInt32(listData[i].byCurrent, 0), SeekOrigin.Begin);
                     aFile.Seek(12, SeekOrigin.Current);
                     aFile.Read(byEndTime, 0, 4);
-                    Int64 d = BitConverter.ToInt32(byEndTime, 0);
-                    dateStart = dateStart.AddSeconds(d);
+                    Int64 seconds = BitConverter.ToInt32(byEndTime, 0);
+                    dateStart = dateStart.AddSeconds(seconds);
                     pqa2data.strEndTime = dateStart.ToString("yyyy/MM/dd HH:mm:ss");
                 }
                 else if (recordType == type[4])
@@ -598,14 +598,14 @@ namespace PQA
                     ev.level = BitConverter.ToInt32(by, 0);
                     byte[] time = new byte[8];
                     aFile.Read(time, 0, 8);
-                    Int64 d = BitConverter.ToInt64(time, 0);
-                    dateStart = dateStart.AddMilliseconds(d);
+                    Int64 milliseconds = BitConverter.ToInt64(time, 0);
+                    dateStart = dateStart.AddMilliseconds(milliseconds);
                     ev.startTime = dateStart.ToString("yyyy/MM/dd HH:mm:ss.fff");
                     aFile.Read(time, 0, 8);
-                    d = BitConverter.ToInt64(time, 0);
+                    milliseconds = BitConverter.ToInt64(time, 0);
                     // The second 8-byte value is added onto the start instant, not onto the epoch.
                     // The end time is therefore start + that many milliseconds.
-                    dateStart = dateStart.AddMilliseconds(d);
+                    dateStart = dateStart.AddMilliseconds(milliseconds);
                     ev.endTime = dateStart.ToString("yyyy/MM/dd HH:mm:ss.fff");
                     listEvent.Add(ev);
                 }
@@ -618,8 +618,8 @@ namespace PQA
                     aFile.Seek(12, SeekOrigin.Current);
                     
                     aFile.Read(byTimeStamp, 0, 4);
-                    Int64 d = BitConverter.ToInt32(byTimeStamp, 0);
-                    dateStart = dateStart.AddSeconds(d);
+                    Int64 seconds = BitConverter.ToInt32(byTimeStamp, 0);
+                    dateStart = dateStart.AddSeconds(seconds);
                     string strTimeStamp = dateStart.ToString("yyyy/MM/dd HH:mm:ss");
 
                     currentTime = dateStart;
