@@ -119,10 +119,10 @@ namespace PQA
                 Language.RefreshLanguage(this);
             }
             // If a section yields no values, its array keeps zeros and that line is shown black.
-            int[] array = new int[3];
-            int[] array2 = new int[3];
-            int[] array3 = new int[3];
-            int[] array4 = new int[3];
+            int[] rgbL1 = new int[3];
+            int[] rgbL2 = new int[3];
+            int[] rgbL3 = new int[3];
+            int[] rgbNAll = new int[3];
             // The settings file is looked up beside the executable, and Exit opens the same path
             // again.
             this.ini = new IniFiles(Application.StartupPath + "\\MyConfig.INI");
@@ -134,29 +134,29 @@ namespace PQA
             // FromArgb throw.
             for (int i = 0; i < nameValueCollection.Count; i++)
             {
-                array[i] = System.Convert.ToInt32(nameValueCollection[i]);
+                rgbL1[i] = System.Convert.ToInt32(nameValueCollection[i]);
             }
             this.ini.ReadSectionValues("ColorSet_L2", nameValueCollection);
             for (int j = 0; j < nameValueCollection.Count; j++)
             {
-                array2[j] = System.Convert.ToInt32(nameValueCollection[j]);
+                rgbL2[j] = System.Convert.ToInt32(nameValueCollection[j]);
             }
             this.ini.ReadSectionValues("ColorSet_L3", nameValueCollection);
             for (int k = 0; k < nameValueCollection.Count; k++)
             {
-                array3[k] = System.Convert.ToInt32(nameValueCollection[k]);
+                rgbL3[k] = System.Convert.ToInt32(nameValueCollection[k]);
             }
             this.ini.ReadSectionValues("ColorSet_N/ALL", nameValueCollection);
             for (int l = 0; l < nameValueCollection.Count; l++)
             {
-                array4[l] = System.Convert.ToInt32(nameValueCollection[l]);
+                rgbNAll[l] = System.Convert.ToInt32(nameValueCollection[l]);
             }
             // The three-argument FromArgb gives full alpha, which replaces the Transparent back
             // colour set on buttonX1 at design time.
-            this.buttonX1.BackColor = Color.FromArgb(array[0], array[1], array[2]);
-            this.buttonX2.BackColor = Color.FromArgb(array2[0], array2[1], array2[2]);
-            this.buttonX3.BackColor = Color.FromArgb(array3[0], array3[1], array3[2]);
-            this.buttonX4.BackColor = Color.FromArgb(array4[0], array4[1], array4[2]);
+            this.buttonX1.BackColor = Color.FromArgb(rgbL1[0], rgbL1[1], rgbL1[2]);
+            this.buttonX2.BackColor = Color.FromArgb(rgbL2[0], rgbL2[1], rgbL2[2]);
+            this.buttonX3.BackColor = Color.FromArgb(rgbL3[0], rgbL3[1], rgbL3[2]);
+            this.buttonX4.BackColor = Color.FromArgb(rgbNAll[0], rgbNAll[1], rgbNAll[2]);
             // Colours are compared with ToArgb because Color equality also compares the name, so
             // Color.Gold would not equal the same RGB value rebuilt with FromArgb. A colour that
             // matches none of the six leaves the index at its initial 0, so the first click on
@@ -451,36 +451,36 @@ namespace PQA
         /// </summary>
         private void buttonExit_Click(object sender, System.EventArgs e)
         {
-            int[] array = new int[3];
-            int[] array2 = new int[3];
-            int[] array3 = new int[3];
-            int[] array4 = new int[3];
+            int[] rgbL1 = new int[3];
+            int[] rgbL2 = new int[3];
+            int[] rgbL3 = new int[3];
+            int[] rgbNAll = new int[3];
             this.ini = new IniFiles(Application.StartupPath + "\\MyConfig.INI");
             NameValueCollection nameValueCollection = new NameValueCollection();
             this.ini.ReadSectionValues("ColorSet_L1", nameValueCollection);
             for (int i = 0; i < nameValueCollection.Count; i++)
             {
-                array[i] = System.Convert.ToInt32(nameValueCollection[i]);
+                rgbL1[i] = System.Convert.ToInt32(nameValueCollection[i]);
             }
             this.ini.ReadSectionValues("ColorSet_L2", nameValueCollection);
             for (int j = 0; j < nameValueCollection.Count; j++)
             {
-                array2[j] = System.Convert.ToInt32(nameValueCollection[j]);
+                rgbL2[j] = System.Convert.ToInt32(nameValueCollection[j]);
             }
             this.ini.ReadSectionValues("ColorSet_L3", nameValueCollection);
             for (int k = 0; k < nameValueCollection.Count; k++)
             {
-                array3[k] = System.Convert.ToInt32(nameValueCollection[k]);
+                rgbL3[k] = System.Convert.ToInt32(nameValueCollection[k]);
             }
             this.ini.ReadSectionValues("ColorSet_N/ALL", nameValueCollection);
             for (int l = 0; l < nameValueCollection.Count; l++)
             {
-                array4[l] = System.Convert.ToInt32(nameValueCollection[l]);
+                rgbNAll[l] = System.Convert.ToInt32(nameValueCollection[l]);
             }
             // The explicit alpha of 255 equals what the three-argument FromArgb gives in Load.
             // ToArgb includes alpha, so an unchanged opaque colour compares equal to its stored
             // value.
-            if (this.buttonX1.BackColor.ToArgb() != Color.FromArgb(255, array[0], array[1], array[2]).ToArgb() || this.buttonX2.BackColor.ToArgb() != Color.FromArgb(255, array2[0], array2[1], array2[2]).ToArgb() || this.buttonX3.BackColor.ToArgb() != Color.FromArgb(255, array3[0], array3[1], array3[2]).ToArgb() || this.buttonX4.BackColor.ToArgb() != Color.FromArgb(255, array4[0], array4[1], array4[2]).ToArgb())
+            if (this.buttonX1.BackColor.ToArgb() != Color.FromArgb(255, rgbL1[0], rgbL1[1], rgbL1[2]).ToArgb() || this.buttonX2.BackColor.ToArgb() != Color.FromArgb(255, rgbL2[0], rgbL2[1], rgbL2[2]).ToArgb() || this.buttonX3.BackColor.ToArgb() != Color.FromArgb(255, rgbL3[0], rgbL3[1], rgbL3[2]).ToArgb() || this.buttonX4.BackColor.ToArgb() != Color.FromArgb(255, rgbNAll[0], rgbNAll[1], rgbNAll[2]).ToArgb())
             {
                 DialogResult dialogResult = MessageBox.Show(this.promptInfo1, "", MessageBoxButtons.YesNo);
                 // Yes stores the colours exactly as buttonSave does. No leaves both the file and
