@@ -657,7 +657,7 @@ namespace PQA
             this.labelX1.Size = new System.Drawing.Size(31, 26);
             this.labelX1.TabIndex = 0;
             this.labelX1.Text = "L1";
-            base.AutoScaleDimensions = new System.Drawing.SizeF((float)7, (float)15);
+            base.AutoScaleDimensions = new System.Drawing.SizeF(7f, 15f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new System.Drawing.Size(362, 314);
             base.Controls.Add(this.panelEx1);
