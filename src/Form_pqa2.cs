@@ -589,9 +589,9 @@ namespace PQA
                     aFile.Read(by, 0, 4);
                     ev.type = BitConverter.ToInt32(by, 0);
                     aFile.Read(by, 0, 4);
-                    Int32 start = BitConverter.ToInt32(by, 0);
+                    Int32 endFlag = BitConverter.ToInt32(by, 0);
                     // Any nonzero value reads as true.
-                    ev.isEnd = Convert.ToBoolean(start);
+                    ev.isEnd = Convert.ToBoolean(endFlag);
                     aFile.Read(by, 0, 4);
                     // The level is read as an integer and widened to float; the bits are not
                     // reinterpreted.
