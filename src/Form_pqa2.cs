@@ -1017,11 +1017,11 @@ namespace PQA
             // val has one slot per table row. Rows with no value in this column leave 0 there, and
             // that 0 takes part in the axis range below.
             double[] val = new double[mydt.Rows.Count];
-            Steema.TeeChart.Styles.Line Serie1 = new Steema.TeeChart.Styles.Line();
-            tChart.Series.Add(Serie1);
-            Serie1.Title = strTitle;
-            Serie1.Color = color;
-            Serie1.LinePen.Width = 2;
+            Steema.TeeChart.Styles.Line line = new Steema.TeeChart.Styles.Line();
+            tChart.Series.Add(line);
+            line.Title = strTitle;
+            line.Color = color;
+            line.LinePen.Width = 2;
 
             int i;
             for (i = 0; i < mydt.Rows.Count; i++)
@@ -1031,7 +1031,7 @@ namespace PQA
                     val[i] = Convert.ToDouble(mydt.Rows[i][index]);
                     // The X value is parsed back from the timestamp text in column 0, so it goes
                     // through the current culture's date parsing.
-                    Serie1.Add(DateTime.Parse(mydt.Rows[i][0].ToString()), val[i], color);
+                    line.Add(DateTime.Parse(mydt.Rows[i][0].ToString()), val[i], color);
                 }
             }
 
