@@ -126,30 +126,30 @@ namespace PQA
             // The settings file is looked up beside the executable, and Exit opens the same path
             // again.
             this.ini = new IniFiles(Application.StartupPath + "\\MyConfig.INI");
-            NameValueCollection nameValueCollection = new NameValueCollection();
-            this.ini.ReadSectionValues("ColorSet_L1", nameValueCollection);
+            NameValueCollection values = new NameValueCollection();
+            this.ini.ReadSectionValues("ColorSet_L1", values);
             // Values are taken by position, so each section must list R, G and B in that order, as
             // buttonSave writes them. More than three entries would overrun the array. A
             // non-numeric value makes Convert.ToInt32 throw, and a value outside 0 to 255 makes
             // FromArgb throw.
-            for (int i = 0; i < nameValueCollection.Count; i++)
+            for (int i = 0; i < values.Count; i++)
             {
-                rgbL1[i] = System.Convert.ToInt32(nameValueCollection[i]);
+                rgbL1[i] = System.Convert.ToInt32(values[i]);
             }
-            this.ini.ReadSectionValues("ColorSet_L2", nameValueCollection);
-            for (int j = 0; j < nameValueCollection.Count; j++)
+            this.ini.ReadSectionValues("ColorSet_L2", values);
+            for (int j = 0; j < values.Count; j++)
             {
-                rgbL2[j] = System.Convert.ToInt32(nameValueCollection[j]);
+                rgbL2[j] = System.Convert.ToInt32(values[j]);
             }
-            this.ini.ReadSectionValues("ColorSet_L3", nameValueCollection);
-            for (int k = 0; k < nameValueCollection.Count; k++)
+            this.ini.ReadSectionValues("ColorSet_L3", values);
+            for (int k = 0; k < values.Count; k++)
             {
-                rgbL3[k] = System.Convert.ToInt32(nameValueCollection[k]);
+                rgbL3[k] = System.Convert.ToInt32(values[k]);
             }
-            this.ini.ReadSectionValues("ColorSet_N/ALL", nameValueCollection);
-            for (int l = 0; l < nameValueCollection.Count; l++)
+            this.ini.ReadSectionValues("ColorSet_N/ALL", values);
+            for (int l = 0; l < values.Count; l++)
             {
-                rgbNAll[l] = System.Convert.ToInt32(nameValueCollection[l]);
+                rgbNAll[l] = System.Convert.ToInt32(values[l]);
             }
             // The three-argument FromArgb gives full alpha, which replaces the Transparent back
             // colour set on buttonX1 at design time.
@@ -456,26 +456,26 @@ namespace PQA
             int[] rgbL3 = new int[3];
             int[] rgbNAll = new int[3];
             this.ini = new IniFiles(Application.StartupPath + "\\MyConfig.INI");
-            NameValueCollection nameValueCollection = new NameValueCollection();
-            this.ini.ReadSectionValues("ColorSet_L1", nameValueCollection);
-            for (int i = 0; i < nameValueCollection.Count; i++)
+            NameValueCollection values = new NameValueCollection();
+            this.ini.ReadSectionValues("ColorSet_L1", values);
+            for (int i = 0; i < values.Count; i++)
             {
-                rgbL1[i] = System.Convert.ToInt32(nameValueCollection[i]);
+                rgbL1[i] = System.Convert.ToInt32(values[i]);
             }
-            this.ini.ReadSectionValues("ColorSet_L2", nameValueCollection);
-            for (int j = 0; j < nameValueCollection.Count; j++)
+            this.ini.ReadSectionValues("ColorSet_L2", values);
+            for (int j = 0; j < values.Count; j++)
             {
-                rgbL2[j] = System.Convert.ToInt32(nameValueCollection[j]);
+                rgbL2[j] = System.Convert.ToInt32(values[j]);
             }
-            this.ini.ReadSectionValues("ColorSet_L3", nameValueCollection);
-            for (int k = 0; k < nameValueCollection.Count; k++)
+            this.ini.ReadSectionValues("ColorSet_L3", values);
+            for (int k = 0; k < values.Count; k++)
             {
-                rgbL3[k] = System.Convert.ToInt32(nameValueCollection[k]);
+                rgbL3[k] = System.Convert.ToInt32(values[k]);
             }
-            this.ini.ReadSectionValues("ColorSet_N/ALL", nameValueCollection);
-            for (int l = 0; l < nameValueCollection.Count; l++)
+            this.ini.ReadSectionValues("ColorSet_N/ALL", values);
+            for (int l = 0; l < values.Count; l++)
             {
-                rgbNAll[l] = System.Convert.ToInt32(nameValueCollection[l]);
+                rgbNAll[l] = System.Convert.ToInt32(values[l]);
             }
             // The explicit alpha of 255 equals what the three-argument FromArgb gives in Load.
             // ToArgb includes alpha, so an unchanged opaque colour compares equal to its stored
