@@ -119,44 +119,44 @@ namespace PQA
                 Language.RefreshLanguage(this);
             }
             // If a section yields no values, its array keeps zeros and that line is shown black.
-            int[] array = new int[3];
-            int[] array2 = new int[3];
-            int[] array3 = new int[3];
-            int[] array4 = new int[3];
+            int[] rgbL1 = new int[3];
+            int[] rgbL2 = new int[3];
+            int[] rgbL3 = new int[3];
+            int[] rgbNAll = new int[3];
             // The settings file is looked up beside the executable, and Exit opens the same path
             // again.
             this.ini = new IniFiles(Application.StartupPath + "\\MyConfig.INI");
-            NameValueCollection nameValueCollection = new NameValueCollection();
-            this.ini.ReadSectionValues("ColorSet_L1", nameValueCollection);
+            NameValueCollection values = new NameValueCollection();
+            this.ini.ReadSectionValues("ColorSet_L1", values);
             // Values are taken by position, so each section must list R, G and B in that order, as
             // buttonSave writes them. More than three entries would overrun the array. A
             // non-numeric value makes Convert.ToInt32 throw, and a value outside 0 to 255 makes
             // FromArgb throw.
-            for (int i = 0; i < nameValueCollection.Count; i++)
+            for (int i = 0; i < values.Count; i++)
             {
-                array[i] = System.Convert.ToInt32(nameValueCollection[i]);
+                rgbL1[i] = System.Convert.ToInt32(values[i]);
             }
-            this.ini.ReadSectionValues("ColorSet_L2", nameValueCollection);
-            for (int j = 0; j < nameValueCollection.Count; j++)
+            this.ini.ReadSectionValues("ColorSet_L2", values);
+            for (int j = 0; j < values.Count; j++)
             {
-                array2[j] = System.Convert.ToInt32(nameValueCollection[j]);
+                rgbL2[j] = System.Convert.ToInt32(values[j]);
             }
-            this.ini.ReadSectionValues("ColorSet_L3", nameValueCollection);
-            for (int k = 0; k < nameValueCollection.Count; k++)
+            this.ini.ReadSectionValues("ColorSet_L3", values);
+            for (int k = 0; k < values.Count; k++)
             {
-                array3[k] = System.Convert.ToInt32(nameValueCollection[k]);
+                rgbL3[k] = System.Convert.ToInt32(values[k]);
             }
-            this.ini.ReadSectionValues("ColorSet_N/ALL", nameValueCollection);
-            for (int l = 0; l < nameValueCollection.Count; l++)
+            this.ini.ReadSectionValues("ColorSet_N/ALL", values);
+            for (int l = 0; l < values.Count; l++)
             {
-                array4[l] = System.Convert.ToInt32(nameValueCollection[l]);
+                rgbNAll[l] = System.Convert.ToInt32(values[l]);
             }
             // The three-argument FromArgb gives full alpha, which replaces the Transparent back
             // colour set on buttonX1 at design time.
-            this.buttonX1.BackColor = Color.FromArgb(array[0], array[1], array[2]);
-            this.buttonX2.BackColor = Color.FromArgb(array2[0], array2[1], array2[2]);
-            this.buttonX3.BackColor = Color.FromArgb(array3[0], array3[1], array3[2]);
-            this.buttonX4.BackColor = Color.FromArgb(array4[0], array4[1], array4[2]);
+            this.buttonX1.BackColor = Color.FromArgb(rgbL1[0], rgbL1[1], rgbL1[2]);
+            this.buttonX2.BackColor = Color.FromArgb(rgbL2[0], rgbL2[1], rgbL2[2]);
+            this.buttonX3.BackColor = Color.FromArgb(rgbL3[0], rgbL3[1], rgbL3[2]);
+            this.buttonX4.BackColor = Color.FromArgb(rgbNAll[0], rgbNAll[1], rgbNAll[2]);
             // Colours are compared with ToArgb because Color equality also compares the name, so
             // Color.Gold would not equal the same RGB value rebuilt with FromArgb. A colour that
             // matches none of the six leaves the index at its initial 0, so the first click on
@@ -451,36 +451,36 @@ namespace PQA
         /// </summary>
         private void buttonExit_Click(object sender, System.EventArgs e)
         {
-            int[] array = new int[3];
-            int[] array2 = new int[3];
-            int[] array3 = new int[3];
-            int[] array4 = new int[3];
+            int[] rgbL1 = new int[3];
+            int[] rgbL2 = new int[3];
+            int[] rgbL3 = new int[3];
+            int[] rgbNAll = new int[3];
             this.ini = new IniFiles(Application.StartupPath + "\\MyConfig.INI");
-            NameValueCollection nameValueCollection = new NameValueCollection();
-            this.ini.ReadSectionValues("ColorSet_L1", nameValueCollection);
-            for (int i = 0; i < nameValueCollection.Count; i++)
+            NameValueCollection values = new NameValueCollection();
+            this.ini.ReadSectionValues("ColorSet_L1", values);
+            for (int i = 0; i < values.Count; i++)
             {
-                array[i] = System.Convert.ToInt32(nameValueCollection[i]);
+                rgbL1[i] = System.Convert.ToInt32(values[i]);
             }
-            this.ini.ReadSectionValues("ColorSet_L2", nameValueCollection);
-            for (int j = 0; j < nameValueCollection.Count; j++)
+            this.ini.ReadSectionValues("ColorSet_L2", values);
+            for (int j = 0; j < values.Count; j++)
             {
-                array2[j] = System.Convert.ToInt32(nameValueCollection[j]);
+                rgbL2[j] = System.Convert.ToInt32(values[j]);
             }
-            this.ini.ReadSectionValues("ColorSet_L3", nameValueCollection);
-            for (int k = 0; k < nameValueCollection.Count; k++)
+            this.ini.ReadSectionValues("ColorSet_L3", values);
+            for (int k = 0; k < values.Count; k++)
             {
-                array3[k] = System.Convert.ToInt32(nameValueCollection[k]);
+                rgbL3[k] = System.Convert.ToInt32(values[k]);
             }
-            this.ini.ReadSectionValues("ColorSet_N/ALL", nameValueCollection);
-            for (int l = 0; l < nameValueCollection.Count; l++)
+            this.ini.ReadSectionValues("ColorSet_N/ALL", values);
+            for (int l = 0; l < values.Count; l++)
             {
-                array4[l] = System.Convert.ToInt32(nameValueCollection[l]);
+                rgbNAll[l] = System.Convert.ToInt32(values[l]);
             }
             // The explicit alpha of 255 equals what the three-argument FromArgb gives in Load.
             // ToArgb includes alpha, so an unchanged opaque colour compares equal to its stored
             // value.
-            if (this.buttonX1.BackColor.ToArgb() != Color.FromArgb(255, array[0], array[1], array[2]).ToArgb() || this.buttonX2.BackColor.ToArgb() != Color.FromArgb(255, array2[0], array2[1], array2[2]).ToArgb() || this.buttonX3.BackColor.ToArgb() != Color.FromArgb(255, array3[0], array3[1], array3[2]).ToArgb() || this.buttonX4.BackColor.ToArgb() != Color.FromArgb(255, array4[0], array4[1], array4[2]).ToArgb())
+            if (this.buttonX1.BackColor.ToArgb() != Color.FromArgb(255, rgbL1[0], rgbL1[1], rgbL1[2]).ToArgb() || this.buttonX2.BackColor.ToArgb() != Color.FromArgb(255, rgbL2[0], rgbL2[1], rgbL2[2]).ToArgb() || this.buttonX3.BackColor.ToArgb() != Color.FromArgb(255, rgbL3[0], rgbL3[1], rgbL3[2]).ToArgb() || this.buttonX4.BackColor.ToArgb() != Color.FromArgb(255, rgbNAll[0], rgbNAll[1], rgbNAll[2]).ToArgb())
             {
                 DialogResult dialogResult = MessageBox.Show(this.promptInfo1, "", MessageBoxButtons.YesNo);
                 // Yes stores the colours exactly as buttonSave does. No leaves both the file and
@@ -657,7 +657,7 @@ namespace PQA
             this.labelX1.Size = new System.Drawing.Size(31, 26);
             this.labelX1.TabIndex = 0;
             this.labelX1.Text = "L1";
-            base.AutoScaleDimensions = new System.Drawing.SizeF((float)7, (float)15);
+            base.AutoScaleDimensions = new System.Drawing.SizeF(7f, 15f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new System.Drawing.Size(362, 314);
             base.Controls.Add(this.panelEx1);

@@ -43,11 +43,11 @@ namespace PQA
         /// </summary>
         public pqa2Data pqa2data;
 
-        private uint tmp;
-        private uint tmp1;
+        private uint nextOffset;
+        private uint endOfChain;
 
-        private uint DBT;
-        private uint DL;
+        private uint recordType;
+        private uint recordLength;
 
         private string promptInfo1 = "Number";
         private string promptInfo2 = "Time";
@@ -236,7 +236,7 @@ namespace PQA
             InitializeComponent();
         }
 
-        private void Form_GOSTData_Load(object sender, EventArgs e)
+        private void Form_pqa2_Load(object sender, EventArgs e)
         {
             if (Language.bExistEnXml == true)
             {
@@ -267,21 +267,21 @@ namespace PQA
             listData.Add(ds);
 
             // A next offset of 0xFFFFFFFF marks the end of the chain.
-            tmp1 = System.UInt32.MaxValue;
+            endOfChain = System.UInt32.MaxValue;
 
-            tmp = BitConverter.ToUInt32(ds.byNext, 0);
+            nextOffset = BitConverter.ToUInt32(ds.byNext, 0);
             Dictionary<uint, bool> visited = new Dictionary<uint, bool>();
             visited[24] = true;
-            while (tmp != tmp1)
+            while (nextOffset != endOfChain)
             {
                 // Stop before reading a 12-byte header that would run past the end of the file.
                 // Also stop at an offset already seen, so a chain that links back on itself cannot
                 // loop forever.
-                if ((long)tmp + 12 > aFile.Length || visited.ContainsKey(tmp))
+                if ((long)nextOffset + 12 > aFile.Length || visited.ContainsKey(nextOffset))
                 {
                     break;
                 }
-                visited[tmp] = true;
+                visited[nextOffset] = true;
 
                 DataStruct ds1;
                 ds1.byCurrent = new byte[4];
@@ -289,14 +289,14 @@ namespace PQA
                 ds1.byType = new byte[4];
                 ds1.byLength = new byte[4];
 
-                ds1.byCurrent = BitConverter.GetBytes(tmp);
-                aFile.Seek(tmp, SeekOrigin.Begin);
+                ds1.byCurrent = BitConverter.GetBytes(nextOffset);
+                aFile.Seek(nextOffset, SeekOrigin.Begin);
                 aFile.Read(ds1.byNext, 0, 4);
                 aFile.Read(ds1.byType, 0, 4);
                 aFile.Read(ds1.byLength, 0, 4);
                 listData.Add(ds1);
 
-                tmp = BitConverter.ToUInt32(ds1.byNext, 0);
+                nextOffset = BitConverter.ToUInt32(ds1.byNext, 0);
             }
 
             superTabItem_Voltage.Visible = false;//VRMS
@@ -500,11 +500,11 @@ namespace PQA
             // This is one column per value shown in the grid: time 1 + frequency 1 + voltage 3 +
             // Pst 3 + Plt 3 + unbalance 2 + THD 3 + harmonics 3 x 49 = 163. The grid columns built
             // in draw_param_grid_head add up to the same 163, in the same order.
-            int n = 163;
+            int columnCount = 163;
             int j;
             DataColumn dc;
 
-            for (j = 0; j < n; j++)
+            for (j = 0; j < columnCount; j++)
             {
                 dc = new DataColumn();
                 mydt.Columns.Add(dc);
@@ -516,10 +516,10 @@ namespace PQA
                 // Reset for each record, so every AddSeconds or AddMilliseconds below counts from
                 // the epoch, not from the previous record.
                 DateTime dateStart = new DateTime(1970, 1, 1, 0, 0, 0);
-                DBT = BitConverter.ToUInt32(listData[i].byType, 0);
-                if (DBT == type[0])
+                recordType = BitConverter.ToUInt32(listData[i].byType, 0);
+                if (recordType == type[0])
                 {
-                    DL = BitConverter.ToUInt32(listData[i].byLength, 0);
+                    recordLength = BitConverter.ToUInt32(listData[i].byLength, 0);
                     aFile.Seek(BitConverter.ToInt32(listData[i].byCurrent, 0), SeekOrigin.Begin);
 
                     aFile.Seek(12, SeekOrigin.Current);
@@ -527,57 +527,57 @@ namespace PQA
                     // with a 100-byte file and a record at 80, the payload starts at 92, so a
                     // length of 50 becomes 8. Max(0) covers a position already past the end.
                     long remain = Math.Max(0L, aFile.Length - aFile.Position);
-                    if (DL > remain)
+                    if (recordLength > remain)
                     {
-                        DL = (uint)remain;
+                        recordLength = (uint)remain;
                     }
-                    byInst = new byte[DL];
-                    aFile.Read(byInst, 0, (int)DL);
+                    byInst = new byte[recordLength];
+                    aFile.Read(byInst, 0, (int)recordLength);
                     // Encoding.Default is the machine's ANSI code page, so this text decodes
                     // differently on machines with other code pages.
                     pqa2data.strInst = Encoding.Default.GetString(byInst);
                 }
-                else if (DBT == type[1])
+                else if (recordType == type[1])
                 {
-                    DL = BitConverter.ToUInt32(listData[i].byLength, 0);
+                    recordLength = BitConverter.ToUInt32(listData[i].byLength, 0);
                     aFile.Seek(BitConverter.ToInt32(listData[i].byCurrent, 0), SeekOrigin.Begin);
 
                     aFile.Seek(12, SeekOrigin.Current);
                     long remain = Math.Max(0L, aFile.Length - aFile.Position);
-                    if (DL > remain)
+                    if (recordLength > remain)
                     {
-                        DL = (uint)remain;
+                        recordLength = (uint)remain;
                     }
-                    bySetup = new byte[DL];
-                    aFile.Read(bySetup, 0, (int)DL);
+                    bySetup = new byte[recordLength];
+                    aFile.Read(bySetup, 0, (int)recordLength);
                     pqa2data.strSetup = Encoding.Default.GetString(bySetup);
 
                 }
-                else if (DBT == type[2])
+                else if (recordType == type[2])
                 {
                     aFile.Seek(BitConverter.ToInt32(listData[i].byCurrent, 0), SeekOrigin.Begin);
                     aFile.Seek(12, SeekOrigin.Current);
                     aFile.Read(byStartTime, 0, 4);
                     // The value is signed 32-bit seconds since 1970-01-01. No time-zone conversion
                     // is applied, so the time shows as stored.
-                    Int64 d = BitConverter.ToInt32(byStartTime, 0);
-                    dateStart = dateStart.AddSeconds(d);
+                    Int64 seconds = BitConverter.ToInt32(byStartTime, 0);
+                    dateStart = dateStart.AddSeconds(seconds);
                     pqa2data.strStartTime = dateStart.ToString("yyyy/MM/dd HH:mm:ss");
                 }
-                else if (DBT == type[3])
+                else if (recordType == type[3])
                 {
                     aFile.Seek(BitConverter.ToInt32(listData[i].byCurrent, 0), SeekOrigin.Begin);
                     aFile.Seek(12, SeekOrigin.Current);
                     aFile.Read(byEndTime, 0, 4);
-                    Int64 d = BitConverter.ToInt32(byEndTime, 0);
-                    dateStart = dateStart.AddSeconds(d);
+                    Int64 seconds = BitConverter.ToInt32(byEndTime, 0);
+                    dateStart = dateStart.AddSeconds(seconds);
                     pqa2data.strEndTime = dateStart.ToString("yyyy/MM/dd HH:mm:ss");
                 }
-                else if (DBT == type[4])
+                else if (recordType == type[4])
                 {
 
                 }
-                else if (DBT == type[11])
+                else if (recordType == type[11])
                 {
                     aFile.Seek(BitConverter.ToInt32(listData[i].byCurrent, 0), SeekOrigin.Begin);
                     aFile.Seek(12, SeekOrigin.Current);
@@ -589,37 +589,37 @@ namespace PQA
                     aFile.Read(by, 0, 4);
                     ev.type = BitConverter.ToInt32(by, 0);
                     aFile.Read(by, 0, 4);
-                    Int32 start = BitConverter.ToInt32(by, 0);
+                    Int32 endFlag = BitConverter.ToInt32(by, 0);
                     // Any nonzero value reads as true.
-                    ev.isEnd = Convert.ToBoolean(start);
+                    ev.isEnd = Convert.ToBoolean(endFlag);
                     aFile.Read(by, 0, 4);
                     // The level is read as an integer and widened to float; the bits are not
                     // reinterpreted.
                     ev.level = BitConverter.ToInt32(by, 0);
                     byte[] time = new byte[8];
                     aFile.Read(time, 0, 8);
-                    Int64 d = BitConverter.ToInt64(time, 0);
-                    dateStart = dateStart.AddMilliseconds(d);
+                    Int64 milliseconds = BitConverter.ToInt64(time, 0);
+                    dateStart = dateStart.AddMilliseconds(milliseconds);
                     ev.startTime = dateStart.ToString("yyyy/MM/dd HH:mm:ss.fff");
                     aFile.Read(time, 0, 8);
-                    d = BitConverter.ToInt64(time, 0);
+                    milliseconds = BitConverter.ToInt64(time, 0);
                     // The second 8-byte value is added onto the start instant, not onto the epoch.
                     // The end time is therefore start + that many milliseconds.
-                    dateStart = dateStart.AddMilliseconds(d);
+                    dateStart = dateStart.AddMilliseconds(milliseconds);
                     ev.endTime = dateStart.ToString("yyyy/MM/dd HH:mm:ss.fff");
                     listEvent.Add(ev);
                 }
-                else if (DBT == type[5] || DBT == type[6] || DBT == type[7] || DBT == type[8] || DBT == type[9] || DBT == type[10])
+                else if (recordType == type[5] || recordType == type[6] || recordType == type[7] || recordType == type[8] || recordType == type[9] || recordType == type[10])
                 {
                     Row val;
-                    val.row = new string[n];
+                    val.row = new string[columnCount];
 
                     aFile.Seek(BitConverter.ToInt32(listData[i].byCurrent, 0), SeekOrigin.Begin);
                     aFile.Seek(12, SeekOrigin.Current);
                     
                     aFile.Read(byTimeStamp, 0, 4);
-                    Int64 d = BitConverter.ToInt32(byTimeStamp, 0);
-                    dateStart = dateStart.AddSeconds(d);
+                    Int64 seconds = BitConverter.ToInt32(byTimeStamp, 0);
+                    dateStart = dateStart.AddSeconds(seconds);
                     string strTimeStamp = dateStart.ToString("yyyy/MM/dd HH:mm:ss");
 
                     currentTime = dateStart;
@@ -638,7 +638,7 @@ namespace PQA
                             // group.
                             for (int c = 0; c < listRow.Count; c++)
                             {
-                                for (int k = 0; k < n; k++)
+                                for (int k = 0; k < columnCount; k++)
                                 {
                                     if (listRow[c].row[k] != null)
                                     {
@@ -658,7 +658,7 @@ namespace PQA
                     }
                     // Only the fields of this record's type are read. All other slots of val stay
                     // null.
-                    if (DBT == type[5])
+                    if (recordType == type[5])
                     {
                         aFile.Read(byFreq, 0, 4);
                         float f = BitConverter.ToSingle(byFreq, 0);
@@ -669,7 +669,7 @@ namespace PQA
                         listFreq.Add(f);
                         pqa2data.bFREQ = true;
                     }
-                    else if (DBT == type[6])
+                    else if (recordType == type[6])
                     {
                         aFile.Read(byVolt1, 0, 4);
                         aFile.Read(byVolt2, 0, 4);
@@ -690,7 +690,7 @@ namespace PQA
                         listUrms3.Add(f2);
                         pqa2data.bVRMS = true;
                     }
-                    else if (DBT == type[7])
+                    else if (recordType == type[7])
                     {
                         aFile.Read(byPst1, 0, 4);
                         aFile.Read(byPst2, 0, 4);
@@ -714,7 +714,7 @@ namespace PQA
 
                         pqa2data.bPst = true;
                     }
-                    else if (DBT == type[8])
+                    else if (recordType == type[8])
                     {
                         aFile.Read(byPlt1, 0, 4);
                         aFile.Read(byPlt2, 0, 4);
@@ -738,30 +738,30 @@ namespace PQA
 
                         pqa2data.bPlt = true;
                     }
-                    else if (DBT == type[9])
+                    else if (recordType == type[9])
                     {
                         aFile.Read(byUneg, 0, 4);
                         aFile.Read(byUzero, 0, 4);
 
                         float f0 = BitConverter.ToSingle(byUneg, 0);
-                        string _uneg = Convert.ToString(f0);
+                        string strUneg = Convert.ToString(f0);
                         float f1 = BitConverter.ToSingle(byUzero, 0);
-                        string _uzero = Convert.ToString(f1);
+                        string strUzero = Convert.ToString(f1);
                         val.row[0] = strTimeStamp;
-                        val.row[11] = _uneg;
-                        val.row[12] = _uzero;
+                        val.row[11] = strUneg;
+                        val.row[12] = strUzero;
                         listUneg.Add(f0);
                         listUzero.Add(f1);
                         pqa2data.bUnbal = true;
                     }
-                    else if (DBT == type[10])
+                    else if (recordType == type[10])
                     {
                         harmStruct hs;
                         hs.fHarm = new float[3][];
 
                         aFile.Read(byTHD1, 0, 4);
                         float f1 = BitConverter.ToSingle(byTHD1, 0);
-                        string strtm1 = Convert.ToString(f1);
+                        string strTHD1 = Convert.ToString(f1);
 
                         // A harmonic record holds, for each phase in turn, one THD float followed
                         // by 49 harmonic floats. That is 3 x 50 floats = 600 bytes after the
@@ -775,7 +775,7 @@ namespace PQA
                             hs.fHarm[0][j0] = f;
                         }
                         val.row[0] = strTimeStamp;
-                        val.row[13] = strtm1;
+                        val.row[13] = strTHD1;
                         for (int j0 = 0; j0 < 49; j0++)
                         {
                             // L1 harmonics go to columns 16 to 64, L2 to 65 to 113, and L3 to 114
@@ -785,7 +785,7 @@ namespace PQA
 
                         aFile.Read(byTHD2, 0, 4);
                         float f2 = BitConverter.ToSingle(byTHD2, 0);
-                        string strtm2 = Convert.ToString(f2);
+                        string strTHD2 = Convert.ToString(f2);
                         hs.fHarm[1] = new float[49];
                         for (int j0 = 0; j0 < 49; j0++)
                         {
@@ -795,7 +795,7 @@ namespace PQA
                             hs.fHarm[1][j0] = f;
                         }
                         val.row[0] = strTimeStamp;
-                        val.row[14] = strtm2;
+                        val.row[14] = strTHD2;
                         for (int j0 = 0; j0 < 49; j0++)
                         {
                             val.row[j0 + 65] = strHarm2[j0];
@@ -803,7 +803,7 @@ namespace PQA
 
                         aFile.Read(byTHD3, 0, 4);
                         float f3 = BitConverter.ToSingle(byTHD3, 0);
-                        string strtm3 = Convert.ToString(f3);
+                        string strTHD3 = Convert.ToString(f3);
                         hs.fHarm[2] = new float[49];
                         for (int j0 = 0; j0 < 49; j0++)
                         {
@@ -813,7 +813,7 @@ namespace PQA
                             hs.fHarm[2][j0] = f;
                         }
                         val.row[0] = strTimeStamp;
-                        val.row[15] = strtm3;
+                        val.row[15] = strTHD3;
                         for (int j0 = 0; j0 < 49; j0++)
                         {
                             val.row[j0 + 114] = strHarm3[j0];
@@ -837,7 +837,7 @@ namespace PQA
                 DataRow dr = mydt.NewRow();
                 for (int c = 0; c < listRow.Count; c++)
                 {
-                    for (int k = 0; k < n; k++)
+                    for (int k = 0; k < columnCount; k++)
                     {
                         if (listRow[c].row[k] != null)
                         {
@@ -1017,11 +1017,11 @@ namespace PQA
             // val has one slot per table row. Rows with no value in this column leave 0 there, and
             // that 0 takes part in the axis range below.
             double[] val = new double[mydt.Rows.Count];
-            Steema.TeeChart.Styles.Line Serie1 = new Steema.TeeChart.Styles.Line();
-            tChart.Series.Add(Serie1);
-            Serie1.Title = strTitle;
-            Serie1.Color = color;
-            Serie1.LinePen.Width = 2;
+            Steema.TeeChart.Styles.Line line = new Steema.TeeChart.Styles.Line();
+            tChart.Series.Add(line);
+            line.Title = strTitle;
+            line.Color = color;
+            line.LinePen.Width = 2;
 
             int i;
             for (i = 0; i < mydt.Rows.Count; i++)
@@ -1029,10 +1029,9 @@ namespace PQA
                 if (mydt.Rows[i][index] != DBNull.Value)
                 {
                     val[i] = Convert.ToDouble(mydt.Rows[i][index]);
-                    double val0 = Convert.ToDouble(mydt.Rows[i][index]);
                     // The X value is parsed back from the timestamp text in column 0, so it goes
                     // through the current culture's date parsing.
-                    Serie1.Add(DateTime.Parse(mydt.Rows[i][0].ToString()), val0, color);
+                    line.Add(DateTime.Parse(mydt.Rows[i][0].ToString()), val[i], color);
                 }
             }
 
