@@ -1025,7 +1025,6 @@ namespace PQA
                 }
                 Percent = (Num - num2) / (float)Num * 100;
                 GridRow gridRow = superGridControl1.PrimaryGrid.NewRow();
-                gridRow = superGridControl1.PrimaryGrid.NewRow();
                 gridRow[0].Value = "Voltage L2 95%";
                 if (Percent >= 95)
                 {
@@ -1074,7 +1073,6 @@ namespace PQA
                 }
                 Percent = (Num - num3) / (float)Num * 100;
                 GridRow gridRow = superGridControl1.PrimaryGrid.NewRow();
-                gridRow = superGridControl1.PrimaryGrid.NewRow();
                 gridRow[0].Value = "Voltage L3 95%";
                 if (Percent >= 95)
                 {
@@ -1133,7 +1131,6 @@ namespace PQA
                 }
                 Percent = (Num - num1_100) / (float)Num * 100;
                 GridRow gridRow = superGridControl1.PrimaryGrid.NewRow();
-                gridRow = superGridControl1.PrimaryGrid.NewRow();
                 gridRow[0].Value = "Voltage L1 100%";
                 // (Num - 0) / (float)Num * 100 is exactly 100. One out-of-band sample drops
                 // Percent below 100 and gives "Not OK".
@@ -1183,7 +1180,6 @@ namespace PQA
                 }
                 Percent = (Num - num2_100) / (float)Num * 100;
                 GridRow gridRow = superGridControl1.PrimaryGrid.NewRow();
-                gridRow = superGridControl1.PrimaryGrid.NewRow();
                 gridRow[0].Value = "Voltage L2 100%";
                 if (Percent == 100)
                 {
@@ -1231,7 +1227,6 @@ namespace PQA
                 }
                 Percent = (Num - num3_100) / (float)Num * 100;
                 GridRow gridRow = superGridControl1.PrimaryGrid.NewRow();
-                gridRow = superGridControl1.PrimaryGrid.NewRow();
                 gridRow[0].Value = "Voltage L3 100%";
                 if (Percent == 100)
                 {
@@ -1448,7 +1443,6 @@ namespace PQA
                 }
                 float Percent = (Num - num2) / (float)Num * 100;
                 GridRow gridRow = superGridControl1.PrimaryGrid.NewRow();
-                gridRow = superGridControl1.PrimaryGrid.NewRow();
                 gridRow[0].Value = "Plt L2 95%";
                 if (Percent >= 95)
                 {
@@ -1488,7 +1482,6 @@ namespace PQA
                 }
                 float Percent = (Num - num3) / (float)Num * 100;
                 GridRow gridRow = superGridControl1.PrimaryGrid.NewRow();
-                gridRow = superGridControl1.PrimaryGrid.NewRow();
                 gridRow[0].Value = "Plt L3 95%";
                 if (Percent >= 95)
                 {
@@ -1601,7 +1594,6 @@ namespace PQA
                 }
                 float Percent = (Num - num2) / (float)Num * 100;
                 GridRow gridRow = superGridControl1.PrimaryGrid.NewRow();
-                gridRow = superGridControl1.PrimaryGrid.NewRow();
                 gridRow[0].Value = "THD L2 95%";
                 if (Percent >= 95)
                 {
@@ -1641,7 +1633,6 @@ namespace PQA
                 }
                 float Percent = (Num - num3) / (float)Num * 100;
                 GridRow gridRow = superGridControl1.PrimaryGrid.NewRow();
-                gridRow = superGridControl1.PrimaryGrid.NewRow();
                 gridRow[0].Value = "THD L3 95%";
                 if (Percent >= 95)
                 {
