@@ -932,12 +932,12 @@ namespace PQA
             int num2_100 = 0;
             int num3_100 = 0;
             //三相极值相电压值
-            float fMax1 = volt1[0];
-            float fMin1 = volt1[Num - 1];
-            float fMax2 = volt2[0];
-            float fMin2 = volt2[Num - 1];
-            float fMax3 = volt3[0];
-            float fMin3 = volt3[Num - 1];
+            float fMin1 = volt1[0];
+            float fMax1 = volt1[Num - 1];
+            float fMin2 = volt2[0];
+            float fMax2 = volt2[Num - 1];
+            float fMin3 = volt3[0];
+            float fMax3 = volt3[Num - 1];
 
             if (bEn50160)
             {
@@ -956,8 +956,6 @@ namespace PQA
                 // Example with the built-in limits: 220 with -10% and +10% gives 198 to 242 V.
                 minPercent = TargetValue + TargetValue * minPercentMinMax * 0.01f;
                 maxPercent = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
-                fMax1 = volt1[0];
-                fMin1 = volt1[Num - 1];
 
                 for (int i = 0; i < Num; i++)
                 {
@@ -990,8 +988,8 @@ namespace PQA
                 }
                 gridRow[2].Value = ">= " + minPercentMinMax + "%, <= +" + maxPercentMinMax + "%";
                 gridRow[3].Value = Percent.ToString("F2");
-                gridRow[4].Value = fMax1.ToString("F2");
-                gridRow[5].Value = fMin1.ToString("F2");
+                gridRow[4].Value = fMin1.ToString("F2");
+                gridRow[5].Value = fMax1.ToString("F2");
                 superGridControl1.PrimaryGrid.Rows.Add(gridRow);
 
                 fVRMS95Pass[0] = Percent;
@@ -1040,8 +1038,8 @@ namespace PQA
                 }
                 gridRow[2].Value = ">= " + minPercentMinMax + "%, <= +" + maxPercentMinMax + "%";
                 gridRow[3].Value = Percent.ToString("F2");
-                gridRow[4].Value = fMax2.ToString("F2");
-                gridRow[5].Value = fMin2.ToString("F2");
+                gridRow[4].Value = fMin2.ToString("F2");
+                gridRow[5].Value = fMax2.ToString("F2");
                 superGridControl1.PrimaryGrid.Rows.Add(gridRow);
 
                 fVRMS95Pass[1] = Percent;
@@ -1088,8 +1086,8 @@ namespace PQA
                 }
                 gridRow[2].Value = ">= " + minPercentMinMax + "%, <= +" + maxPercentMinMax + "%";
                 gridRow[3].Value = Percent.ToString("F2");
-                gridRow[4].Value = fMax3.ToString("F2");
-                gridRow[5].Value = fMin3.ToString("F2");
+                gridRow[4].Value = fMin3.ToString("F2");
+                gridRow[5].Value = fMax3.ToString("F2");
                 superGridControl1.PrimaryGrid.Rows.Add(gridRow);
 
                 fVRMS95Pass[2] = Percent;
@@ -1148,8 +1146,8 @@ namespace PQA
                 }
                 gridRow[2].Value = ">= " + minPercentMinMax + "%, <= +" + maxPercentMinMax + "%";
                 gridRow[3].Value = Percent.ToString("F2");
-                gridRow[4].Value = fMax1.ToString("F2");
-                gridRow[5].Value = fMin1.ToString("F2");
+                gridRow[4].Value = fMin1.ToString("F2");
+                gridRow[5].Value = fMax1.ToString("F2");
                 superGridControl1.PrimaryGrid.Rows.Add(gridRow);
 
                 fVRMS100Pass[0] = Percent;
@@ -1195,8 +1193,8 @@ namespace PQA
                 }
                 gridRow[2].Value = ">= " + minPercentMinMax + "%, <= +" + maxPercentMinMax + "%";
                 gridRow[3].Value = Percent.ToString("F2");
-                gridRow[4].Value = fMax2.ToString("F2");
-                gridRow[5].Value = fMin2.ToString("F2");
+                gridRow[4].Value = fMin2.ToString("F2");
+                gridRow[5].Value = fMax2.ToString("F2");
                 superGridControl1.PrimaryGrid.Rows.Add(gridRow);
 
                 fVRMS100Pass[1] = Percent;
@@ -1242,8 +1240,8 @@ namespace PQA
                 }
                 gridRow[2].Value = ">= " + minPercentMinMax + "%, <= +" + maxPercentMinMax + "%";
                 gridRow[3].Value = Percent.ToString("F2");
-                gridRow[4].Value = fMax3.ToString("F2");
-                gridRow[5].Value = fMin3.ToString("F2");
+                gridRow[4].Value = fMin3.ToString("F2");
+                gridRow[5].Value = fMax3.ToString("F2");
                 superGridControl1.PrimaryGrid.Rows.Add(gridRow);
 
                 fVRMS100Pass[2] = Percent;
