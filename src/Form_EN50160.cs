@@ -419,14 +419,12 @@ namespace PQA
                 // exactly "OK" or "Not OK" as the Deal methods write it.
                 for (int i = 1; i < rowCount; i++)
                 {
-                    string temp = superGridControl1.GetCell(superGridControl1.PrimaryGrid, i, 1).Value.ToString();
-                    if (temp.Equals("Not OK"))
+                    string verdict = superGridControl1.GetCell(superGridControl1.PrimaryGrid, i, 1).Value.ToString();
+                    if (verdict.Equals("Not OK"))
                     {
                         allOK = false;
                         break;
                     }
-                    else
-                        continue;
                 }
 
                 // With only the Global row present, the loop does not run and the verdict is "OK".
@@ -1664,7 +1662,7 @@ namespace PQA
         {
             float Percent = 0;
             float targetValue = 0;
-            int num = 0;
+            int slotsSeen = 0;
             List<List<float>> vHList = new List<List<float>>();
             passValue.fHarmonic95 = new fHarm[3];
             for (int i = 0; i < 3; i++)
@@ -1672,14 +1670,14 @@ namespace PQA
                 // -1 means no order of this phase was checked. DrawBarGraph hides the phase bar on
                 // this value.
                 fVHarm95Pass[i] = -1;
-                List<float> Tempt = new List<float>();
+                List<float> slotPercents = new List<float>();
                 passValue.fHarmonic95[i].fl = new float[25];
                 for (int j = 1; j < 25; j++)
                 {
                     if (vHarmonic[i][j].vH == null || vHarmonic[i][j].vH.Count == 0)
                     {
                         // Still counted, so the later slots keep their bChoose index.
-                        num++;
+                        slotsSeen++;
                         continue;
                     }
                     int Num = vHarmonic[i][j].vH.Count;
@@ -1703,11 +1701,11 @@ namespace PQA
                         // phase 0, slot 1 reads index 8; phase 2, slot 24 reads index 79.
                         targetValue = Form_paraSet.fPercent[24 * i + 8 + j - 1];
                     }
-                    // num counts every slot, chosen or not, so each (phase, slot) pair maps to a
+                    // slotsSeen counts every slot, chosen or not, so each (phase, slot) pair maps to a
                     // fixed choice index 15 + 24 * i + j. Example: phase 0, slot 1 uses
                     // bChoose[16]; phase 2, slot 24 uses bChoose[87].
-                    num++;
-                    if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[15 + num]))
+                    slotsSeen++;
+                    if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[15 + slotsSeen]))
                     {
                         for (int k = 0; k < Num; k++)
                         {
@@ -1739,13 +1737,12 @@ namespace PQA
                         superGridControl1.PrimaryGrid.Rows.Add(gridRow);
 
                         // Only chosen orders contribute to the phase summary.
-                        Tempt.Add(Percent);
+                        slotPercents.Add(Percent);
                     }
                 }
-                vHList.Add(Tempt);
+                vHList.Add(slotPercents);
             }
-            int vCount = vHList.Count;
-            for (int i = 0; i < vCount; i++)
+            for (int i = 0; i < vHList.Count; i++)
             {
                 if (vHList[i].Count != 0)
                 {
