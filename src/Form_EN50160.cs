@@ -492,7 +492,7 @@ namespace PQA
             {
                 // In user mode a bar appears only for checks that were chosen, so a bar never
                 // reads a pass field its Deal method left untouched.
-                if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[0]))
+                if (bEn50160 || Form_paraSet.bChoose[0])
                 {
                     if (fFREQ995Pass >= 99.5)
                     {
@@ -511,7 +511,7 @@ namespace PQA
                     barSeries2.Add(index, 99.5, 100.5, "Frequency Hz 99.5%", Color.Blue);
                 }
 
-                if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[1]))
+                if (bEn50160 || Form_paraSet.bChoose[1])
                 {
                     // A 100% check passes only when no sample is out of band. Percent is exactly
                     // 100 only when num1 is 0.
@@ -531,7 +531,7 @@ namespace PQA
 
             if (bVRMS)
             {
-                if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[2]))
+                if (bEn50160 || Form_paraSet.bChoose[2])
                 {
                     if (fVRMS95Pass[0] >= 95)
                     {
@@ -546,7 +546,7 @@ namespace PQA
                     barSeries2.Add(index, 95, 96, "Voltage L1 95%", Color.Blue);
                 }
 
-                if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[3]))
+                if (bEn50160 || Form_paraSet.bChoose[3])
                 {
                     if (fVRMS95Pass[1] >= 95)
                     {
@@ -561,7 +561,7 @@ namespace PQA
                     barSeries2.Add(index, 95, 96, "Voltage L2 95%", Color.Blue);
                 }
 
-                if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[4]))
+                if (bEn50160 || Form_paraSet.bChoose[4])
                 {
                     if (fVRMS95Pass[2] >= 95)
                     {
@@ -576,7 +576,7 @@ namespace PQA
                     barSeries2.Add(index, 95, 96, "Voltage L3 95%", Color.Blue);
                 }
 
-                if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[5]))
+                if (bEn50160 || Form_paraSet.bChoose[5])
                 {
                     if (fVRMS100Pass[0] >= 100)
                     {
@@ -591,7 +591,7 @@ namespace PQA
                     barSeries2.Add(index, 100, 101, "Voltage L1 100%", Color.Blue);
                 }
 
-                if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[6]))
+                if (bEn50160 || Form_paraSet.bChoose[6])
                 {
                     if (fVRMS100Pass[1] >= 100)
                     {
@@ -606,7 +606,7 @@ namespace PQA
                     barSeries2.Add(index, 100, 101, "Voltage L2 100%", Color.Blue);
                 }
 
-                if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[7]))
+                if (bEn50160 || Form_paraSet.bChoose[7])
                 {
                     if (fVRMS100Pass[2] >= 100)
                     {
@@ -624,7 +624,7 @@ namespace PQA
 
             if (bNEG)
             {
-                if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[8]))
+                if (bEn50160 || Form_paraSet.bChoose[8])
                 {
                     if (fVNEG95Pass >= 95)
                     {
@@ -639,7 +639,7 @@ namespace PQA
                     barSeries2.Add(index, 95, 96, "Unbalance 95%", Color.Blue);
                 }
 
-                if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[9]))
+                if (bEn50160 || Form_paraSet.bChoose[9])
                 {
                     if (fVNEG100Pass == 100)
                     {
@@ -657,7 +657,7 @@ namespace PQA
 
             if (bTHD)
             {
-                if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[13]))
+                if (bEn50160 || Form_paraSet.bChoose[13])
                 {
                     if (fVTHD95Pass[0] >= 95)
                     {
@@ -672,7 +672,7 @@ namespace PQA
                     barSeries2.Add(index, 95, 96, "THD L1 95%", Color.Blue);
                 }
 
-                if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[14]))
+                if (bEn50160 || Form_paraSet.bChoose[14])
                 {
                     if (fVTHD95Pass[1] >= 95)
                     {
@@ -687,7 +687,7 @@ namespace PQA
                     barSeries2.Add(index, 95, 96, "THD L2 95%", Color.Blue);
                 }
 
-                if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[15]))
+                if (bEn50160 || Form_paraSet.bChoose[15])
                 {
                     if (fVTHD95Pass[2] >= 95)
                     {
@@ -707,7 +707,7 @@ namespace PQA
             {
                 // In user mode fVHarm95Pass[phase] stays -1 when no harmonic of that phase was
                 // chosen. The -1 hides the bar.
-                if (bEn50160 || (!bEn50160 && fVHarm95Pass[0] != -1))
+                if (bEn50160 || fVHarm95Pass[0] != -1)
                 {
                     if (fVHarm95Pass[0] >= 95)
                     {
@@ -722,7 +722,7 @@ namespace PQA
                     barSeries2.Add(index, 95, 96, "Harmonics V1 95%", Color.Blue);
                 }
 
-                if (bEn50160 || (!bEn50160 && fVHarm95Pass[1] != -1))
+                if (bEn50160 || fVHarm95Pass[1] != -1)
                 {
                     if (fVHarm95Pass[1] >= 95)
                     {
@@ -737,7 +737,7 @@ namespace PQA
                     barSeries2.Add(index, 95, 96, "Harmonics V2 95%", Color.Blue);
                 }
 
-                if (bEn50160 || (!bEn50160 && fVHarm95Pass[2] != -1))
+                if (bEn50160 || fVHarm95Pass[2] != -1)
                 {
                     if (fVHarm95Pass[2] >= 95)
                     {
@@ -787,7 +787,7 @@ namespace PQA
                 minPercentMinMax = Form_paraSet.fPercentMinMax[0, 0];
                 maxPercentMinMax = Form_paraSet.fPercentMinMax[0, 1];
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[0]))
+            if (bEn50160 || Form_paraSet.bChoose[0])
             {
                 // The band is a percentage of the target. Example: target 50, -1% and +1% give
                 // 49.5 to 50.5. The built-in second band of -6% and +4% gives 47 to 52.
@@ -852,7 +852,7 @@ namespace PQA
                 minPercentMinMax = Form_paraSet.fPercentMinMax[1, 0];
                 maxPercentMinMax = Form_paraSet.fPercentMinMax[1, 1];
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[1]))
+            if (bEn50160 || Form_paraSet.bChoose[1])
             {
                 minPercent = TargetValue + TargetValue * minPercentMinMax * 0.01f;
                 maxPercent = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
@@ -949,7 +949,7 @@ namespace PQA
                 minPercentMinMax = Form_paraSet.fPercentMinMax[2, 0];
                 maxPercentMinMax = Form_paraSet.fPercentMinMax[2, 1];
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[2]))
+            if (bEn50160 || Form_paraSet.bChoose[2])
             {
                 // Example with the built-in limits: 220 with -10% and +10% gives 198 to 242 V.
                 minPercent = TargetValue + TargetValue * minPercentMinMax * 0.01f;
@@ -1003,7 +1003,7 @@ namespace PQA
                 minPercent = TargetValue + TargetValue * minPercentMinMax * 0.01f;
                 maxPercent = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[3]))
+            if (bEn50160 || Form_paraSet.bChoose[3])
             {
                 for (int i = 0; i < Num; i++)
                 {
@@ -1051,7 +1051,7 @@ namespace PQA
                 minPercent = TargetValue + TargetValue * minPercentMinMax * 0.01f;
                 maxPercent = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[4]))
+            if (bEn50160 || Form_paraSet.bChoose[4])
             {
                 for (int i = 0; i < Num; i++)
                 {
@@ -1106,7 +1106,7 @@ namespace PQA
                 minPercentMinMax = Form_paraSet.fPercentMinMax[5, 0];
                 maxPercentMinMax = Form_paraSet.fPercentMinMax[5, 1];
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[5]))
+            if (bEn50160 || Form_paraSet.bChoose[5])
             {
                 minPercent100 = TargetValue + TargetValue * minPercentMinMax * 0.01f;
                 maxPercent100 = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
@@ -1158,7 +1158,7 @@ namespace PQA
                 minPercent100 = TargetValue + TargetValue * minPercentMinMax * 0.01f;
                 maxPercent100 = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[6]))
+            if (bEn50160 || Form_paraSet.bChoose[6])
             {
                 for (int i = 0; i < Num; i++)
                 {
@@ -1205,7 +1205,7 @@ namespace PQA
                 minPercent100 = TargetValue + TargetValue * minPercentMinMax * 0.01f;
                 maxPercent100 = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[7]))
+            if (bEn50160 || Form_paraSet.bChoose[7])
             {
                 for (int i = 0; i < Num; i++)
                 {
@@ -1277,7 +1277,7 @@ namespace PQA
             {
                 targetValue = Form_paraSet.fPercent[0];
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[8]))
+            if (bEn50160 || Form_paraSet.bChoose[8])
             {
                 // Only samples strictly above the limit count as failures. A sample equal to the
                 // limit passes.
@@ -1319,7 +1319,7 @@ namespace PQA
             {
                 targetValue = Form_paraSet.fPercent[1];
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[9]))
+            if (bEn50160 || Form_paraSet.bChoose[9])
             {
                 for (int i = 0; i < Num; i++)
                 {
@@ -1389,7 +1389,7 @@ namespace PQA
             {
                 targetValue = Form_paraSet.fPercent[2];
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[10]))
+            if (bEn50160 || Form_paraSet.bChoose[10])
             {
                 for (int i = 0; i < Num; i++)
                 {
@@ -1428,7 +1428,7 @@ namespace PQA
             {
                 targetValue = Form_paraSet.fPercent[3];
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[11]))
+            if (bEn50160 || Form_paraSet.bChoose[11])
             {
                 for (int i = 0; i < Num; i++)
                 {
@@ -1467,7 +1467,7 @@ namespace PQA
             {
                 targetValue = Form_paraSet.fPercent[4];
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[12]))
+            if (bEn50160 || Form_paraSet.bChoose[12])
             {
                 for (int i = 0; i < Num; i++)
                 {
@@ -1538,7 +1538,7 @@ namespace PQA
             {
                 targetValue = Form_paraSet.fPercent[5];
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[13]))
+            if (bEn50160 || Form_paraSet.bChoose[13])
             {
                 for (int i = 0; i < Num; i++)
                 {
@@ -1579,7 +1579,7 @@ namespace PQA
             {
                 targetValue = Form_paraSet.fPercent[6];
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[14]))
+            if (bEn50160 || Form_paraSet.bChoose[14])
             {
                 for (int i = 0; i < Num; i++)
                 {
@@ -1618,7 +1618,7 @@ namespace PQA
             {
                 targetValue = Form_paraSet.fPercent[7];
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[15]))
+            if (bEn50160 || Form_paraSet.bChoose[15])
             {
                 for (int i = 0; i < Num; i++)
                 {
@@ -1705,7 +1705,7 @@ namespace PQA
                     // fixed choice index 15 + 24 * i + j. Example: phase 0, slot 1 uses
                     // bChoose[16]; phase 2, slot 24 uses bChoose[87].
                     slotsSeen++;
-                    if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[15 + slotsSeen]))
+                    if (bEn50160 || Form_paraSet.bChoose[15 + slotsSeen])
                     {
                         for (int k = 0; k < Num; k++)
                         {
