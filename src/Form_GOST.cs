@@ -426,12 +426,12 @@ namespace PQA
             else
             {
                 bFREQ = bVRMS = bNEG = bZERO = bTHD = bHarmonic = bInterHarmonic = bPst = bPlt = false;
-                int ive_nRowV1THD = 0;
-                int ive_nRowV2THD = 0;
-                int ive_nRowV3THD = 0;
-                int ive_nRowV1Inter = 0;
-                int ive_nRowV2Inter = 0;
-                int ive_nRowV3Inter = 0;
+                int nV1Harm = 0;
+                int nV2Harm = 0;
+                int nV3Harm = 0;
+                int nV1InterHarm = 0;
+                int nV2InterHarm = 0;
+                int nV3InterHarm = 0;
 
                 int nColumn = mydt.Columns.Count;
                 int nRow=mydt.Rows.Count;
@@ -462,7 +462,6 @@ namespace PQA
                     fV3InterHarm[i] = new float[nRow - 1];			//	statistical V3	InterHarmonic L3	
                 }
                 string temptitle;
-                int compareRow;
                 // Columns are recognised by substring in the title row. The else-if chain stops at
                 // the first match, so each column feeds at most one series, and a column that
                 // matches nothing is skipped.
@@ -551,76 +550,70 @@ namespace PQA
                         // The first matching column becomes slot 0, which DealHarmonic labels and
                         // limits as order 2. Columns past the 40th are not stored, but they still
                         // set bHarmonic.
-                        compareRow = fV1Harm.GetLength(0);
-                        if (ive_nRowV1THD < compareRow)
+                        if (nV1Harm < fV1Harm.Length)
                         {
                             for (int i = 1; i < nRow; i++)
                             {
-                                fV1Harm[ive_nRowV1THD][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
+                                fV1Harm[nV1Harm][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
                             }
-                            ive_nRowV1THD++;
+                            nV1Harm++;
                         }
                         bHarmonic = true;
                     }
                     else if (temptitle.Contains("VHarmonic L2") && temptitle.Contains("AVG"))
                     {
-                        compareRow = fV2Harm.GetLength(0);
-                        if (ive_nRowV2THD < compareRow)
+                        if (nV2Harm < fV2Harm.Length)
                         {
                             for (int i = 1; i < nRow; i++)
                             {
-                                fV2Harm[ive_nRowV2THD][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
+                                fV2Harm[nV2Harm][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
                             }
-                            ive_nRowV2THD++;
+                            nV2Harm++;
                         }
                     }
                     else if (temptitle.Contains("VHarmonic L3") && temptitle.Contains("AVG"))
                     {
-                        compareRow = fV3Harm.GetLength(0);
-                        if (ive_nRowV3THD < compareRow)
+                        if (nV3Harm < fV3Harm.Length)
                         {
                             for (int i = 1; i < nRow; i++)
                             {
-                                fV3Harm[ive_nRowV3THD][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
+                                fV3Harm[nV3Harm][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
                             }
-                            ive_nRowV3THD++;
+                            nV3Harm++;
                         }
                     }
                     else if (temptitle.Contains("VInterHarmonic L1") && temptitle.Contains("AVG"))
                     {
-                        compareRow = fV1InterHarm.GetLength(0);
-                        if (ive_nRowV1Inter < compareRow)
+                        if (nV1InterHarm < fV1InterHarm.Length)
                         {
                             for (int i = 1; i < nRow; i++)
                             {
-                                fV1InterHarm[ive_nRowV1Inter][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
+                                fV1InterHarm[nV1InterHarm][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
                             }
-                            ive_nRowV1Inter++;
+                            nV1InterHarm++;
                         }
                         bInterHarmonic = true;
                     }
                     else if (temptitle.Contains("VInterHarmonic L2") && temptitle.Contains("AVG"))
                     {
-                        compareRow = fV2InterHarm.GetLength(0);
-                        if (ive_nRowV2Inter < compareRow)
+                        if (nV2InterHarm < fV2InterHarm.Length)
                         {
                             for (int i = 1; i < nRow; i++)
                             {
-                                fV2InterHarm[ive_nRowV2Inter][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
+                                fV2InterHarm[nV2InterHarm][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
                             }
-                            ive_nRowV2Inter++;
+                            nV2InterHarm++;
                         }
                     }
                     else if (temptitle.Contains("VInterHarmonic L3") && temptitle.Contains("AVG"))
                     {
-                        compareRow = fV3InterHarm.GetLength(0);
-                        if (ive_nRowV3Inter < compareRow)
+                        if (nV3InterHarm < fV3InterHarm.Length)
                         {
                             for (int i = 1; i < nRow; i++)
                             {
-                                fV3InterHarm[ive_nRowV3Inter][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
+                                fV3InterHarm[nV3InterHarm][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
                             }
-                            ive_nRowV3Inter++;
+                            nV3InterHarm++;
                         }
                     }
                 
