@@ -737,10 +737,10 @@ namespace PQA
                 int group_number = (nRow - 1) / 600;
                 vHarmonic.hV = new float[3,40][];
                 vInterHarmonic.hVInter = new float[3, 40][];
-                int gg=0;
+                int block=0;
                 for(int i = 0; i < 40; i++)
                 {
-                    gg=0;
+                    block=0;
                     tempValue = 0;
                     vHarmonic.hV[0, i] = new float[group_number];
                     for (int j = 0; j < nRow - 1; j++)
@@ -748,16 +748,16 @@ namespace PQA
                         tempValue += fV1Harm[i][j];
                         if (j % 600 == 599)
                         {
-                            vHarmonic.hV[0, i][gg]=tempValue / 600;
+                            vHarmonic.hV[0, i][block]=tempValue / 600;
                             tempValue = 0;
-                            gg++;
+                            block++;
                         }
 
                     }
                 }
                 for (int i = 0; i < 40; i++)
                 {
-                    gg = 0;
+                    block = 0;
                     tempValue = 0;
                     vHarmonic.hV[1, i] = new float[group_number];
                     for (int j = 0; j < nRow - 1; j++)
@@ -765,16 +765,16 @@ namespace PQA
                         tempValue += fV2Harm[i][j];
                         if (j % 600 == 599)
                         {
-                            vHarmonic.hV[1, i][gg] = tempValue / 600;
+                            vHarmonic.hV[1, i][block] = tempValue / 600;
                             tempValue = 0;
-                            gg++;
+                            block++;
                         }
 
                     }
                 }
                 for (int i = 0; i < 40; i++)
                 {
-                    gg = 0;
+                    block = 0;
                     tempValue = 0;
                     vHarmonic.hV[2, i] = new float[group_number];
                     for (int j = 0; j < nRow - 1; j++)
@@ -782,16 +782,16 @@ namespace PQA
                         tempValue += fV3Harm[i][j];
                         if (j % 600 == 599)
                         {
-                            vHarmonic.hV[2, i][gg] = tempValue / 600;
+                            vHarmonic.hV[2, i][block] = tempValue / 600;
                             tempValue = 0;
-                            gg++;
+                            block++;
                         }
 
                     }
                 }
                 for (int i = 0; i < 40; i++)
                 {
-                    gg = 0;
+                    block = 0;
                     tempValue = 0;
                     vInterHarmonic.hVInter[0, i] = new float[group_number];
                     for (int j = 0; j < nRow - 1; j++)
@@ -799,16 +799,16 @@ namespace PQA
                         tempValue += fV1InterHarm[i][j];
                         if (j % 600 == 599)
                         {
-                            vInterHarmonic.hVInter[0, i][gg] = tempValue / 600;
+                            vInterHarmonic.hVInter[0, i][block] = tempValue / 600;
                             tempValue = 0;
-                            gg++;
+                            block++;
                         }
 
                     }
                 }
                 for (int i = 0; i < 40; i++)
                 {
-                    gg = 0;
+                    block = 0;
                     tempValue = 0;
                     vInterHarmonic.hVInter[1, i] = new float[group_number];
                     for (int j = 0; j < nRow - 1; j++)
@@ -816,16 +816,16 @@ namespace PQA
                         tempValue += fV2InterHarm[i][j];
                         if (j % 600 == 599)
                         {
-                            vInterHarmonic.hVInter[1, i][gg] = tempValue / 600;
+                            vInterHarmonic.hVInter[1, i][block] = tempValue / 600;
                             tempValue = 0;
-                            gg++;
+                            block++;
                         }
 
                     }
                 }
                 for (int i = 0; i < 40; i++)
                 {
-                    gg = 0;
+                    block = 0;
                     tempValue = 0;
                     vInterHarmonic.hVInter[2, i] = new float[group_number];
                     for (int j = 0; j < nRow - 1; j++)
@@ -833,9 +833,9 @@ namespace PQA
                         tempValue += fV3InterHarm[i][j];
                         if (j % 600 == 599)
                         {
-                            vInterHarmonic.hVInter[2, i][gg] = tempValue / 600;
+                            vInterHarmonic.hVInter[2, i][block] = tempValue / 600;
                             tempValue = 0;
-                            gg++;
+                            block++;
                         }
 
                     }
