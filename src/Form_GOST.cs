@@ -373,17 +373,11 @@ namespace PQA
             if (bPqa2Data)
             {
                 //get fFreq fVolt from form_pqa2
-                string[] strSetup = new string[5];
-                strSetup = formPqa2.pqa2data.strSetup.Split('\n');
-                string[] info = new string[2];
-                info = strSetup[0].Split(' ');
-                string str = info[1];
-                string str1 = str.Trim('H', 'z');
-                fFreq = Convert.ToSingle(str1);
+                string[] strSetup = formPqa2.pqa2data.strSetup.Split('\n');
+                string[] info = strSetup[0].Split(' ');
+                fFreq = Convert.ToSingle(info[1].Trim('H', 'z'));
                 info = strSetup[1].Split(' ');
-                str = info[1];
-                string str2 = str.Trim('V');
-                fVolt = Convert.ToSingle(str2);
+                fVolt = Convert.ToSingle(info[1].Trim('V'));
                 if (bVRMS)
                     DealVolt(formPqa2.listUrms1.ToArray(), formPqa2.listUrms2.ToArray(), formPqa2.listUrms3.ToArray());
                 if (bFREQ)
@@ -896,16 +890,16 @@ namespace PQA
             Array.Sort(freq);
             GridRow myRow1 = superGridControl1.PrimaryGrid.NewRow();
             // Percentile ranks come from Math.Round, which rounds .5 to the even integer, and are
-            // then used 1-based. With 100 sorted values iUpRow is 5 and iLowerRow is 95, so
-            // indexes 4 and 94 hold the 5th and 95th percentiles. With 10 values iUpRow rounds 0.5
+            // then used 1-based. With 100 sorted values iRank5 is 5 and iRank95 is 95, so
+            // indexes 4 and 94 hold the 5th and 95th percentiles. With 10 values iRank5 rounds 0.5
             // down to 0 and the index becomes -1, so this method needs at least 11 values; with
             // 11, Round(0.55) gives 1.
-            int iUpRow = (int)Math.Round(len * 0.05);
-            int iLowerRow = (int)Math.Round(len * 0.95);
+            int iRank5 = (int)Math.Round(len * 0.05);
+            int iRank95 = (int)Math.Round(len * 0.95);
             // These are stored as deviations in Hz from nominal, not as absolute frequencies. A
             // 5th percentile of 49.90 Hz at 50 Hz nominal gives -0.10.
-            fFreqMin95=freq[iUpRow-1]-fFreq;
-            fFreqMax95=freq[iLowerRow-1]-fFreq;
+            fFreqMin95=freq[iRank5-1]-fFreq;
+            fFreqMax95=freq[iRank95-1]-fFreq;
             fBaseFreq = fFreq;
             fCal1 = -0.4f;
             fCal2 = 0.4f;
@@ -1049,7 +1043,7 @@ namespace PQA
             passValue.fRMS100Percent = new float[3];
             noPassValue.fNoRMS100Percent = new float[3];
 
-            float fSimulation;
+            float fNominal;
             float fCal1;
             float fCal2;
             float fL100Per;
@@ -1081,11 +1075,11 @@ namespace PQA
 
             // Only a ±10% band is checked, with no 95% row. At 220 V nominal the band is 198 to
             // 242 V.
-            fSimulation = fVolt;
+            fNominal = fVolt;
             fCal1 = -10.0f;
             fCal2 = 10.0f;
-            fL100Per = fSimulation + fSimulation * fCal1 * 0.01f;
-            fU100Per = fSimulation + fSimulation * fCal2 * 0.01f;
+            fL100Per = fNominal + fNominal * fCal1 * 0.01f;
+            fU100Per = fNominal + fNominal * fCal2 * 0.01f;
 
             //Volt1
             for (int n = 0; n < nCol; n++)
@@ -2191,7 +2185,7 @@ namespace PQA
 
             // A value equal to 1.38 still passes, because only values strictly above the limit are
             // counted. The limit text has no % sign, unlike the voltage-based rows.
-            float fLimit = (float)1.38;
+            float fLimit = 1.38f;
             for (int i = 0; i < nCol; i++)
             {
                 if (pst1[i] > fLimit)
@@ -2322,7 +2316,7 @@ namespace PQA
             float fMinPlt3 = plt3[0];
             float fMaxPlt3 = plt3[nCol - 1];
             // The Plt limit is 1.0, also compared strictly, and also checked only at 100%.
-            float fLimit = (float)1;
+            float fLimit = 1f;
 
             for (int i = 0; i < nCol; i++)
             {
