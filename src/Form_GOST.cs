@@ -1920,18 +1920,18 @@ namespace PQA
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fFREQ95Pass, "Частота Гц 95%", series.Color);
+                series.Add(fFREQ95Pass, "Частота Гц 95%", series.Color);
                 n++;
                 // This band spans 95 to 96 on the y axis and marks the 95% target beside the bar
                 // just added. The 100% checks use a band from 100 to 101.
-                series1.Add((double)n, 95, 96, "Частота Гц 95%", Color.Blue);
+                series1.Add(n, 95, 96, "Частота Гц 95%", Color.Blue);
                 if (fFREQ100Pass == 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fFREQ100Pass, "Частота Гц 100%", series.Color);
+                series.Add(fFREQ100Pass, "Частота Гц 100%", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "Частота Гц 100%", Color.Blue);
+                series1.Add(n, 100, 101, "Частота Гц 100%", Color.Blue);
             }
 
             if (bVRMS)
@@ -1940,23 +1940,23 @@ namespace PQA
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVRMS100Pass[0], "напряжение 100% L1", series.Color);
+                series.Add(fVRMS100Pass[0], "напряжение 100% L1", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "напряжение 100% L1", Color.Blue);
+                series1.Add(n, 100, 101, "напряжение 100% L1", Color.Blue);
                 if (fVRMS100Pass[1] >= 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVRMS100Pass[1], "напряжение 100% L2", series.Color);
+                series.Add(fVRMS100Pass[1], "напряжение 100% L2", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "напряжение 100% L2", Color.Blue);
+                series1.Add(n, 100, 101, "напряжение 100% L2", Color.Blue);
                 if (fVRMS100Pass[2] >= 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVRMS100Pass[2], "напряжение 100% L3", series.Color);
+                series.Add(fVRMS100Pass[2], "напряжение 100% L3", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "напряжение 100% L3", Color.Blue);
+                series1.Add(n, 100, 101, "напряжение 100% L3", Color.Blue);
             }
 
             if (bNEG)
@@ -1965,16 +1965,16 @@ namespace PQA
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVNEG95Pass, "K2U 95%", series.Color);
+                series.Add(fVNEG95Pass, "K2U 95%", series.Color);
                 n++;
-                series1.Add((double)n, 95, 96, "K2U 95%", Color.Blue);
+                series1.Add(n, 95, 96, "K2U 95%", Color.Blue);
                 if (fVNEG100Pass == 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVNEG100Pass, "K2U 100%", series.Color);
+                series.Add(fVNEG100Pass, "K2U 100%", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101,"K2U 100%", Color.Blue);
+                series1.Add(n, 100, 101,"K2U 100%", Color.Blue);
             }
 
             if (bZERO)
@@ -1983,16 +1983,16 @@ namespace PQA
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVZERO95Pass, "K0U 95%", series.Color);
+                series.Add(fVZERO95Pass, "K0U 95%", series.Color);
                 n++;
-                series1.Add((double)n, 95, 96, "K0U 95%", Color.Blue);
+                series1.Add(n, 95, 96, "K0U 95%", Color.Blue);
                 if (fVZERO100Pass == 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVZERO100Pass, "K0U 100%", series.Color);
+                series.Add(fVZERO100Pass, "K0U 100%", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "K0U 100%", Color.Blue);
+                series1.Add(n, 100, 101, "K0U 100%", Color.Blue);
             }
 
             if (bTHD)
@@ -2001,44 +2001,44 @@ namespace PQA
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVTHD95Pass[0], "KU 95% L1", series.Color);
+                series.Add(fVTHD95Pass[0], "KU 95% L1", series.Color);
                 n++;
-                series1.Add((double)n, 95, 96, "KU 95% L1 ", Color.Blue);
+                series1.Add(n, 95, 96, "KU 95% L1 ", Color.Blue);
                 if (fVTHD95Pass[1] >= 95)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVTHD95Pass[1], "KU 95% L2", series.Color);
+                series.Add(fVTHD95Pass[1], "KU 95% L2", series.Color);
                 n++;
-                series1.Add((double)n, 95, 96, "KU 95% L2", Color.Blue);
+                series1.Add(n, 95, 96, "KU 95% L2", Color.Blue);
                 if (fVTHD95Pass[2] >= 95)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVTHD95Pass[2], "KU 95% L3", series.Color);
+                series.Add(fVTHD95Pass[2], "KU 95% L3", series.Color);
                 n++;
-                series1.Add((double)n, 95, 96, "KU 95% L3", Color.Blue);
+                series1.Add(n, 95, 96, "KU 95% L3", Color.Blue);
                 if (fVTHD100Pass[0] >= 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVTHD100Pass[0], "KU 100% L1", series.Color);
+                series.Add(fVTHD100Pass[0], "KU 100% L1", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "KU 100% L1", Color.Blue);
+                series1.Add(n, 100, 101, "KU 100% L1", Color.Blue);
                 if (fVTHD100Pass[1] >= 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVTHD100Pass[1], "KU 100% L2", series.Color);
+                series.Add(fVTHD100Pass[1], "KU 100% L2", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "KU 100% L2", Color.Blue);
+                series1.Add(n, 100, 101, "KU 100% L2", Color.Blue);
                 if (fVTHD100Pass[2] >= 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVTHD100Pass[2], "KU 100% L3", series.Color);
+                series.Add(fVTHD100Pass[2], "KU 100% L3", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "KU 100% L3", Color.Blue);
+                series1.Add(n, 100, 101, "KU 100% L3", Color.Blue);
             }
 
             if (bHarmonic)
@@ -2048,44 +2048,44 @@ namespace PQA
                 else
                     series.Color = Color.Red;
                 // One bar per phase, showing the worst order's percentage chosen in DealHarmonic.
-                series.Add((double)fVHarm95Pass[0], "Гармоники 95% L1", series.Color);
+                series.Add(fVHarm95Pass[0], "Гармоники 95% L1", series.Color);
                 n++;
-                series1.Add((double)n, 95, 96, "Гармоники 95% L1 ", Color.Blue);
+                series1.Add(n, 95, 96, "Гармоники 95% L1 ", Color.Blue);
                 if (fVHarm95Pass[1] >= 95)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVHarm95Pass[1], "Гармоники 95% L2", series.Color);
+                series.Add(fVHarm95Pass[1], "Гармоники 95% L2", series.Color);
                 n++;
-                series1.Add((double)n, 95, 96, "Гармоники 95% L2", Color.Blue);
+                series1.Add(n, 95, 96, "Гармоники 95% L2", Color.Blue);
                 if (fVHarm95Pass[2] >= 95)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVHarm95Pass[2], "Гармоники 95% L3", series.Color);
+                series.Add(fVHarm95Pass[2], "Гармоники 95% L3", series.Color);
                 n++;
-                series1.Add((double)n, 95, 96, "Гармоники 95% L3", Color.Blue);
+                series1.Add(n, 95, 96, "Гармоники 95% L3", Color.Blue);
                 if (fVHarm100Pass[0] >= 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVHarm100Pass[0], "Гармоники 100% L1", series.Color);
+                series.Add(fVHarm100Pass[0], "Гармоники 100% L1", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "Гармоники 100% L1", Color.Blue);
+                series1.Add(n, 100, 101, "Гармоники 100% L1", Color.Blue);
                 if (fVHarm100Pass[1] >= 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVHarm100Pass[1], "Гармоники 100% L2", series.Color);
+                series.Add(fVHarm100Pass[1], "Гармоники 100% L2", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "Гармоники 100% L2", Color.Blue);
+                series1.Add(n, 100, 101, "Гармоники 100% L2", Color.Blue);
                 if (fVHarm100Pass[2] >= 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVHarm100Pass[2], "Гармоники 100% L3", series.Color);
+                series.Add(fVHarm100Pass[2], "Гармоники 100% L3", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "Гармоники 100% L3", Color.Blue);
+                series1.Add(n, 100, 101, "Гармоники 100% L3", Color.Blue);
             }
 
 
@@ -2097,23 +2097,23 @@ namespace PQA
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fPst100Pass[0], "Pst 100% L1", series.Color);
+                series.Add(fPst100Pass[0], "Pst 100% L1", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "Pst 100% L1", Color.Blue);
+                series1.Add(n, 100, 101, "Pst 100% L1", Color.Blue);
                 if (fPst100Pass[1] >= 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fPst100Pass[1], "Pst 100% L2", series.Color);
+                series.Add(fPst100Pass[1], "Pst 100% L2", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "Pst 100% L2", Color.Blue);
+                series1.Add(n, 100, 101, "Pst 100% L2", Color.Blue);
                 if (fPst100Pass[2] >= 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fPst100Pass[2], "Pst 100% L3", series.Color);
+                series.Add(fPst100Pass[2], "Pst 100% L3", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "Pst 100% L3", Color.Blue);
+                series1.Add(n, 100, 101, "Pst 100% L3", Color.Blue);
             }
 
             if (bPlt)
@@ -2122,23 +2122,23 @@ namespace PQA
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fPlt100Pass[0], "Plt 100% L1", series.Color);
+                series.Add(fPlt100Pass[0], "Plt 100% L1", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "Plt 100% L1", Color.Blue);
+                series1.Add(n, 100, 101, "Plt 100% L1", Color.Blue);
                 if (fPlt100Pass[1] >= 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fPlt100Pass[1], "Plt 100% L2", series.Color);
+                series.Add(fPlt100Pass[1], "Plt 100% L2", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "Plt 100% L2", Color.Blue);
+                series1.Add(n, 100, 101, "Plt 100% L2", Color.Blue);
                 if (fPlt100Pass[2] >= 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fPlt100Pass[2], "Plt 100% L3", series.Color);
+                series.Add(fPlt100Pass[2], "Plt 100% L3", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "Plt 100% L3", Color.Blue);
+                series1.Add(n, 100, 101, "Plt 100% L3", Color.Blue);
             }
         }
         /// <summary>
