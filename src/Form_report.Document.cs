@@ -77,20 +77,18 @@ namespace PQA
             // Reports the first progress value through the same handler that later receives
             // percentages.
             this.Invoke(myHandle, 1);
-            bool Footer = true;
             object NumberStyle = Word.WdPageNumberAlignment.wdAlignPageNumberCenter;
-            object IncludeFirstPage = Footer;
+            object IncludeFirstPage = true;
             wordApp.Selection.Sections[1].Footers[Word.WdHeaderFooterIndex.wdHeaderFooterPrimary].PageNumbers.Add(ref NumberStyle, ref IncludeFirstPage);  //添加页脚页码
             wordApp.Selection.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             wordApp.Selection.ParagraphFormat.LineSpacing = (Single)10.00; //行距10磅
 
-            object Unit;
-            Unit = Word.WdUnits.wdStory;
+            object Unit = Word.WdUnits.wdStory;
             // Break type passed to every InsertBreak that starts a new page table.
-            object inewLine = 2;
+            object breakType = 2;
             // Reassigned to the current selection range before each chart picture, where it serves
             // as the picture's anchor.
-            object wdCollapseEnd = wordDoc.Application.Selection.Range;
+            object pictureAnchor = wordDoc.Application.Selection.Range;
             wordApp.Selection.TypeParagraph();
             wordApp.Selection.TypeParagraph();
             // wdStory moves the cursor to the end of the document, so the next insertion always
@@ -168,7 +166,6 @@ namespace PQA
             table.Cell(11, 2).Range.Text = textBoxX4.Text;
             table.Cell(12, 2).Range.Text = textBoxX2.Text;
 
-            int itask = 1;
             int iItemCount = log_items.Length;
             //谐波数量，报告总任务
             float fTaskCount = iItemCount + comboBoxEx1.Items.Count+4;
@@ -222,7 +219,7 @@ namespace PQA
                 {
                     //换行并创建表格
                     wordApp.Selection.EndKey(ref Unit, ref missing);
-                    wordApp.Selection.InsertBreak(ref inewLine);
+                    wordApp.Selection.InsertBreak(ref breakType);
 
                     Word.Table table1 = wordDoc.Tables.Add(wordApp.Selection.Range, 2, 3, ref missing, ref missing);
                     table1.Borders.OutsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;  //设置外边框为单实线
@@ -255,15 +252,14 @@ namespace PQA
                     // Top alignment keeps the cell content at the top of the cell, matching the
                     // chart offsets measured from the top.
                     wordApp.Selection.Cells.VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalTop;
-                    itask++;
 
                     //插入报告所有图表
                     for (int j = 0; j < iBmp; j++)
                     {
                         // Matches the 1-based names written above, so chart j comes from file j+1.
                         strFilePath = Form_main.strDir + "\\" + (j+1).ToString() + ".bmp";
-                        wdCollapseEnd = wordDoc.Application.Selection.Range;
-                        interShape = wordDoc.Application.ActiveDocument.InlineShapes.AddPicture(strFilePath, ref LinkToFile, ref SaveWithDocument, ref wdCollapseEnd);
+                        pictureAnchor = wordDoc.Application.Selection.Range;
+                        interShape = wordDoc.Application.ActiveDocument.InlineShapes.AddPicture(strFilePath, ref LinkToFile, ref SaveWithDocument, ref pictureAnchor);
                         interShape.Select();
                         newShape = interShape.ConvertToShape();
                         // Square wrap makes the shape float, so the explicit Left and Top below
@@ -299,9 +295,8 @@ namespace PQA
                         CreateHarmonicBmp(strItem, j + 1);
                         if (iHBmp == 0)
                         {
-                            itask++;
                             wordApp.Selection.EndKey(ref Unit, ref missing);
-                            wordApp.Selection.InsertBreak(ref inewLine);
+                            wordApp.Selection.InsertBreak(ref breakType);
                             Word.Table table1 = wordDoc.Tables.Add(wordApp.Selection.Range, 2, 3, ref missing, ref missing);
                             table1.Borders.OutsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;  //设置外边框为单实线
                             table1.Borders.OutsideLineWidth = Word.WdLineWidth.wdLineWidth150pt;    //设置外边框为1.5磅
@@ -336,8 +331,8 @@ namespace PQA
                         lightningChartUltimate1.SaveToFile(strSavePicPath);
 
                         strFilePath = Form_main.strDir + "\\" + iHBmp.ToString() + ".bmp";
-                        wdCollapseEnd = wordDoc.Application.Selection.Range;
-                        interShape = wordDoc.Application.ActiveDocument.InlineShapes.AddPicture(strFilePath, ref LinkToFile, ref SaveWithDocument, ref wdCollapseEnd);
+                        pictureAnchor = wordDoc.Application.Selection.Range;
+                        interShape = wordDoc.Application.ActiveDocument.InlineShapes.AddPicture(strFilePath, ref LinkToFile, ref SaveWithDocument, ref pictureAnchor);
                         interShape.Select();
                         newShape = interShape.ConvertToShape();
                         newShape.WrapFormat.Type = Word.WdWrapType.wdWrapSquare;
@@ -378,9 +373,8 @@ namespace PQA
                         //每次画一个图形，就插入图片，检测到一个插入一个
                         if (iHBmp == 0)
                         {
-                            itask++;
                             wordApp.Selection.EndKey(ref Unit, ref missing);
-                            wordApp.Selection.InsertBreak(ref inewLine);
+                            wordApp.Selection.InsertBreak(ref breakType);
                             Word.Table table1 = wordDoc.Tables.Add(wordApp.Selection.Range, 2, 3, ref missing, ref missing);
                             table1.Borders.OutsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;  //设置外边框为单实线
                             table1.Borders.OutsideLineWidth = Word.WdLineWidth.wdLineWidth150pt;    //设置外边框为1.5磅
@@ -419,8 +413,8 @@ namespace PQA
                         using (System.IO.FileStream fs = new System.IO.FileStream(strSavePicPath, System.IO.FileMode.Create))
                             pictureBox1.Image.Save(fs, System.Drawing.Imaging.ImageFormat.Bmp);
                         strFilePath = Form_main.strDir + "\\" + iHBmp.ToString() + ".bmp";
-                        wdCollapseEnd = wordDoc.Application.Selection.Range;
-                        interShape = wordDoc.Application.ActiveDocument.InlineShapes.AddPicture(strFilePath, ref LinkToFile, ref SaveWithDocument, ref wdCollapseEnd);
+                        pictureAnchor = wordDoc.Application.Selection.Range;
+                        interShape = wordDoc.Application.ActiveDocument.InlineShapes.AddPicture(strFilePath, ref LinkToFile, ref SaveWithDocument, ref pictureAnchor);
                         interShape.Select();
                         newShape = interShape.ConvertToShape();
                         newShape.WrapFormat.Type = Word.WdWrapType.wdWrapSquare;
