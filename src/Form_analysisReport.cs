@@ -186,11 +186,11 @@ namespace PQA
         {
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             saveFileDialog1.Filter = "Word File(*.docx)|*.docx";
-            IniFiles ftpIni = new IniFiles(Form_main.strDir + "\\MyConfig.INI");
+            IniFiles configIni = new IniFiles(Form_main.strDir + "\\MyConfig.INI");
             string defaultPath = "";
-            if (ftpIni.ExistINIFile())
+            if (configIni.ExistINIFile())
             {
-                defaultPath = ftpIni.ReadString("DirectoryPath", "SaveFilePath", "");
+                defaultPath = configIni.ReadString("DirectoryPath", "SaveFilePath", "");
             }
             saveFileDialog1.RestoreDirectory = false;
             saveFileDialog1.InitialDirectory = defaultPath;
@@ -203,7 +203,7 @@ namespace PQA
             string curPath = Path.GetDirectoryName(strSaveFileName) + Path.DirectorySeparatorChar;
             if (defaultPath != curPath)
             {
-                ftpIni.WriteString("DirectoryPath", "SaveFilePath", curPath);
+                configIni.WriteString("DirectoryPath", "SaveFilePath", curPath);
             }
 
             details = new string[,] { { labelX1.Text, textBoxX1.Text }, { labelX2.Text, textBoxX2.Text },

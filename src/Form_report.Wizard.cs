@@ -103,7 +103,7 @@ namespace PQA
             FileSystemInfo[] fileArray = dir.GetFileSystemInfos();
             // Sorted by name as Windows lists them; Mono lists a folder in no set order.
             Array.Sort(fileArray, (a, b) => string.Compare(a.Name, b.Name, StringComparison.OrdinalIgnoreCase));
-            bool bFlag = false;
+            bool bFirstFileRead = false;
             for (int i = 0; i < fileArray.Length; i++)
             {
                 FileInfo file = fileArray[i] as FileInfo;
@@ -114,7 +114,7 @@ namespace PQA
                 string fileName = file.Name;
                 // Only the first file is read. Its lines set the time-range label, so later files
                 // do not change it.
-                if (bFlag == false)
+                if (bFirstFileRead == false)
                 {
                     // folderPath is joined to the name directly, so it must already end with a
                     // path separator.
@@ -147,7 +147,7 @@ namespace PQA
                     endpointDate = endTime.ToString();
                     textBoxX6.Text = labelDate + " - " + endpointDate;
 
-                    bFlag = true;
+                    bFirstFileRead = true;
                 }
                 // The first log_items entry that matches wins, because every branch breaks. A
                 // one-character item matches only the first character of the file name. Longer
@@ -273,20 +273,20 @@ namespace PQA
         }
 
         /// <summary>
-        /// flag is the wizard page: 0 is the item grid, 1 is the harmonic checkboxes, 2 is the last
+        /// page is the wizard page: 0 is the item grid, 1 is the harmonic checkboxes, 2 is the last
         /// page. Going back from page 2 puts back the Next caption that was replaced on the way
         /// forward.
         /// </summary>
         private void buttonBack_Click(object sender, EventArgs e)
         {
-            flag--;
-            if (flag == 1)
+            page--;
+            if (page == 1)
             {
                 groupPanel2.Visible = true;
                 groupPanel4.Visible = false;
                 buttonNext.Text = promptInfo7 + ">";
             }
-            else if (flag == 0)
+            else if (page == 0)
             {
                 groupPanel1.Visible = true;
                 groupPanel2.Visible = false;
@@ -295,25 +295,25 @@ namespace PQA
         }
 
         /// <summary>
-        /// flag 3 is not a page. It means generate: save the selections, ask for a file name, then
+        /// page 3 is not shown. It means generate: save the selections, ask for a file name, then
         /// start the worker.
         /// </summary>
         private void buttonNext_Click(object sender, EventArgs e)
         {
-            flag++;
-            if (flag == 1)
+            page++;
+            if (page == 1)
             {
                 groupPanel1.Visible = false;
                 groupPanel2.Visible = true;
                 buttonBack.Enabled = true;
             }
-            else if (flag == 2)
+            else if (page == 2)
             {
                 groupPanel2.Visible = false;
                 groupPanel4.Visible = true;
                 buttonNext.Text = promptInfo8;
             }
-            else if (flag == 3)
+            else if (page == 3)
             {
                 #region 判断是否至少选择一项波形数据
                 // The combo handler saves checkbox states only when the selection changes. The
@@ -333,23 +333,23 @@ namespace PQA
                 string mytime = dt.ToString("yyyy/MM/dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
                 // Splitting the local time gives year, month, day, hour, minute and second. The
                 // name then reads PQA Report_Logger_yyyyMMdd_HHmmss.docx.
-                string[] strArray = mytime.Split('/', ' ', ':', '-');
-                for (int i = 0; i < strArray.Length; i++)
+                string[] timeParts = mytime.Split('/', ' ', ':', '-');
+                for (int i = 0; i < timeParts.Length; i++)
                 {
-                    if (strArray[i].Length < 2)
+                    if (timeParts[i].Length < 2)
                     {
-                        strArray[i] = "0" + strArray[i];
+                        timeParts[i] = "0" + timeParts[i];
                     }
                 }
 
-                string saveLoadName = "PQA Report_Logger_" + strArray[0] + strArray[1] + strArray[2] + "_" + strArray[3] + strArray[4] + strArray[5] + ".docx";
+                string saveLoadName = "PQA Report_Logger_" + timeParts[0] + timeParts[1] + timeParts[2] + "_" + timeParts[3] + timeParts[4] + timeParts[5] + ".docx";
                 SaveFileDialog saveFileDialog1 = new SaveFileDialog();
                 saveFileDialog1.Filter = "Word File(*.docx)|*.docx";
-                IniFiles ftpIni = new IniFiles(Form_main.strDir + "\\MyConfig.INI");
+                IniFiles configIni = new IniFiles(Form_main.strDir + "\\MyConfig.INI");
                 string defaultPath = "";
-                if (ftpIni.ExistINIFile())
+                if (configIni.ExistINIFile())
                 {
-                    defaultPath = ftpIni.ReadString("DirectoryPath", "SaveFilePath", "");
+                    defaultPath = configIni.ReadString("DirectoryPath", "SaveFilePath", "");
                 }
                 // Opens in the folder saved in MyConfig.INI rather than the last folder Windows
                 // used.
@@ -364,22 +364,22 @@ namespace PQA
                     string curPath = Path.GetDirectoryName(strSaveFileName) + Path.DirectorySeparatorChar;
                     if (defaultPath != curPath)
                     {
-                        ftpIni.WriteString("DirectoryPath", "SaveFilePath", curPath);
+                        configIni.WriteString("DirectoryPath", "SaveFilePath", curPath);
                     }
                 }
                 else
                 {
-                    // Cancelling the save dialog steps flag back to 2. The user stays on the last
+                    // Cancelling the save dialog steps page back to 2. The user stays on the last
                     // page and can press Next again.
-                    flag--;
+                    page--;
                     return;
                 }
                 #endregion
-                Thread th2 = new Thread(new ThreadStart(ThreadFun));
+                Thread worker = new Thread(new ThreadStart(ThreadFun));
                 // A background thread does not keep the process alive if the application exits
                 // while the report is being built.
-                th2.IsBackground = true;
-                th2.Start();
+                worker.IsBackground = true;
+                worker.Start();
             }
         }
         

@@ -15,7 +15,7 @@ namespace PQA
     public partial class Form_report : Form
     {
         private Form_report.funHandle myHandle;
-        private int flag;
+        private int page;
         private bool bShow;
         private bool bBtn1;
         private bool bBtn2;
