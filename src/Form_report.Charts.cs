@@ -139,8 +139,8 @@ namespace PQA
             lightningChartUltimate1.ViewXY.SampleDataSeries.Clear();
             lightningChartUltimate1.Title.Text = path == "" ? title : Path.GetFileNameWithoutExtension(path);
 
-            List<DateTime> list = new List<DateTime>();
-            List<float>[] numArray = new List<float>[] { new List<float>(), new List<float>(), new List<float>() };
+            List<DateTime> times = new List<DateTime>();
+            List<float>[] values = new List<float>[] { new List<float>(), new List<float>(), new List<float>() };
             if (path != "")
             {
                 foreach (string s in File.ReadAllLines(path))
@@ -149,21 +149,21 @@ namespace PQA
                     DateTime time = DateTime.Parse(fields[0]);
                     if (time >= startTime && time <= endTime)
                     {
-                        list.Add(time);
+                        times.Add(time);
                         for (int i = 1; i < fields.Length && i < 4; i++)
                         {
-                            numArray[i - 1].Add(Convert.ToSingle(fields[i]));
+                            values[i - 1].Add(Convert.ToSingle(fields[i]));
                         }
                     }
                 }
             }
-            if (list.Count > 0)
+            if (times.Count > 0)
             {
-                axisX.DateOriginYear = list[0].Year;
-                bool single = numArray[1].Count == 0;
+                axisX.DateOriginYear = times[0].Year;
+                bool single = values[1].Count == 0;
                 Color[] colors = new Color[] { cAvg, cMax, cMin };
                 string[] titles = new string[] { promptInfo21, promptInfo22, promptInfo23 };
-                for (int i = 0; i < 3 && numArray[i].Count > 0; i++)
+                for (int i = 0; i < 3 && values[i].Count > 0; i++)
                 {
                     SampleDataSeries series = new SampleDataSeries(lightningChartUltimate1.ViewXY, axisX, axisY);
                     series.PointsVisible = false;
@@ -173,11 +173,11 @@ namespace PQA
                     series.Title.Color = series.LineStyle.Color;
                     series.ShowInLegendBox = true;
                     series.SampleFormat = SampleFormat.SingleFloat;
-                    series.SamplesSingle = numArray[i].ToArray();
-                    series.FirstSampleTimeStamp = axisX.DateTimeToAxisValue(list[0]);
-                    if (list.Count > 1)
+                    series.SamplesSingle = values[i].ToArray();
+                    series.FirstSampleTimeStamp = axisX.DateTimeToAxisValue(times[0]);
+                    if (times.Count > 1)
                     {
-                        series.SamplingFrequency = 1.0 / (list[1] - list[0]).TotalSeconds;
+                        series.SamplingFrequency = 1.0 / (times[1] - times[0]).TotalSeconds;
                     }
                     lightningChartUltimate1.ViewXY.SampleDataSeries.Add(series);
                 }
