@@ -14,7 +14,7 @@ namespace PQA
 {
     public partial class Form_report : Form
     {
-        private Form_report.funHandle myHandle;
+        private funHandle myHandle;
         private int page;
         private bool bShow;
         private bool bBtn1;
@@ -332,8 +332,8 @@ namespace PQA
         private bool[,] bArrayChecked = new bool[16, 50];
         /// <summary>
         /// Sized to 22, the same length as log_items, so index i lines up with log_items[i].
-        /// Allocating the array creates no ItemReport objects, and each element stays null until it
-        /// is assigned.
+        /// ItemReport is a struct, so each element starts with no name and no phase chosen until
+        /// Form_report_Load fills it.
         /// </summary>
         private ItemReport[] itemReport = new ItemReport[22];
         /// <summary>
