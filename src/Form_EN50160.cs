@@ -765,8 +765,8 @@ namespace PQA
             int Num = freq.Length;
             // After the ascending sort, freq[0] is the minimum and freq[Num - 1] is the maximum.
             Array.Sort(freq);
-            float minPercent = 0;
-            float maxPercent = 0;
+            float lowerEdge = 0;
+            float upperEdge = 0;
             float Percent = 0;
             float TargetValue = 0;
             float minPercentMinMax = 0;
@@ -791,24 +791,24 @@ namespace PQA
             {
                 // The band is a percentage of the target. Example: target 50, -1% and +1% give
                 // 49.5 to 50.5. The built-in second band of -6% and +4% gives 47 to 52.
-                minPercent = TargetValue + TargetValue * minPercentMinMax * 0.01f;
-                maxPercent = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
+                lowerEdge = TargetValue + TargetValue * minPercentMinMax * 0.01f;
+                upperEdge = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
 
                 int num1 = 0;
                 fMin = freq[0];
                 fMax = freq[Num - 1];
-                // Below-band and above-band samples are counted separately. While minPercent <=
-                // maxPercent, no sample can be counted twice.
+                // Below-band and above-band samples are counted separately. While lowerEdge <=
+                // upperEdge, no sample can be counted twice.
                 for (int i = 0; i < Num; i++)
                 {
-                    if (freq[i] < minPercent)
+                    if (freq[i] < lowerEdge)
                     {
                         num1++;
                     }
                 }
                 for (int i = Num - 1; i >= 0; i--)
                 {
-                    if (freq[i] > maxPercent)
+                    if (freq[i] > upperEdge)
                     {
                         num1++;
                     }
@@ -854,20 +854,20 @@ namespace PQA
             }
             if (bEn50160 || Form_paraSet.bChoose[1])
             {
-                minPercent = TargetValue + TargetValue * minPercentMinMax * 0.01f;
-                maxPercent = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
+                lowerEdge = TargetValue + TargetValue * minPercentMinMax * 0.01f;
+                upperEdge = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
 
                 int num1 = 0;
                 for (int i = 0; i < Num; i++)
                 {
-                    if (freq[i] < minPercent)
+                    if (freq[i] < lowerEdge)
                     {
                         num1++;
                     }
                 }
                 for (int i = Num - 1; i >= 0; i--)
                 {
-                    if (freq[i] > maxPercent)
+                    if (freq[i] > upperEdge)
                     {
                         num1++;
                     }
@@ -915,8 +915,8 @@ namespace PQA
             Array.Sort(volt3);
             passValue.fRMS95Percent = new float[3];
             passValue.fRMS100Percent = new float[3];
-            float minPercent = 0;
-            float maxPercent = 0;
+            float lowerEdge = 0;
+            float upperEdge = 0;
             float Percent = 0;
             float minPercentMinMax = 0;
             float maxPercentMinMax = 0;
@@ -924,8 +924,8 @@ namespace PQA
             int num1 = 0;
             int num2 = 0;
             int num3 = 0;
-            float minPercent100 = 0;
-            float maxPercent100 = 0;
+            float lowerEdge100 = 0;
+            float upperEdge100 = 0;
             int num1_100 = 0;
             int num2_100 = 0;
             int num3_100 = 0;
@@ -952,19 +952,19 @@ namespace PQA
             if (bEn50160 || Form_paraSet.bChoose[2])
             {
                 // Example with the built-in limits: 220 with -10% and +10% gives 198 to 242 V.
-                minPercent = TargetValue + TargetValue * minPercentMinMax * 0.01f;
-                maxPercent = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
+                lowerEdge = TargetValue + TargetValue * minPercentMinMax * 0.01f;
+                upperEdge = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
 
                 for (int i = 0; i < Num; i++)
                 {
-                    if (volt1[i] < minPercent)
+                    if (volt1[i] < lowerEdge)
                     {
                         num1++;
                     }
                 }
                 for (int i = Num - 1; i >= 0; i--)
                 {
-                    if (volt1[i] > maxPercent)
+                    if (volt1[i] > upperEdge)
                     {
                         num1++;
                     }
@@ -1000,21 +1000,21 @@ namespace PQA
             {
                 minPercentMinMax = Form_paraSet.fPercentMinMax[3, 0];
                 maxPercentMinMax = Form_paraSet.fPercentMinMax[3, 1];
-                minPercent = TargetValue + TargetValue * minPercentMinMax * 0.01f;
-                maxPercent = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
+                lowerEdge = TargetValue + TargetValue * minPercentMinMax * 0.01f;
+                upperEdge = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
             }
             if (bEn50160 || Form_paraSet.bChoose[3])
             {
                 for (int i = 0; i < Num; i++)
                 {
-                    if (volt2[i] < minPercent)
+                    if (volt2[i] < lowerEdge)
                     {
                         num2++;
                     }
                 }
                 for (int i = Num - 1; i >= 0; i--)
                 {
-                    if (volt2[i] > maxPercent)
+                    if (volt2[i] > upperEdge)
                     {
                         num2++;
                     }
@@ -1048,21 +1048,21 @@ namespace PQA
             {
                 minPercentMinMax = Form_paraSet.fPercentMinMax[4, 0];
                 maxPercentMinMax = Form_paraSet.fPercentMinMax[4, 1];
-                minPercent = TargetValue + TargetValue * minPercentMinMax * 0.01f;
-                maxPercent = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
+                lowerEdge = TargetValue + TargetValue * minPercentMinMax * 0.01f;
+                upperEdge = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
             }
             if (bEn50160 || Form_paraSet.bChoose[4])
             {
                 for (int i = 0; i < Num; i++)
                 {
-                    if (volt3[i] < minPercent)
+                    if (volt3[i] < lowerEdge)
                     {
                         num3++;
                     }
                 }
                 for (int i = Num - 1; i >= 0; i--)
                 {
-                    if (volt3[i] > maxPercent)
+                    if (volt3[i] > upperEdge)
                     {
                         num3++;
                     }
@@ -1108,19 +1108,19 @@ namespace PQA
             }
             if (bEn50160 || Form_paraSet.bChoose[5])
             {
-                minPercent100 = TargetValue + TargetValue * minPercentMinMax * 0.01f;
-                maxPercent100 = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
+                lowerEdge100 = TargetValue + TargetValue * minPercentMinMax * 0.01f;
+                upperEdge100 = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
 
                 for (int i = 0; i < Num; i++)
                 {
-                    if (volt1[i] < minPercent100)
+                    if (volt1[i] < lowerEdge100)
                     {
                         num1_100++;
                     }
                 }
                 for (int i = Num - 1; i >= 0; i--)
                 {
-                    if (volt1[i] > maxPercent100)
+                    if (volt1[i] > upperEdge100)
                     {
                         num1_100++;
                     }
@@ -1155,21 +1155,21 @@ namespace PQA
             {
                 minPercentMinMax = Form_paraSet.fPercentMinMax[6, 0];
                 maxPercentMinMax = Form_paraSet.fPercentMinMax[6, 1];
-                minPercent100 = TargetValue + TargetValue * minPercentMinMax * 0.01f;
-                maxPercent100 = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
+                lowerEdge100 = TargetValue + TargetValue * minPercentMinMax * 0.01f;
+                upperEdge100 = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
             }
             if (bEn50160 || Form_paraSet.bChoose[6])
             {
                 for (int i = 0; i < Num; i++)
                 {
-                    if (volt2[i] < minPercent100)
+                    if (volt2[i] < lowerEdge100)
                     {
                         num2_100++;
                     }
                 }
                 for (int i = Num - 1; i >= 0; i--)
                 {
-                    if (volt2[i] > maxPercent100)
+                    if (volt2[i] > upperEdge100)
                     {
                         num2_100++;
                     }
@@ -1202,21 +1202,21 @@ namespace PQA
             {
                 minPercentMinMax = Form_paraSet.fPercentMinMax[7, 0];
                 maxPercentMinMax = Form_paraSet.fPercentMinMax[7, 1];
-                minPercent100 = TargetValue + TargetValue * minPercentMinMax * 0.01f;
-                maxPercent100 = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
+                lowerEdge100 = TargetValue + TargetValue * minPercentMinMax * 0.01f;
+                upperEdge100 = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
             }
             if (bEn50160 || Form_paraSet.bChoose[7])
             {
                 for (int i = 0; i < Num; i++)
                 {
-                    if (volt3[i] < minPercent100)
+                    if (volt3[i] < lowerEdge100)
                     {
                         num3_100++;
                     }
                 }
                 for (int i = Num - 1; i >= 0; i--)
                 {
-                    if (volt3[i] > maxPercent100)
+                    if (volt3[i] > upperEdge100)
                     {
                         num3_100++;
                     }
