@@ -930,7 +930,7 @@ namespace PQA
 
             // This is the share of samples inside the band. 1000 samples with 30 outside give
             // 97.00, which passes the 95% test.
-            fPrecent95 = (float)(len - nValue) / (float)len * 100.0f;
+            fPrecent95 = (float)(len - nValue) / len * 100.0f;
 
             myRow1[0].Value = "Частота Гц 95%";
             if(fPrecent95 >=95)
@@ -985,10 +985,10 @@ namespace PQA
                 }
             }
 
-            fPrecent100 = (float)(len - nValue) / (float)len * 100.0f;
+            fPrecent100 = (float)(len - nValue) / len * 100.0f;
             // This share comes from the ±0.8% count, because nValue was reset and recounted for
             // the wider band above.
-            float fPercent5Per = (float)(nValue) / (float)len * 100.0f;
+            float fPercent5Per = (float)nValue / len * 100.0f;
             myRow1 = superGridControl1.PrimaryGrid.NewRow();
             myRow1[0].Value = "Частота Гц 100%";
             // Exact float comparison works here. With no value outside, the ratio is len / len,
@@ -1098,8 +1098,8 @@ namespace PQA
                 }
             }
 
-            fPrecent100 = (float)(nCol - nValue) / (float)nCol * 100.0f;
-            fPrecent5 = (float)(nValue) / (float)nCol * 100.0f;
+            fPrecent100 = (float)(nCol - nValue) / nCol * 100.0f;
+            fPrecent5 = (float)nValue / nCol * 100.0f;
             GridRow myRow1 = superGridControl1.PrimaryGrid.NewRow();
             myRow1[0].Value = "напряжение100% L1";
             if (fPrecent100 >= 100)
@@ -1142,8 +1142,8 @@ namespace PQA
                 }
             }
 
-            fPrecent100 = (float)(nCol2 - nValue2) / (float)nCol2 * 100.0f;
-            fPrecent5 = (float)nValue2 / (float)nCol2 * 100.0f;
+            fPrecent100 = (float)(nCol2 - nValue2) / nCol2 * 100.0f;
+            fPrecent5 = (float)nValue2 / nCol2 * 100.0f;
 
             myRow1 = superGridControl1.PrimaryGrid.NewRow();
             myRow1[0].Value = "напряжение100% L2";
@@ -1187,8 +1187,8 @@ namespace PQA
                 }
             }
 
-            fPrecent100 = (float)(nCol3 - nValue3) / (float)nCol3 * 100.0f;
-            fPrecent5 = (float)nValue3 / (float)nCol3 * 100.0f;
+            fPrecent100 = (float)(nCol3 - nValue3) / nCol3 * 100.0f;
+            fPrecent5 = (float)nValue3 / nCol3 * 100.0f;
 
             myRow1 = superGridControl1.PrimaryGrid.NewRow();
             myRow1[0].Value = "напряжение100% L3";
@@ -1257,7 +1257,7 @@ namespace PQA
                 }
             }
 
-            fPrecent95 = (float)(nCol - nUnbalance) / (float)nCol * 100.0f;
+            fPrecent95 = (float)(nCol - nUnbalance) / nCol * 100.0f;
 
             GridRow myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "K2U 95%";
@@ -1291,8 +1291,8 @@ namespace PQA
                 }
             }
 
-            fPrecent100 = (float)(nCol - nUnbalance100) / (float)nCol * 100.0f;
-            fPercent5 = (float)nUnbalance100 / (float)nCol * 100.0f;
+            fPrecent100 = (float)(nCol - nUnbalance100) / nCol * 100.0f;
+            fPercent5 = (float)nUnbalance100 / nCol * 100.0f;
 
             myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "K2U 100%";
@@ -1362,7 +1362,7 @@ namespace PQA
                 }
             }
 
-            fPrecent95 = (float)(nCol - nUnbalance) / (float)nCol * 100.0f;
+            fPrecent95 = (float)(nCol - nUnbalance) / nCol * 100.0f;
 
             GridRow myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "K0U 95%";
@@ -1396,8 +1396,8 @@ namespace PQA
                 }
             }
 
-            fPrecent100 = (float)(nCol - nUnbalance100) / (float)nCol * 100.0f;
-            fPercent5 = (float)nUnbalance100 / (float)nCol * 100.0f;
+            fPrecent100 = (float)(nCol - nUnbalance100) / nCol * 100.0f;
+            fPercent5 = (float)nUnbalance100 / nCol * 100.0f;
 
             myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "K0U 100%";
@@ -1484,7 +1484,7 @@ namespace PQA
                 }
             }
 
-            fPrecent95 = (float)(nCol - nTHD) / (float)nCol * 100.0f;
+            fPrecent95 = (float)(nCol - nTHD) / nCol * 100.0f;
             GridRow myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "THD L1 95%";
             if (fPrecent95>=95)
@@ -1515,7 +1515,7 @@ namespace PQA
                 }
             }
 
-            fPrecent95 = (float)(nCol - nTHD2) / (float)nCol * 100.0f;
+            fPrecent95 = (float)(nCol - nTHD2) / nCol * 100.0f;
 
             myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "THD L2 95%";
@@ -1547,7 +1547,7 @@ namespace PQA
                 }
             }
 
-            fPrecent95 = (float)(nCol - nTHD3) / (float)nCol * 100.0f;
+            fPrecent95 = (float)(nCol - nTHD3) / nCol * 100.0f;
 
             myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "THD L3 95%";
@@ -1584,8 +1584,8 @@ namespace PQA
                 }
             }
 
-            fPrecent100 = (float)(nCol - nTHD1_100) / (float)nCol * 100.0f;
-            fPercent5 = (float)nTHD1_100 / (float)nCol * 100.0f;
+            fPrecent100 = (float)(nCol - nTHD1_100) / nCol * 100.0f;
+            fPercent5 = (float)nTHD1_100 / nCol * 100.0f;
 
             myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "THD L1 100%";
@@ -1625,8 +1625,8 @@ namespace PQA
                 }
             }
 
-            fPrecent100 = (float)(nCol - nTHD2_100) / (float)nCol * 100.0f;
-            fPercent5 = (float)nTHD2_100 / (float)nCol * 100.0f;
+            fPrecent100 = (float)(nCol - nTHD2_100) / nCol * 100.0f;
+            fPercent5 = (float)nTHD2_100 / nCol * 100.0f;
 
             myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "THD L2 100%";
@@ -1664,8 +1664,8 @@ namespace PQA
                 }
             }
 
-            fPrecent100 = (float)(nCol - nTHD3_100) / (float)nCol * 100.0f;
-            fPercent5 = (float)nTHD3_100 / (float)nCol * 100.0f;
+            fPrecent100 = (float)(nCol - nTHD3_100) / nCol * 100.0f;
+            fPercent5 = (float)nTHD3_100 / nCol * 100.0f;
 
             myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "THD L3 100%";
@@ -1747,7 +1747,7 @@ namespace PQA
                             nValue++;
                         }
                     }
-                    fPrecent95 = (float)(len - nValue) / (float)len * 100.0f;
+                    fPrecent95 = (float)(len - nValue) / len * 100.0f;
 
                     GridRow myRow2 = superGridControl1.PrimaryGrid.NewRow();
                     myRow2[0].Value = "V" + (i + 1) + " h" + (j + 2) + " 95%";
@@ -1809,8 +1809,8 @@ namespace PQA
                             nValue++;
                         }
                     }
-                    fPrecent100 = (float)(len - nValue) / (float)len * 100.0f;
-                    fPercent5 = (float)nValue / (float)len * 100.0f;
+                    fPrecent100 = (float)(len - nValue) / len * 100.0f;
+                    fPercent5 = (float)nValue / len * 100.0f;
                     // Both failure shares for the report come from the count above the 100% limit,
                     // as in the other checks. 20% of blocks above the limit give (20 - 5) / 95 ×
                     // 100 ≈ 15.79 for the 95% figure.
@@ -2193,7 +2193,7 @@ namespace PQA
                     pst_1++;
                 }
             }
-            fPercent1 = (float)(nCol - pst_1) / (float)nCol * 100;
+            fPercent1 = (float)(nCol - pst_1) / nCol * 100;
 
             GridRow myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "Pst L1 100%";
@@ -2224,7 +2224,7 @@ namespace PQA
                     pst_2++;
                 }
             }
-            fPercent2 = (float)(nCol - pst_2) / (float)nCol * 100;
+            fPercent2 = (float)(nCol - pst_2) / nCol * 100;
 
             myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "Pst L2 100%";
@@ -2254,7 +2254,7 @@ namespace PQA
                     pst_3++;
                 }
             }
-            fPercent3 = (float)(nCol - pst_3) / (float)nCol * 100;
+            fPercent3 = (float)(nCol - pst_3) / nCol * 100;
 
             myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "Pst L3 100%";
@@ -2325,7 +2325,7 @@ namespace PQA
                     plt_1++;
                 }
             }
-            fPercent1 = (float)(nCol - plt_1) / (float)nCol * 100.0f;
+            fPercent1 = (float)(nCol - plt_1) / nCol * 100.0f;
 
             GridRow myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "Plt L1 100%";
@@ -2355,7 +2355,7 @@ namespace PQA
                 }
             }
 
-            fPercent2 = (float)(nCol - plt_2) / (float)nCol * 100.0f;
+            fPercent2 = (float)(nCol - plt_2) / nCol * 100.0f;
 
             myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "Plt L2 100%";
@@ -2386,7 +2386,7 @@ namespace PQA
                 }
             }
 
-            fPercent3 = (float)(nCol - plt_3) / (float)nCol * 100;
+            fPercent3 = (float)(nCol - plt_3) / nCol * 100;
 
             myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "Plt L3 100%";
