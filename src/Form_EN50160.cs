@@ -221,10 +221,9 @@ namespace PQA
                     // directory separator.
                     using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                     string line = "";
-                    string[] s = new string[4];
                     while ((line = sr.ReadLine()) != null)
                     {
-                        s = line.Split(new char[] { ',' });
+                        string[] s = line.Split(new char[] { ',' });
                         // Each line must be "timestamp,value,..." and only fields 0 and 1 are
                         // read. The range check is inclusive at both ends. A line without a comma
                         // throws on s[1]. A timestamp or number that does not parse in the current
@@ -244,10 +243,9 @@ namespace PQA
                 {
                     using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                     string line = "";
-                    string[] s = new string[4];
                     while ((line = sr.ReadLine()) != null)
                     {
-                        s = line.Split(new char[] { ',' });
+                        string[] s = line.Split(new char[] { ',' });
                         if (DateTime.Parse(s[0]) >= startTime && DateTime.Parse(s[0]) <= endTime)
                         {
                             fDataVRMS1.Add(Convert.ToSingle(s[1]));
@@ -261,10 +259,9 @@ namespace PQA
                 {
                     using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                     string line = "";
-                    string[] s = new string[4];
                     while ((line = sr.ReadLine()) != null)
                     {
-                        s = line.Split(new char[] { ',' });
+                        string[] s = line.Split(new char[] { ',' });
                         if (DateTime.Parse(s[0]) >= startTime && DateTime.Parse(s[0]) <= endTime)
                         {
                             fDataVRMS2.Add(Convert.ToSingle(s[1]));
@@ -275,10 +272,9 @@ namespace PQA
                 {
                     using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                     string line = "";
-                    string[] s = new string[4];
                     while ((line = sr.ReadLine()) != null)
                     {
-                        s = line.Split(new char[] { ',' });
+                        string[] s = line.Split(new char[] { ',' });
                         if (DateTime.Parse(s[0]) >= startTime && DateTime.Parse(s[0]) <= endTime)
                         {
                             fDataVRMS3.Add(Convert.ToSingle(s[1]));
@@ -291,10 +287,9 @@ namespace PQA
                 {
                     using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                     string line = "";
-                    string[] s = new string[4];
                     while ((line = sr.ReadLine()) != null)
                     {
-                        s = line.Split(new char[] { ',' });
+                        string[] s = line.Split(new char[] { ',' });
                         if (DateTime.Parse(s[0]) >= startTime && DateTime.Parse(s[0]) <= endTime)
                         {
                             fDataVNEG.Add(Convert.ToSingle(s[1]));
@@ -308,10 +303,9 @@ namespace PQA
                 {
                     using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                     string line = "";
-                    string[] s = new string[4];
                     while ((line = sr.ReadLine()) != null)
                     {
-                        s = line.Split(new char[] { ',' });
+                        string[] s = line.Split(new char[] { ',' });
                         if (DateTime.Parse(s[0]) >= startTime && DateTime.Parse(s[0]) <= endTime)
                         {
                             fDataVTHD1.Add(Convert.ToSingle(s[1]));
@@ -324,10 +318,9 @@ namespace PQA
                 {
                     using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                     string line = "";
-                    string[] s = new string[4];
                     while ((line = sr.ReadLine()) != null)
                     {
-                        s = line.Split(new char[] { ',' });
+                        string[] s = line.Split(new char[] { ',' });
                         if (DateTime.Parse(s[0]) >= startTime && DateTime.Parse(s[0]) <= endTime)
                         {
                             fDataVTHD2.Add(Convert.ToSingle(s[1]));
@@ -338,10 +331,9 @@ namespace PQA
                 {
                     using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                     string line = "";
-                    string[] s = new string[4];
                     while ((line = sr.ReadLine()) != null)
                     {
-                        s = line.Split(new char[] { ',' });
+                        string[] s = line.Split(new char[] { ',' });
                         if (DateTime.Parse(s[0]) >= startTime && DateTime.Parse(s[0]) <= endTime)
                         {
                             fDataVTHD3.Add(Convert.ToSingle(s[1]));
@@ -365,14 +357,13 @@ namespace PQA
                                 {
                                     using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                                     string line = "";
-                                    string[] s = new string[4];
                                     // vHarmonic[i][j] is an array element, so assigning a field of
                                     // the struct here changes the stored element. A local copy of
                                     // the struct would not.
                                     vHarmonic[i][j].vH = new List<float>();
                                     while ((line = sr.ReadLine()) != null)
                                     {
-                                        s = line.Split(new char[] { ',' });
+                                        string[] s = line.Split(new char[] { ',' });
                                         if (DateTime.Parse(s[0]) >= startTime && DateTime.Parse(s[0]) <= endTime)
                                         {
                                             vHarmonic[i][j].vH.Add(Convert.ToSingle(s[1]));
