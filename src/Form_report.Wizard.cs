@@ -515,15 +515,15 @@ namespace PQA
             int comboIndex = comboBoxEx1.SelectedIndex;
             if (comboIndex < 0)
                 return;
-            int checkCcount = 0;
+            int checkedCount = 0;
             for (int i = 0; i < 10; i++)
             {
                 if (bArrayChecked[comboIndex, i])
                 {
-                    checkCcount++;
+                    checkedCount++;
                 }
             }
-            if (checkCcount == 10)
+            if (checkedCount == 10)
             {
                 for (int i = 0; i < 10; i++)
                 {
@@ -549,15 +549,15 @@ namespace PQA
             int comboIndex = comboBoxEx1.SelectedIndex;
             if (comboIndex < 0)
                 return;
-            int checkCcount = 0;
+            int checkedCount = 0;
             for (int i = 10; i < 20; i++)
             {
                 if (bArrayChecked[comboIndex, i])
                 {
-                    checkCcount++;
+                    checkedCount++;
                 }
             }
-            if (checkCcount == 10)
+            if (checkedCount == 10)
             {
                 for (int i = 10; i < 20; i++)
                 {
@@ -583,15 +583,15 @@ namespace PQA
             int comboIndex = comboBoxEx1.SelectedIndex;
             if (comboIndex < 0)
                 return;
-            int checkCcount = 0;
+            int checkedCount = 0;
             for (int i = 20; i < 30; i++)
             {
                 if (bArrayChecked[comboIndex, i])
                 {
-                    checkCcount++;
+                    checkedCount++;
                 }
             }
-            if (checkCcount == 10)
+            if (checkedCount == 10)
             {
                 for (int i = 20; i < 30; i++)
                 {
@@ -617,15 +617,15 @@ namespace PQA
             int comboIndex = comboBoxEx1.SelectedIndex;
             if (comboIndex < 0)
                 return;
-            int checkCcount = 0;
+            int checkedCount = 0;
             for (int i = 30; i < 40; i++)
             {
                 if (bArrayChecked[comboIndex, i])
                 {
-                    checkCcount++;
+                    checkedCount++;
                 }
             }
-            if (checkCcount == 10)
+            if (checkedCount == 10)
             {
                 for (int i = 30; i < 40; i++)
                 {
@@ -651,15 +651,15 @@ namespace PQA
             int comboIndex = comboBoxEx1.SelectedIndex;
             if (comboIndex < 0)
                 return;
-            int checkCcount = 0;
+            int checkedCount = 0;
             for (int i = 40; i < 50; i++)
             {
                 if (bArrayChecked[comboIndex, i])
                 {
-                    checkCcount++;
+                    checkedCount++;
                 }
             }
-            if (checkCcount == 10)
+            if (checkedCount == 10)
             {
                 for (int i = 40; i < 50; i++)
                 {
