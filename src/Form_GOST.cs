@@ -314,42 +314,42 @@ namespace PQA
             // Columns are added in a fixed order, and every evaluation method writes cells by
             // index 0 to 5: parameter, result, limit, pass percent, min and max. Reordering them
             // would misplace every value.
-            GridColumn Column1 = new GridColumn();
-            Column1.Name = "Param";
-            Column1.HeaderText = promptInfo1;
-            Column1.ColumnSortMode = ColumnSortMode.None;
-            superGridControl1.PrimaryGrid.Columns.Add(Column1);
+            GridColumn column = new GridColumn();
+            column.Name = "Param";
+            column.HeaderText = promptInfo1;
+            column.ColumnSortMode = ColumnSortMode.None;
+            superGridControl1.PrimaryGrid.Columns.Add(column);
 
-            Column1 = new GridColumn();
-            Column1.Name = "Result";
-            Column1.HeaderText = promptInfo2;
-            Column1.ColumnSortMode = ColumnSortMode.None;
-            superGridControl1.PrimaryGrid.Columns.Add(Column1);
+            column = new GridColumn();
+            column.Name = "Result";
+            column.HeaderText = promptInfo2;
+            column.ColumnSortMode = ColumnSortMode.None;
+            superGridControl1.PrimaryGrid.Columns.Add(column);
 
-            Column1 = new GridColumn();
-            Column1.Name = "Limiti";
-            Column1.HeaderText = promptInfo3;
-            Column1.ColumnSortMode = ColumnSortMode.None;
-            superGridControl1.PrimaryGrid.Columns.Add(Column1);
+            column = new GridColumn();
+            column.Name = "Limiti";
+            column.HeaderText = promptInfo3;
+            column.ColumnSortMode = ColumnSortMode.None;
+            superGridControl1.PrimaryGrid.Columns.Add(column);
 
-            Column1 = new GridColumn();
-            Column1.Name = "P%@Lim";
-            Column1.HeaderText = promptInfo4;
-            Column1.ColumnSortMode = ColumnSortMode.None;
-            superGridControl1.PrimaryGrid.Columns.Add(Column1);
+            column = new GridColumn();
+            column.Name = "P%@Lim";
+            column.HeaderText = promptInfo4;
+            column.ColumnSortMode = ColumnSortMode.None;
+            superGridControl1.PrimaryGrid.Columns.Add(column);
 
 
-            Column1 = new GridColumn();
-            Column1.Name = "Min";
-            Column1.HeaderText = promptInfo5;
-            Column1.ColumnSortMode = ColumnSortMode.None;
-            superGridControl1.PrimaryGrid.Columns.Add(Column1);
+            column = new GridColumn();
+            column.Name = "Min";
+            column.HeaderText = promptInfo5;
+            column.ColumnSortMode = ColumnSortMode.None;
+            superGridControl1.PrimaryGrid.Columns.Add(column);
 
-            Column1 = new GridColumn();
-            Column1.Name = "Max";
-            Column1.HeaderText = promptInfo6;
-            Column1.ColumnSortMode = ColumnSortMode.None;
-            superGridControl1.PrimaryGrid.Columns.Add(Column1);
+            column = new GridColumn();
+            column.Name = "Max";
+            column.HeaderText = promptInfo6;
+            column.ColumnSortMode = ColumnSortMode.None;
+            superGridControl1.PrimaryGrid.Columns.Add(column);
             
             superGridControl1.PrimaryGrid.ColumnAutoSizeMode = ColumnAutoSizeMode.Fill;
 
