@@ -81,7 +81,7 @@ namespace PQA
             object IncludeFirstPage = true;
             wordApp.Selection.Sections[1].Footers[Word.WdHeaderFooterIndex.wdHeaderFooterPrimary].PageNumbers.Add(ref NumberStyle, ref IncludeFirstPage);  //添加页脚页码
             wordApp.Selection.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
-            wordApp.Selection.ParagraphFormat.LineSpacing = (Single)10.00; //行距10磅
+            wordApp.Selection.ParagraphFormat.LineSpacing = 10f; //行距10磅
 
             object Unit = Word.WdUnits.wdStory;
             // Break type passed to every InsertBreak that starts a new page table.
@@ -108,7 +108,7 @@ namespace PQA
             // to inline so it stays in the text flow.
             Word.Shape newShape = interShape.ConvertToShape();
             newShape.WrapFormat.Type = Word.WdWrapType.wdWrapInline;
-            newShape.Width = (float)200.0;
+            newShape.Width = 200f;
             // Keeps the logo's 0.665 aspect: a 200 pt width gives a 133 pt height.
             newShape.Height = (float)(200.0 * 0.665);
             wordDoc.Content.InsertAfter("\n");       //word必须插入一个回车，否则无法插入表格
@@ -118,23 +118,23 @@ namespace PQA
             //打印词组
             wordDoc.Paragraphs.Last.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             wordDoc.Paragraphs.Last.Range.Bold = 0;
-            wordDoc.Paragraphs.Last.Range.Font.Size = (float)40.0;
+            wordDoc.Paragraphs.Last.Range.Font.Size = 40f;
             wordDoc.Paragraphs.Last.Range.Font.Name = "Times New Roman";
             wordDoc.Paragraphs.Last.Range.Text = "PQA " + promptInfo9 + "\n";
             wordApp.Selection.EndKey(ref Unit, ref missing);
             wordApp.Selection.TypeParagraph();
             wordDoc.Paragraphs.Last.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             wordDoc.Paragraphs.Last.Range.Bold = 0;
-            wordDoc.Paragraphs.Last.Range.Font.Size = (float)12.0;
+            wordDoc.Paragraphs.Last.Range.Font.Size = 12f;
             wordDoc.Paragraphs.Last.Range.Text = "";  //防止几个空格出来
             //添加首页项目表
             Word.Table table = wordDoc.Tables.Add(wordApp.Selection.Range, 12, 2, ref missing, ref missing);
             table.Borders.OutsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;  //设置外边框为单实线
             table.Borders.OutsideLineWidth = Word.WdLineWidth.wdLineWidth150pt;    //设置外边框为1.5磅
             table.Borders.InsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;   //设置里边框为单实线
-            table.Columns[1].Width = (float)130.0;
-            table.Columns[2].Width = (float)240.0;
-            table.Rows.Height = (float)25.0;
+            table.Columns[1].Width = 130f;
+            table.Columns[2].Width = 240f;
+            table.Rows.Height = 25f;
             table.Rows.Alignment = Word.WdRowAlignment.wdAlignRowCenter;
             table.Range.Cells.VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter; //垂直居中
 
@@ -225,26 +225,26 @@ namespace PQA
                     table1.Borders.OutsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;  //设置外边框为单实线
                     table1.Borders.OutsideLineWidth = Word.WdLineWidth.wdLineWidth150pt;    //设置外边框为1.5磅
                     table1.Borders.InsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;   //设置里边框为单实线
-                    table1.Columns[1].Width = (float)100.0;
-                    table1.Columns[2].Width = (float)120.0;
-                    table1.Columns[3].Width = (float)205.0;
-                    table1.Cell(1, 1).Height = (float)30;
+                    table1.Columns[1].Width = 100f;
+                    table1.Columns[2].Width = 120f;
+                    table1.Columns[3].Width = 205f;
+                    table1.Cell(1, 1).Height = 30f;
                     // Row 2 is merged into one 680 pt cell that holds every chart of the page as
                     // positioned shapes.
                     table1.Cell(2, 1).Merge(table1.Cell(2, 3));
-                    table1.Cell(2, 1).Height = (float)680;
+                    table1.Cell(2, 1).Height = 680f;
                     table1.Range.Cells.VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter; //垂直居中
 
                     //创建首行
                     table1.Cell(1, 1).Select();
-                    table1.Cell(1, 1).Range.Font.Size = (float)13.0;
+                    table1.Cell(1, 1).Range.Font.Size = 13f;
                     table1.Cell(1, 1).Range.Text = textBoxX4.Text;   //报告编号
                     table1.Cell(1, 2).Select();
                     table1.Cell(1, 2).Range.Text = itemReport[i].itemName;
                     table1.Cell(1, 2).Range.Bold = 2;
-                    table1.Cell(1, 2).Range.Font.Size = (float)13.0;
+                    table1.Cell(1, 2).Range.Font.Size = 13f;
                     table1.Cell(1, 3).Select();
-                    table1.Cell(1, 3).Range.Font.Size = (float)10.0;
+                    table1.Cell(1, 3).Range.Font.Size = 10f;
                     table1.Cell(1, 3).Range.Text = textBoxX6.Text;
 
                     //插入表格
@@ -265,9 +265,9 @@ namespace PQA
                         // Square wrap makes the shape float, so the explicit Left and Top below
                         // decide its position, not the anchor's place in the text.
                         newShape.WrapFormat.Type = Word.WdWrapType.wdWrapSquare;
-                        newShape.Width = (float)(410.0);
-                        newShape.Height = (float)(160);
-                        newShape.Left = (float)2.5;
+                        newShape.Width = 410f;
+                        newShape.Height = 160f;
+                        newShape.Left = 2.5f;
                         // Charts are stacked at fixed offsets inside the merged cell: 160 pt of
                         // height plus a 7 pt gap. For example, j = 3 gives Top = 8 + 501 = 509.
                         newShape.Top = (float)(8.0 + 167 * j);
@@ -301,24 +301,24 @@ namespace PQA
                             table1.Borders.OutsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;  //设置外边框为单实线
                             table1.Borders.OutsideLineWidth = Word.WdLineWidth.wdLineWidth150pt;    //设置外边框为1.5磅
                             table1.Borders.InsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;   //设置里边框为单实线
-                            table1.Columns[1].Width = (float)100.0;
-                            table1.Columns[2].Width = (float)120.0;
-                            table1.Columns[3].Width = (float)205.0;
-                            table1.Cell(1, 1).Height = (float)30;
+                            table1.Columns[1].Width = 100f;
+                            table1.Columns[2].Width = 120f;
+                            table1.Columns[3].Width = 205f;
+                            table1.Cell(1, 1).Height = 30f;
                             table1.Cell(2, 1).Merge(table1.Cell(2, 3));
-                            table1.Cell(2, 1).Height = (float)680;
+                            table1.Cell(2, 1).Height = 680f;
                             table1.Range.Cells.VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter; //垂直居中
 
                             //创建首行
                             table1.Cell(1, 1).Select();
-                            table1.Cell(1, 1).Range.Font.Size = (float)13.0;
+                            table1.Cell(1, 1).Range.Font.Size = 13f;
                             table1.Cell(1, 1).Range.Text = textBoxX4.Text;
                             table1.Cell(1, 2).Select();
                             table1.Cell(1, 2).Range.Text = strItem;
                             table1.Cell(1, 2).Range.Bold = 2;
-                            table1.Cell(1, 2).Range.Font.Size = (float)13.0;
+                            table1.Cell(1, 2).Range.Font.Size = 13f;
                             table1.Cell(1, 3).Select();
-                            table1.Cell(1, 3).Range.Font.Size = (float)10.0;
+                            table1.Cell(1, 3).Range.Font.Size = 10f;
                             table1.Cell(1, 3).Range.Text = textBoxX6.Text;
 
                             //插入表格
@@ -336,9 +336,9 @@ namespace PQA
                         interShape.Select();
                         newShape = interShape.ConvertToShape();
                         newShape.WrapFormat.Type = Word.WdWrapType.wdWrapSquare;
-                        newShape.Width = (float)(410.0);
-                        newShape.Height = (float)(160);
-                        newShape.Left = (float)2.5;
+                        newShape.Width = 410f;
+                        newShape.Height = 160f;
+                        newShape.Left = 2.5f;
                         // Slot 0..3 gives Top 8, 175, 342 or 509, which keeps all four charts
                         // inside the 680 pt cell.
                         newShape.Top = (float)(8.0 + 167 * iHBmp);
@@ -379,26 +379,26 @@ namespace PQA
                             table1.Borders.OutsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;  //设置外边框为单实线
                             table1.Borders.OutsideLineWidth = Word.WdLineWidth.wdLineWidth150pt;    //设置外边框为1.5磅
                             table1.Borders.InsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;   //设置里边框为单实线
-                            table1.Columns[1].Width = (float)100.0;
-                            table1.Columns[2].Width = (float)120.0;
-                            table1.Columns[3].Width = (float)205.0;
-                            table1.Cell(1, 1).Height = (float)30;
+                            table1.Columns[1].Width = 100f;
+                            table1.Columns[2].Width = 120f;
+                            table1.Columns[3].Width = 205f;
+                            table1.Cell(1, 1).Height = 30f;
                             table1.Cell(2, 1).Merge(table1.Cell(2, 3));
-                            table1.Cell(2, 1).Height = (float)680;
+                            table1.Cell(2, 1).Height = 680f;
                             table1.Range.Cells.VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter; //垂直居中
 
                             //创建首行
                             table1.Cell(1, 1).Select();
-                            table1.Cell(1, 1).Range.Font.Size = (float)13.0;
+                            table1.Cell(1, 1).Range.Font.Size = 13f;
                             table1.Cell(1, 1).Range.Text = textBoxX4.Text;
                             table1.Cell(1, 2).Select();
                             // Row titles come from log_itemsHarmonic by index, so it must hold at
                             // least four entries.
                             table1.Cell(1, 2).Range.Text = log_itemsHarmonic[r];
                             table1.Cell(1, 2).Range.Bold = 2;
-                            table1.Cell(1, 2).Range.Font.Size = (float)13.0;
+                            table1.Cell(1, 2).Range.Font.Size = 13f;
                             table1.Cell(1, 3).Select();
-                            table1.Cell(1, 3).Range.Font.Size = (float)10.0;
+                            table1.Cell(1, 3).Range.Font.Size = 10f;
                             table1.Cell(1, 3).Range.Text = textBoxX6.Text;
 
                             //插入表格
@@ -418,9 +418,9 @@ namespace PQA
                         interShape.Select();
                         newShape = interShape.ConvertToShape();
                         newShape.WrapFormat.Type = Word.WdWrapType.wdWrapSquare;
-                        newShape.Width = (float)(410.0);
-                        newShape.Height = (float)(160);
-                        newShape.Left = (float)2.5;
+                        newShape.Width = 410f;
+                        newShape.Height = 160f;
+                        newShape.Left = 2.5f;
                         newShape.Top = (float)(8.0 + 167 * iHBmp);
 
                         iHBmp++;
