@@ -209,9 +209,9 @@ namespace PQA
             details = new string[,] { { labelX1.Text, textBoxX1.Text }, { labelX2.Text, textBoxX2.Text },
                 { labelX3.Text, textBoxX3.Text }, { labelX4.Text, textBoxX4.Text } };
             listRows = WithGlobal(ResultRows());
-            Thread th = new Thread(new ThreadStart(ThreadFun));
-            th.IsBackground = true;
-            th.Start();
+            Thread worker = new Thread(new ThreadStart(ThreadFun));
+            worker.IsBackground = true;
+            worker.Start();
             // Returns when the worker reports 100.
             progressForm.ShowDialog(this);
             if (strError != null)
@@ -244,41 +244,41 @@ namespace PQA
                 wordDoc.Paragraphs.Last.Range.Text = "PQA " + strReportName + " " + promptInfo1 + "\n";
                 wordApp.Selection.EndKey(ref Unit, ref missing);
                 wordDoc.Paragraphs.Last.Range.Font.Size = 11f;
-                Word.Table table = wordDoc.Tables.Add(wordApp.Selection.Range, details.GetLength(0), 2, ref missing, ref missing);
-                table.Borders.OutsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
-                table.Borders.OutsideLineWidth = Word.WdLineWidth.wdLineWidth150pt;
-                table.Borders.InsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
-                table.Columns[1].Width = 140f;
-                table.Columns[2].Width = 280f;
-                table.Rows.Height = 22f;
-                table.Rows.Alignment = Word.WdRowAlignment.wdAlignRowCenter;
-                table.Range.Cells.VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+                Word.Table detailsTable = wordDoc.Tables.Add(wordApp.Selection.Range, details.GetLength(0), 2, ref missing, ref missing);
+                detailsTable.Borders.OutsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
+                detailsTable.Borders.OutsideLineWidth = Word.WdLineWidth.wdLineWidth150pt;
+                detailsTable.Borders.InsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
+                detailsTable.Columns[1].Width = 140f;
+                detailsTable.Columns[2].Width = 280f;
+                detailsTable.Rows.Height = 22f;
+                detailsTable.Rows.Alignment = Word.WdRowAlignment.wdAlignRowCenter;
+                detailsTable.Range.Cells.VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
                 for (int i = 0; i < details.GetLength(0); i++)
                 {
-                    table.Cell(i + 1, 1).Range.Text = details[i, 0];
-                    table.Cell(i + 1, 2).Range.Text = details[i, 1];
+                    detailsTable.Cell(i + 1, 1).Range.Text = details[i, 0];
+                    detailsTable.Cell(i + 1, 2).Range.Text = details[i, 1];
                 }
 
                 // The result table, header row bold.
                 wordApp.Selection.EndKey(ref Unit, ref missing);
                 wordApp.Selection.TypeParagraph();
                 int columns = listRows[0].Length;
-                Word.Table table1 = wordDoc.Tables.Add(wordApp.Selection.Range, listRows.Count, columns, ref missing, ref missing);
-                table1.Borders.OutsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
-                table1.Borders.OutsideLineWidth = Word.WdLineWidth.wdLineWidth150pt;
-                table1.Borders.InsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
-                table1.Rows.Alignment = Word.WdRowAlignment.wdAlignRowCenter;
+                Word.Table resultTable = wordDoc.Tables.Add(wordApp.Selection.Range, listRows.Count, columns, ref missing, ref missing);
+                resultTable.Borders.OutsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
+                resultTable.Borders.OutsideLineWidth = Word.WdLineWidth.wdLineWidth150pt;
+                resultTable.Borders.InsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
+                resultTable.Rows.Alignment = Word.WdRowAlignment.wdAlignRowCenter;
                 for (int r = 0; r < listRows.Count; r++)
                 {
                     for (int c = 0; c < columns; c++)
                     {
-                        table1.Cell(r + 1, c + 1).Range.Text = listRows[r][c];
+                        resultTable.Cell(r + 1, c + 1).Range.Text = listRows[r][c];
                     }
                     progressForm.SetProgressValue(10 + 80 * r / listRows.Count);
                 }
                 for (int c = 0; c < columns; c++)
                 {
-                    table1.Cell(1, c + 1).Range.Bold = 1;
+                    resultTable.Cell(1, c + 1).Range.Bold = 1;
                 }
 
                 if (strPicturePath != null)
