@@ -221,10 +221,9 @@ namespace PQA
                     // directory separator.
                     using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                     string line = "";
-                    string[] s = new string[4];
                     while ((line = sr.ReadLine()) != null)
                     {
-                        s = line.Split(new char[] { ',' });
+                        string[] s = line.Split(new char[] { ',' });
                         // Each line must be "timestamp,value,..." and only fields 0 and 1 are
                         // read. The range check is inclusive at both ends. A line without a comma
                         // throws on s[1]. A timestamp or number that does not parse in the current
@@ -244,10 +243,9 @@ namespace PQA
                 {
                     using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                     string line = "";
-                    string[] s = new string[4];
                     while ((line = sr.ReadLine()) != null)
                     {
-                        s = line.Split(new char[] { ',' });
+                        string[] s = line.Split(new char[] { ',' });
                         if (DateTime.Parse(s[0]) >= startTime && DateTime.Parse(s[0]) <= endTime)
                         {
                             fDataVRMS1.Add(Convert.ToSingle(s[1]));
@@ -261,10 +259,9 @@ namespace PQA
                 {
                     using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                     string line = "";
-                    string[] s = new string[4];
                     while ((line = sr.ReadLine()) != null)
                     {
-                        s = line.Split(new char[] { ',' });
+                        string[] s = line.Split(new char[] { ',' });
                         if (DateTime.Parse(s[0]) >= startTime && DateTime.Parse(s[0]) <= endTime)
                         {
                             fDataVRMS2.Add(Convert.ToSingle(s[1]));
@@ -275,10 +272,9 @@ namespace PQA
                 {
                     using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                     string line = "";
-                    string[] s = new string[4];
                     while ((line = sr.ReadLine()) != null)
                     {
-                        s = line.Split(new char[] { ',' });
+                        string[] s = line.Split(new char[] { ',' });
                         if (DateTime.Parse(s[0]) >= startTime && DateTime.Parse(s[0]) <= endTime)
                         {
                             fDataVRMS3.Add(Convert.ToSingle(s[1]));
@@ -291,10 +287,9 @@ namespace PQA
                 {
                     using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                     string line = "";
-                    string[] s = new string[4];
                     while ((line = sr.ReadLine()) != null)
                     {
-                        s = line.Split(new char[] { ',' });
+                        string[] s = line.Split(new char[] { ',' });
                         if (DateTime.Parse(s[0]) >= startTime && DateTime.Parse(s[0]) <= endTime)
                         {
                             fDataVNEG.Add(Convert.ToSingle(s[1]));
@@ -308,10 +303,9 @@ namespace PQA
                 {
                     using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                     string line = "";
-                    string[] s = new string[4];
                     while ((line = sr.ReadLine()) != null)
                     {
-                        s = line.Split(new char[] { ',' });
+                        string[] s = line.Split(new char[] { ',' });
                         if (DateTime.Parse(s[0]) >= startTime && DateTime.Parse(s[0]) <= endTime)
                         {
                             fDataVTHD1.Add(Convert.ToSingle(s[1]));
@@ -324,10 +318,9 @@ namespace PQA
                 {
                     using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                     string line = "";
-                    string[] s = new string[4];
                     while ((line = sr.ReadLine()) != null)
                     {
-                        s = line.Split(new char[] { ',' });
+                        string[] s = line.Split(new char[] { ',' });
                         if (DateTime.Parse(s[0]) >= startTime && DateTime.Parse(s[0]) <= endTime)
                         {
                             fDataVTHD2.Add(Convert.ToSingle(s[1]));
@@ -338,10 +331,9 @@ namespace PQA
                 {
                     using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                     string line = "";
-                    string[] s = new string[4];
                     while ((line = sr.ReadLine()) != null)
                     {
-                        s = line.Split(new char[] { ',' });
+                        string[] s = line.Split(new char[] { ',' });
                         if (DateTime.Parse(s[0]) >= startTime && DateTime.Parse(s[0]) <= endTime)
                         {
                             fDataVTHD3.Add(Convert.ToSingle(s[1]));
@@ -365,14 +357,13 @@ namespace PQA
                                 {
                                     using StreamReader sr = new StreamReader(formLogger.folderPath + fileName);
                                     string line = "";
-                                    string[] s = new string[4];
                                     // vHarmonic[i][j] is an array element, so assigning a field of
                                     // the struct here changes the stored element. A local copy of
                                     // the struct would not.
                                     vHarmonic[i][j].vH = new List<float>();
                                     while ((line = sr.ReadLine()) != null)
                                     {
-                                        s = line.Split(new char[] { ',' });
+                                        string[] s = line.Split(new char[] { ',' });
                                         if (DateTime.Parse(s[0]) >= startTime && DateTime.Parse(s[0]) <= endTime)
                                         {
                                             vHarmonic[i][j].vH.Add(Convert.ToSingle(s[1]));
@@ -419,14 +410,12 @@ namespace PQA
                 // exactly "OK" or "Not OK" as the Deal methods write it.
                 for (int i = 1; i < rowCount; i++)
                 {
-                    string temp = superGridControl1.GetCell(superGridControl1.PrimaryGrid, i, 1).Value.ToString();
-                    if (temp.Equals("Not OK"))
+                    string verdict = superGridControl1.GetCell(superGridControl1.PrimaryGrid, i, 1).Value.ToString();
+                    if (verdict.Equals("Not OK"))
                     {
                         allOK = false;
                         break;
                     }
-                    else
-                        continue;
                 }
 
                 // With only the Global row present, the loop does not run and the verdict is "OK".
@@ -494,7 +483,7 @@ namespace PQA
             {
                 // In user mode a bar appears only for checks that were chosen, so a bar never
                 // reads a pass field its Deal method left untouched.
-                if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[0]))
+                if (bEn50160 || Form_paraSet.bChoose[0])
                 {
                     if (fFREQ995Pass >= 99.5)
                     {
@@ -513,7 +502,7 @@ namespace PQA
                     barSeries2.Add(index, 99.5, 100.5, "Frequency Hz 99.5%", Color.Blue);
                 }
 
-                if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[1]))
+                if (bEn50160 || Form_paraSet.bChoose[1])
                 {
                     // A 100% check passes only when no sample is out of band. Percent is exactly
                     // 100 only when num1 is 0.
@@ -533,7 +522,7 @@ namespace PQA
 
             if (bVRMS)
             {
-                if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[2]))
+                if (bEn50160 || Form_paraSet.bChoose[2])
                 {
                     if (fVRMS95Pass[0] >= 95)
                     {
@@ -548,7 +537,7 @@ namespace PQA
                     barSeries2.Add(index, 95, 96, "Voltage L1 95%", Color.Blue);
                 }
 
-                if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[3]))
+                if (bEn50160 || Form_paraSet.bChoose[3])
                 {
                     if (fVRMS95Pass[1] >= 95)
                     {
@@ -563,7 +552,7 @@ namespace PQA
                     barSeries2.Add(index, 95, 96, "Voltage L2 95%", Color.Blue);
                 }
 
-                if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[4]))
+                if (bEn50160 || Form_paraSet.bChoose[4])
                 {
                     if (fVRMS95Pass[2] >= 95)
                     {
@@ -578,7 +567,7 @@ namespace PQA
                     barSeries2.Add(index, 95, 96, "Voltage L3 95%", Color.Blue);
                 }
 
-                if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[5]))
+                if (bEn50160 || Form_paraSet.bChoose[5])
                 {
                     if (fVRMS100Pass[0] >= 100)
                     {
@@ -593,7 +582,7 @@ namespace PQA
                     barSeries2.Add(index, 100, 101, "Voltage L1 100%", Color.Blue);
                 }
 
-                if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[6]))
+                if (bEn50160 || Form_paraSet.bChoose[6])
                 {
                     if (fVRMS100Pass[1] >= 100)
                     {
@@ -608,7 +597,7 @@ namespace PQA
                     barSeries2.Add(index, 100, 101, "Voltage L2 100%", Color.Blue);
                 }
 
-                if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[7]))
+                if (bEn50160 || Form_paraSet.bChoose[7])
                 {
                     if (fVRMS100Pass[2] >= 100)
                     {
@@ -626,7 +615,7 @@ namespace PQA
 
             if (bNEG)
             {
-                if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[8]))
+                if (bEn50160 || Form_paraSet.bChoose[8])
                 {
                     if (fVNEG95Pass >= 95)
                     {
@@ -641,7 +630,7 @@ namespace PQA
                     barSeries2.Add(index, 95, 96, "Unbalance 95%", Color.Blue);
                 }
 
-                if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[9]))
+                if (bEn50160 || Form_paraSet.bChoose[9])
                 {
                     if (fVNEG100Pass == 100)
                     {
@@ -659,7 +648,7 @@ namespace PQA
 
             if (bTHD)
             {
-                if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[13]))
+                if (bEn50160 || Form_paraSet.bChoose[13])
                 {
                     if (fVTHD95Pass[0] >= 95)
                     {
@@ -674,7 +663,7 @@ namespace PQA
                     barSeries2.Add(index, 95, 96, "THD L1 95%", Color.Blue);
                 }
 
-                if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[14]))
+                if (bEn50160 || Form_paraSet.bChoose[14])
                 {
                     if (fVTHD95Pass[1] >= 95)
                     {
@@ -689,7 +678,7 @@ namespace PQA
                     barSeries2.Add(index, 95, 96, "THD L2 95%", Color.Blue);
                 }
 
-                if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[15]))
+                if (bEn50160 || Form_paraSet.bChoose[15])
                 {
                     if (fVTHD95Pass[2] >= 95)
                     {
@@ -709,7 +698,7 @@ namespace PQA
             {
                 // In user mode fVHarm95Pass[phase] stays -1 when no harmonic of that phase was
                 // chosen. The -1 hides the bar.
-                if (bEn50160 || (!bEn50160 && fVHarm95Pass[0] != -1))
+                if (bEn50160 || fVHarm95Pass[0] != -1)
                 {
                     if (fVHarm95Pass[0] >= 95)
                     {
@@ -724,7 +713,7 @@ namespace PQA
                     barSeries2.Add(index, 95, 96, "Harmonics V1 95%", Color.Blue);
                 }
 
-                if (bEn50160 || (!bEn50160 && fVHarm95Pass[1] != -1))
+                if (bEn50160 || fVHarm95Pass[1] != -1)
                 {
                     if (fVHarm95Pass[1] >= 95)
                     {
@@ -739,7 +728,7 @@ namespace PQA
                     barSeries2.Add(index, 95, 96, "Harmonics V2 95%", Color.Blue);
                 }
 
-                if (bEn50160 || (!bEn50160 && fVHarm95Pass[2] != -1))
+                if (bEn50160 || fVHarm95Pass[2] != -1)
                 {
                     if (fVHarm95Pass[2] >= 95)
                     {
@@ -767,8 +756,8 @@ namespace PQA
             int Num = freq.Length;
             // After the ascending sort, freq[0] is the minimum and freq[Num - 1] is the maximum.
             Array.Sort(freq);
-            float minPercent = 0;
-            float maxPercent = 0;
+            float lowerEdge = 0;
+            float upperEdge = 0;
             float Percent = 0;
             float TargetValue = 0;
             float minPercentMinMax = 0;
@@ -789,28 +778,28 @@ namespace PQA
                 minPercentMinMax = Form_paraSet.fPercentMinMax[0, 0];
                 maxPercentMinMax = Form_paraSet.fPercentMinMax[0, 1];
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[0]))
+            if (bEn50160 || Form_paraSet.bChoose[0])
             {
                 // The band is a percentage of the target. Example: target 50, -1% and +1% give
                 // 49.5 to 50.5. The built-in second band of -6% and +4% gives 47 to 52.
-                minPercent = TargetValue + TargetValue * minPercentMinMax * 0.01f;
-                maxPercent = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
+                lowerEdge = TargetValue + TargetValue * minPercentMinMax * 0.01f;
+                upperEdge = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
 
                 int num1 = 0;
                 fMin = freq[0];
                 fMax = freq[Num - 1];
-                // Below-band and above-band samples are counted separately. While minPercent <=
-                // maxPercent, no sample can be counted twice.
+                // Below-band and above-band samples are counted separately. While lowerEdge <=
+                // upperEdge, no sample can be counted twice.
                 for (int i = 0; i < Num; i++)
                 {
-                    if (freq[i] < minPercent)
+                    if (freq[i] < lowerEdge)
                     {
                         num1++;
                     }
                 }
                 for (int i = Num - 1; i >= 0; i--)
                 {
-                    if (freq[i] > maxPercent)
+                    if (freq[i] > upperEdge)
                     {
                         num1++;
                     }
@@ -854,22 +843,22 @@ namespace PQA
                 minPercentMinMax = Form_paraSet.fPercentMinMax[1, 0];
                 maxPercentMinMax = Form_paraSet.fPercentMinMax[1, 1];
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[1]))
+            if (bEn50160 || Form_paraSet.bChoose[1])
             {
-                minPercent = TargetValue + TargetValue * minPercentMinMax * 0.01f;
-                maxPercent = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
+                lowerEdge = TargetValue + TargetValue * minPercentMinMax * 0.01f;
+                upperEdge = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
 
                 int num1 = 0;
                 for (int i = 0; i < Num; i++)
                 {
-                    if (freq[i] < minPercent)
+                    if (freq[i] < lowerEdge)
                     {
                         num1++;
                     }
                 }
                 for (int i = Num - 1; i >= 0; i--)
                 {
-                    if (freq[i] > maxPercent)
+                    if (freq[i] > upperEdge)
                     {
                         num1++;
                     }
@@ -917,8 +906,8 @@ namespace PQA
             Array.Sort(volt3);
             passValue.fRMS95Percent = new float[3];
             passValue.fRMS100Percent = new float[3];
-            float minPercent = 0;
-            float maxPercent = 0;
+            float lowerEdge = 0;
+            float upperEdge = 0;
             float Percent = 0;
             float minPercentMinMax = 0;
             float maxPercentMinMax = 0;
@@ -926,18 +915,18 @@ namespace PQA
             int num1 = 0;
             int num2 = 0;
             int num3 = 0;
-            float minPercent100 = 0;
-            float maxPercent100 = 0;
+            float lowerEdge100 = 0;
+            float upperEdge100 = 0;
             int num1_100 = 0;
             int num2_100 = 0;
             int num3_100 = 0;
             //三相极值相电压值
-            float fMax1 = volt1[0];
-            float fMin1 = volt1[Num - 1];
-            float fMax2 = volt2[0];
-            float fMin2 = volt2[Num - 1];
-            float fMax3 = volt3[0];
-            float fMin3 = volt3[Num - 1];
+            float fMin1 = volt1[0];
+            float fMax1 = volt1[Num - 1];
+            float fMin2 = volt2[0];
+            float fMax2 = volt2[Num - 1];
+            float fMin3 = volt3[0];
+            float fMax3 = volt3[Num - 1];
 
             if (bEn50160)
             {
@@ -951,24 +940,22 @@ namespace PQA
                 minPercentMinMax = Form_paraSet.fPercentMinMax[2, 0];
                 maxPercentMinMax = Form_paraSet.fPercentMinMax[2, 1];
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[2]))
+            if (bEn50160 || Form_paraSet.bChoose[2])
             {
                 // Example with the built-in limits: 220 with -10% and +10% gives 198 to 242 V.
-                minPercent = TargetValue + TargetValue * minPercentMinMax * 0.01f;
-                maxPercent = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
-                fMax1 = volt1[0];
-                fMin1 = volt1[Num - 1];
+                lowerEdge = TargetValue + TargetValue * minPercentMinMax * 0.01f;
+                upperEdge = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
 
                 for (int i = 0; i < Num; i++)
                 {
-                    if (volt1[i] < minPercent)
+                    if (volt1[i] < lowerEdge)
                     {
                         num1++;
                     }
                 }
                 for (int i = Num - 1; i >= 0; i--)
                 {
-                    if (volt1[i] > maxPercent)
+                    if (volt1[i] > upperEdge)
                     {
                         num1++;
                     }
@@ -990,8 +977,8 @@ namespace PQA
                 }
                 gridRow[2].Value = ">= " + minPercentMinMax + "%, <= +" + maxPercentMinMax + "%";
                 gridRow[3].Value = Percent.ToString("F2");
-                gridRow[4].Value = fMax1.ToString("F2");
-                gridRow[5].Value = fMin1.ToString("F2");
+                gridRow[4].Value = fMin1.ToString("F2");
+                gridRow[5].Value = fMax1.ToString("F2");
                 superGridControl1.PrimaryGrid.Rows.Add(gridRow);
 
                 fVRMS95Pass[0] = Percent;
@@ -1004,28 +991,27 @@ namespace PQA
             {
                 minPercentMinMax = Form_paraSet.fPercentMinMax[3, 0];
                 maxPercentMinMax = Form_paraSet.fPercentMinMax[3, 1];
-                minPercent = TargetValue + TargetValue * minPercentMinMax * 0.01f;
-                maxPercent = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
+                lowerEdge = TargetValue + TargetValue * minPercentMinMax * 0.01f;
+                upperEdge = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[3]))
+            if (bEn50160 || Form_paraSet.bChoose[3])
             {
                 for (int i = 0; i < Num; i++)
                 {
-                    if (volt2[i] < minPercent)
+                    if (volt2[i] < lowerEdge)
                     {
                         num2++;
                     }
                 }
                 for (int i = Num - 1; i >= 0; i--)
                 {
-                    if (volt2[i] > maxPercent)
+                    if (volt2[i] > upperEdge)
                     {
                         num2++;
                     }
                 }
                 Percent = (Num - num2) / (float)Num * 100;
                 GridRow gridRow = superGridControl1.PrimaryGrid.NewRow();
-                gridRow = superGridControl1.PrimaryGrid.NewRow();
                 gridRow[0].Value = "Voltage L2 95%";
                 if (Percent >= 95)
                 {
@@ -1041,8 +1027,8 @@ namespace PQA
                 }
                 gridRow[2].Value = ">= " + minPercentMinMax + "%, <= +" + maxPercentMinMax + "%";
                 gridRow[3].Value = Percent.ToString("F2");
-                gridRow[4].Value = fMax2.ToString("F2");
-                gridRow[5].Value = fMin2.ToString("F2");
+                gridRow[4].Value = fMin2.ToString("F2");
+                gridRow[5].Value = fMax2.ToString("F2");
                 superGridControl1.PrimaryGrid.Rows.Add(gridRow);
 
                 fVRMS95Pass[1] = Percent;
@@ -1053,28 +1039,27 @@ namespace PQA
             {
                 minPercentMinMax = Form_paraSet.fPercentMinMax[4, 0];
                 maxPercentMinMax = Form_paraSet.fPercentMinMax[4, 1];
-                minPercent = TargetValue + TargetValue * minPercentMinMax * 0.01f;
-                maxPercent = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
+                lowerEdge = TargetValue + TargetValue * minPercentMinMax * 0.01f;
+                upperEdge = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[4]))
+            if (bEn50160 || Form_paraSet.bChoose[4])
             {
                 for (int i = 0; i < Num; i++)
                 {
-                    if (volt3[i] < minPercent)
+                    if (volt3[i] < lowerEdge)
                     {
                         num3++;
                     }
                 }
                 for (int i = Num - 1; i >= 0; i--)
                 {
-                    if (volt3[i] > maxPercent)
+                    if (volt3[i] > upperEdge)
                     {
                         num3++;
                     }
                 }
                 Percent = (Num - num3) / (float)Num * 100;
                 GridRow gridRow = superGridControl1.PrimaryGrid.NewRow();
-                gridRow = superGridControl1.PrimaryGrid.NewRow();
                 gridRow[0].Value = "Voltage L3 95%";
                 if (Percent >= 95)
                 {
@@ -1090,8 +1075,8 @@ namespace PQA
                 }
                 gridRow[2].Value = ">= " + minPercentMinMax + "%, <= +" + maxPercentMinMax + "%";
                 gridRow[3].Value = Percent.ToString("F2");
-                gridRow[4].Value = fMax3.ToString("F2");
-                gridRow[5].Value = fMin3.ToString("F2");
+                gridRow[4].Value = fMin3.ToString("F2");
+                gridRow[5].Value = fMax3.ToString("F2");
                 superGridControl1.PrimaryGrid.Rows.Add(gridRow);
 
                 fVRMS95Pass[2] = Percent;
@@ -1112,28 +1097,27 @@ namespace PQA
                 minPercentMinMax = Form_paraSet.fPercentMinMax[5, 0];
                 maxPercentMinMax = Form_paraSet.fPercentMinMax[5, 1];
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[5]))
+            if (bEn50160 || Form_paraSet.bChoose[5])
             {
-                minPercent100 = TargetValue + TargetValue * minPercentMinMax * 0.01f;
-                maxPercent100 = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
+                lowerEdge100 = TargetValue + TargetValue * minPercentMinMax * 0.01f;
+                upperEdge100 = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
 
                 for (int i = 0; i < Num; i++)
                 {
-                    if (volt1[i] < minPercent100)
+                    if (volt1[i] < lowerEdge100)
                     {
                         num1_100++;
                     }
                 }
                 for (int i = Num - 1; i >= 0; i--)
                 {
-                    if (volt1[i] > maxPercent100)
+                    if (volt1[i] > upperEdge100)
                     {
                         num1_100++;
                     }
                 }
                 Percent = (Num - num1_100) / (float)Num * 100;
                 GridRow gridRow = superGridControl1.PrimaryGrid.NewRow();
-                gridRow = superGridControl1.PrimaryGrid.NewRow();
                 gridRow[0].Value = "Voltage L1 100%";
                 // (Num - 0) / (float)Num * 100 is exactly 100. One out-of-band sample drops
                 // Percent below 100 and gives "Not OK".
@@ -1151,8 +1135,8 @@ namespace PQA
                 }
                 gridRow[2].Value = ">= " + minPercentMinMax + "%, <= +" + maxPercentMinMax + "%";
                 gridRow[3].Value = Percent.ToString("F2");
-                gridRow[4].Value = fMax1.ToString("F2");
-                gridRow[5].Value = fMin1.ToString("F2");
+                gridRow[4].Value = fMin1.ToString("F2");
+                gridRow[5].Value = fMax1.ToString("F2");
                 superGridControl1.PrimaryGrid.Rows.Add(gridRow);
 
                 fVRMS100Pass[0] = Percent;
@@ -1162,28 +1146,27 @@ namespace PQA
             {
                 minPercentMinMax = Form_paraSet.fPercentMinMax[6, 0];
                 maxPercentMinMax = Form_paraSet.fPercentMinMax[6, 1];
-                minPercent100 = TargetValue + TargetValue * minPercentMinMax * 0.01f;
-                maxPercent100 = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
+                lowerEdge100 = TargetValue + TargetValue * minPercentMinMax * 0.01f;
+                upperEdge100 = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[6]))
+            if (bEn50160 || Form_paraSet.bChoose[6])
             {
                 for (int i = 0; i < Num; i++)
                 {
-                    if (volt2[i] < minPercent100)
+                    if (volt2[i] < lowerEdge100)
                     {
                         num2_100++;
                     }
                 }
                 for (int i = Num - 1; i >= 0; i--)
                 {
-                    if (volt2[i] > maxPercent100)
+                    if (volt2[i] > upperEdge100)
                     {
                         num2_100++;
                     }
                 }
                 Percent = (Num - num2_100) / (float)Num * 100;
                 GridRow gridRow = superGridControl1.PrimaryGrid.NewRow();
-                gridRow = superGridControl1.PrimaryGrid.NewRow();
                 gridRow[0].Value = "Voltage L2 100%";
                 if (Percent == 100)
                 {
@@ -1199,8 +1182,8 @@ namespace PQA
                 }
                 gridRow[2].Value = ">= " + minPercentMinMax + "%, <= +" + maxPercentMinMax + "%";
                 gridRow[3].Value = Percent.ToString("F2");
-                gridRow[4].Value = fMax2.ToString("F2");
-                gridRow[5].Value = fMin2.ToString("F2");
+                gridRow[4].Value = fMin2.ToString("F2");
+                gridRow[5].Value = fMax2.ToString("F2");
                 superGridControl1.PrimaryGrid.Rows.Add(gridRow);
 
                 fVRMS100Pass[1] = Percent;
@@ -1210,28 +1193,27 @@ namespace PQA
             {
                 minPercentMinMax = Form_paraSet.fPercentMinMax[7, 0];
                 maxPercentMinMax = Form_paraSet.fPercentMinMax[7, 1];
-                minPercent100 = TargetValue + TargetValue * minPercentMinMax * 0.01f;
-                maxPercent100 = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
+                lowerEdge100 = TargetValue + TargetValue * minPercentMinMax * 0.01f;
+                upperEdge100 = TargetValue + TargetValue * maxPercentMinMax * 0.01f;
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[7]))
+            if (bEn50160 || Form_paraSet.bChoose[7])
             {
                 for (int i = 0; i < Num; i++)
                 {
-                    if (volt3[i] < minPercent100)
+                    if (volt3[i] < lowerEdge100)
                     {
                         num3_100++;
                     }
                 }
                 for (int i = Num - 1; i >= 0; i--)
                 {
-                    if (volt3[i] > maxPercent100)
+                    if (volt3[i] > upperEdge100)
                     {
                         num3_100++;
                     }
                 }
                 Percent = (Num - num3_100) / (float)Num * 100;
                 GridRow gridRow = superGridControl1.PrimaryGrid.NewRow();
-                gridRow = superGridControl1.PrimaryGrid.NewRow();
                 gridRow[0].Value = "Voltage L3 100%";
                 if (Percent == 100)
                 {
@@ -1247,8 +1229,8 @@ namespace PQA
                 }
                 gridRow[2].Value = ">= " + minPercentMinMax + "%, <= +" + maxPercentMinMax + "%";
                 gridRow[3].Value = Percent.ToString("F2");
-                gridRow[4].Value = fMax3.ToString("F2");
-                gridRow[5].Value = fMin3.ToString("F2");
+                gridRow[4].Value = fMin3.ToString("F2");
+                gridRow[5].Value = fMax3.ToString("F2");
                 superGridControl1.PrimaryGrid.Rows.Add(gridRow);
 
                 fVRMS100Pass[2] = Percent;
@@ -1286,7 +1268,7 @@ namespace PQA
             {
                 targetValue = Form_paraSet.fPercent[0];
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[8]))
+            if (bEn50160 || Form_paraSet.bChoose[8])
             {
                 // Only samples strictly above the limit count as failures. A sample equal to the
                 // limit passes.
@@ -1328,7 +1310,7 @@ namespace PQA
             {
                 targetValue = Form_paraSet.fPercent[1];
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[9]))
+            if (bEn50160 || Form_paraSet.bChoose[9])
             {
                 for (int i = 0; i < Num; i++)
                 {
@@ -1398,7 +1380,7 @@ namespace PQA
             {
                 targetValue = Form_paraSet.fPercent[2];
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[10]))
+            if (bEn50160 || Form_paraSet.bChoose[10])
             {
                 for (int i = 0; i < Num; i++)
                 {
@@ -1437,7 +1419,7 @@ namespace PQA
             {
                 targetValue = Form_paraSet.fPercent[3];
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[11]))
+            if (bEn50160 || Form_paraSet.bChoose[11])
             {
                 for (int i = 0; i < Num; i++)
                 {
@@ -1448,7 +1430,6 @@ namespace PQA
                 }
                 float Percent = (Num - num2) / (float)Num * 100;
                 GridRow gridRow = superGridControl1.PrimaryGrid.NewRow();
-                gridRow = superGridControl1.PrimaryGrid.NewRow();
                 gridRow[0].Value = "Plt L2 95%";
                 if (Percent >= 95)
                 {
@@ -1477,7 +1458,7 @@ namespace PQA
             {
                 targetValue = Form_paraSet.fPercent[4];
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[12]))
+            if (bEn50160 || Form_paraSet.bChoose[12])
             {
                 for (int i = 0; i < Num; i++)
                 {
@@ -1488,7 +1469,6 @@ namespace PQA
                 }
                 float Percent = (Num - num3) / (float)Num * 100;
                 GridRow gridRow = superGridControl1.PrimaryGrid.NewRow();
-                gridRow = superGridControl1.PrimaryGrid.NewRow();
                 gridRow[0].Value = "Plt L3 95%";
                 if (Percent >= 95)
                 {
@@ -1549,7 +1529,7 @@ namespace PQA
             {
                 targetValue = Form_paraSet.fPercent[5];
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[13]))
+            if (bEn50160 || Form_paraSet.bChoose[13])
             {
                 for (int i = 0; i < Num; i++)
                 {
@@ -1590,7 +1570,7 @@ namespace PQA
             {
                 targetValue = Form_paraSet.fPercent[6];
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[14]))
+            if (bEn50160 || Form_paraSet.bChoose[14])
             {
                 for (int i = 0; i < Num; i++)
                 {
@@ -1601,7 +1581,6 @@ namespace PQA
                 }
                 float Percent = (Num - num2) / (float)Num * 100;
                 GridRow gridRow = superGridControl1.PrimaryGrid.NewRow();
-                gridRow = superGridControl1.PrimaryGrid.NewRow();
                 gridRow[0].Value = "THD L2 95%";
                 if (Percent >= 95)
                 {
@@ -1630,7 +1609,7 @@ namespace PQA
             {
                 targetValue = Form_paraSet.fPercent[7];
             }
-            if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[15]))
+            if (bEn50160 || Form_paraSet.bChoose[15])
             {
                 for (int i = 0; i < Num; i++)
                 {
@@ -1641,7 +1620,6 @@ namespace PQA
                 }
                 float Percent = (Num - num3) / (float)Num * 100;
                 GridRow gridRow = superGridControl1.PrimaryGrid.NewRow();
-                gridRow = superGridControl1.PrimaryGrid.NewRow();
                 gridRow[0].Value = "THD L3 95%";
                 if (Percent >= 95)
                 {
@@ -1675,7 +1653,7 @@ namespace PQA
         {
             float Percent = 0;
             float targetValue = 0;
-            int num = 0;
+            int slotsSeen = 0;
             List<List<float>> vHList = new List<List<float>>();
             passValue.fHarmonic95 = new fHarm[3];
             for (int i = 0; i < 3; i++)
@@ -1683,14 +1661,14 @@ namespace PQA
                 // -1 means no order of this phase was checked. DrawBarGraph hides the phase bar on
                 // this value.
                 fVHarm95Pass[i] = -1;
-                List<float> Tempt = new List<float>();
+                List<float> slotPercents = new List<float>();
                 passValue.fHarmonic95[i].fl = new float[25];
                 for (int j = 1; j < 25; j++)
                 {
                     if (vHarmonic[i][j].vH == null || vHarmonic[i][j].vH.Count == 0)
                     {
                         // Still counted, so the later slots keep their bChoose index.
-                        num++;
+                        slotsSeen++;
                         continue;
                     }
                     int Num = vHarmonic[i][j].vH.Count;
@@ -1714,11 +1692,11 @@ namespace PQA
                         // phase 0, slot 1 reads index 8; phase 2, slot 24 reads index 79.
                         targetValue = Form_paraSet.fPercent[24 * i + 8 + j - 1];
                     }
-                    // num counts every slot, chosen or not, so each (phase, slot) pair maps to a
+                    // slotsSeen counts every slot, chosen or not, so each (phase, slot) pair maps to a
                     // fixed choice index 15 + 24 * i + j. Example: phase 0, slot 1 uses
                     // bChoose[16]; phase 2, slot 24 uses bChoose[87].
-                    num++;
-                    if (bEn50160 || (!bEn50160 && Form_paraSet.bChoose[15 + num]))
+                    slotsSeen++;
+                    if (bEn50160 || Form_paraSet.bChoose[15 + slotsSeen])
                     {
                         for (int k = 0; k < Num; k++)
                         {
@@ -1750,13 +1728,12 @@ namespace PQA
                         superGridControl1.PrimaryGrid.Rows.Add(gridRow);
 
                         // Only chosen orders contribute to the phase summary.
-                        Tempt.Add(Percent);
+                        slotPercents.Add(Percent);
                     }
                 }
-                vHList.Add(Tempt);
+                vHList.Add(slotPercents);
             }
-            int vCount = vHList.Count;
-            for (int i = 0; i < vCount; i++)
+            for (int i = 0; i < vHList.Count; i++)
             {
                 if (vHList[i].Count != 0)
                 {

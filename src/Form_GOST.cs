@@ -314,42 +314,42 @@ namespace PQA
             // Columns are added in a fixed order, and every evaluation method writes cells by
             // index 0 to 5: parameter, result, limit, pass percent, min and max. Reordering them
             // would misplace every value.
-            GridColumn Column1 = new GridColumn();
-            Column1.Name = "Param";
-            Column1.HeaderText = promptInfo1;
-            Column1.ColumnSortMode = ColumnSortMode.None;
-            superGridControl1.PrimaryGrid.Columns.Add(Column1);
+            GridColumn column = new GridColumn();
+            column.Name = "Param";
+            column.HeaderText = promptInfo1;
+            column.ColumnSortMode = ColumnSortMode.None;
+            superGridControl1.PrimaryGrid.Columns.Add(column);
 
-            Column1 = new GridColumn();
-            Column1.Name = "Result";
-            Column1.HeaderText = promptInfo2;
-            Column1.ColumnSortMode = ColumnSortMode.None;
-            superGridControl1.PrimaryGrid.Columns.Add(Column1);
+            column = new GridColumn();
+            column.Name = "Result";
+            column.HeaderText = promptInfo2;
+            column.ColumnSortMode = ColumnSortMode.None;
+            superGridControl1.PrimaryGrid.Columns.Add(column);
 
-            Column1 = new GridColumn();
-            Column1.Name = "Limiti";
-            Column1.HeaderText = promptInfo3;
-            Column1.ColumnSortMode = ColumnSortMode.None;
-            superGridControl1.PrimaryGrid.Columns.Add(Column1);
+            column = new GridColumn();
+            column.Name = "Limiti";
+            column.HeaderText = promptInfo3;
+            column.ColumnSortMode = ColumnSortMode.None;
+            superGridControl1.PrimaryGrid.Columns.Add(column);
 
-            Column1 = new GridColumn();
-            Column1.Name = "P%@Lim";
-            Column1.HeaderText = promptInfo4;
-            Column1.ColumnSortMode = ColumnSortMode.None;
-            superGridControl1.PrimaryGrid.Columns.Add(Column1);
+            column = new GridColumn();
+            column.Name = "P%@Lim";
+            column.HeaderText = promptInfo4;
+            column.ColumnSortMode = ColumnSortMode.None;
+            superGridControl1.PrimaryGrid.Columns.Add(column);
 
 
-            Column1 = new GridColumn();
-            Column1.Name = "Min";
-            Column1.HeaderText = promptInfo5;
-            Column1.ColumnSortMode = ColumnSortMode.None;
-            superGridControl1.PrimaryGrid.Columns.Add(Column1);
+            column = new GridColumn();
+            column.Name = "Min";
+            column.HeaderText = promptInfo5;
+            column.ColumnSortMode = ColumnSortMode.None;
+            superGridControl1.PrimaryGrid.Columns.Add(column);
 
-            Column1 = new GridColumn();
-            Column1.Name = "Max";
-            Column1.HeaderText = promptInfo6;
-            Column1.ColumnSortMode = ColumnSortMode.None;
-            superGridControl1.PrimaryGrid.Columns.Add(Column1);
+            column = new GridColumn();
+            column.Name = "Max";
+            column.HeaderText = promptInfo6;
+            column.ColumnSortMode = ColumnSortMode.None;
+            superGridControl1.PrimaryGrid.Columns.Add(column);
             
             superGridControl1.PrimaryGrid.ColumnAutoSizeMode = ColumnAutoSizeMode.Fill;
 
@@ -373,17 +373,11 @@ namespace PQA
             if (bPqa2Data)
             {
                 //get fFreq fVolt from form_pqa2
-                string[] strSetup = new string[5];
-                strSetup = formPqa2.pqa2data.strSetup.Split('\n');
-                string[] info = new string[2];
-                info = strSetup[0].Split(' ');
-                string str = info[1];
-                string str1 = str.Trim('H', 'z');
-                fFreq = Convert.ToSingle(str1);
+                string[] strSetup = formPqa2.pqa2data.strSetup.Split('\n');
+                string[] info = strSetup[0].Split(' ');
+                fFreq = Convert.ToSingle(info[1].Trim('H', 'z'));
                 info = strSetup[1].Split(' ');
-                str = info[1];
-                string str2 = str.Trim('V');
-                fVolt = Convert.ToSingle(str2);
+                fVolt = Convert.ToSingle(info[1].Trim('V'));
                 if (bVRMS)
                     DealVolt(formPqa2.listUrms1.ToArray(), formPqa2.listUrms2.ToArray(), formPqa2.listUrms3.ToArray());
                 if (bFREQ)
@@ -426,12 +420,12 @@ namespace PQA
             else
             {
                 bFREQ = bVRMS = bNEG = bZERO = bTHD = bHarmonic = bInterHarmonic = bPst = bPlt = false;
-                int ive_nRowV1THD = 0;
-                int ive_nRowV2THD = 0;
-                int ive_nRowV3THD = 0;
-                int ive_nRowV1Inter = 0;
-                int ive_nRowV2Inter = 0;
-                int ive_nRowV3Inter = 0;
+                int nV1Harm = 0;
+                int nV2Harm = 0;
+                int nV3Harm = 0;
+                int nV1InterHarm = 0;
+                int nV2InterHarm = 0;
+                int nV3InterHarm = 0;
 
                 int nColumn = mydt.Columns.Count;
                 int nRow=mydt.Rows.Count;
@@ -462,7 +456,6 @@ namespace PQA
                     fV3InterHarm[i] = new float[nRow - 1];			//	statistical V3	InterHarmonic L3	
                 }
                 string temptitle;
-                int compareRow;
                 // Columns are recognised by substring in the title row. The else-if chain stops at
                 // the first match, so each column feeds at most one series, and a column that
                 // matches nothing is skipped.
@@ -551,76 +544,70 @@ namespace PQA
                         // The first matching column becomes slot 0, which DealHarmonic labels and
                         // limits as order 2. Columns past the 40th are not stored, but they still
                         // set bHarmonic.
-                        compareRow = fV1Harm.GetLength(0);
-                        if (ive_nRowV1THD < compareRow)
+                        if (nV1Harm < fV1Harm.Length)
                         {
                             for (int i = 1; i < nRow; i++)
                             {
-                                fV1Harm[ive_nRowV1THD][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
+                                fV1Harm[nV1Harm][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
                             }
-                            ive_nRowV1THD++;
+                            nV1Harm++;
                         }
                         bHarmonic = true;
                     }
                     else if (temptitle.Contains("VHarmonic L2") && temptitle.Contains("AVG"))
                     {
-                        compareRow = fV2Harm.GetLength(0);
-                        if (ive_nRowV2THD < compareRow)
+                        if (nV2Harm < fV2Harm.Length)
                         {
                             for (int i = 1; i < nRow; i++)
                             {
-                                fV2Harm[ive_nRowV2THD][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
+                                fV2Harm[nV2Harm][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
                             }
-                            ive_nRowV2THD++;
+                            nV2Harm++;
                         }
                     }
                     else if (temptitle.Contains("VHarmonic L3") && temptitle.Contains("AVG"))
                     {
-                        compareRow = fV3Harm.GetLength(0);
-                        if (ive_nRowV3THD < compareRow)
+                        if (nV3Harm < fV3Harm.Length)
                         {
                             for (int i = 1; i < nRow; i++)
                             {
-                                fV3Harm[ive_nRowV3THD][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
+                                fV3Harm[nV3Harm][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
                             }
-                            ive_nRowV3THD++;
+                            nV3Harm++;
                         }
                     }
                     else if (temptitle.Contains("VInterHarmonic L1") && temptitle.Contains("AVG"))
                     {
-                        compareRow = fV1InterHarm.GetLength(0);
-                        if (ive_nRowV1Inter < compareRow)
+                        if (nV1InterHarm < fV1InterHarm.Length)
                         {
                             for (int i = 1; i < nRow; i++)
                             {
-                                fV1InterHarm[ive_nRowV1Inter][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
+                                fV1InterHarm[nV1InterHarm][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
                             }
-                            ive_nRowV1Inter++;
+                            nV1InterHarm++;
                         }
                         bInterHarmonic = true;
                     }
                     else if (temptitle.Contains("VInterHarmonic L2") && temptitle.Contains("AVG"))
                     {
-                        compareRow = fV2InterHarm.GetLength(0);
-                        if (ive_nRowV2Inter < compareRow)
+                        if (nV2InterHarm < fV2InterHarm.Length)
                         {
                             for (int i = 1; i < nRow; i++)
                             {
-                                fV2InterHarm[ive_nRowV2Inter][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
+                                fV2InterHarm[nV2InterHarm][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
                             }
-                            ive_nRowV2Inter++;
+                            nV2InterHarm++;
                         }
                     }
                     else if (temptitle.Contains("VInterHarmonic L3") && temptitle.Contains("AVG"))
                     {
-                        compareRow = fV3InterHarm.GetLength(0);
-                        if (ive_nRowV3Inter < compareRow)
+                        if (nV3InterHarm < fV3InterHarm.Length)
                         {
                             for (int i = 1; i < nRow; i++)
                             {
-                                fV3InterHarm[ive_nRowV3Inter][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
+                                fV3InterHarm[nV3InterHarm][i - 1] = (float)Convert.ToDouble(mydt.Rows[i][j]);
                             }
-                            ive_nRowV3Inter++;
+                            nV3InterHarm++;
                         }
                     }
                 
@@ -744,10 +731,10 @@ namespace PQA
                 int group_number = (nRow - 1) / 600;
                 vHarmonic.hV = new float[3,40][];
                 vInterHarmonic.hVInter = new float[3, 40][];
-                int gg=0;
+                int block=0;
                 for(int i = 0; i < 40; i++)
                 {
-                    gg=0;
+                    block=0;
                     tempValue = 0;
                     vHarmonic.hV[0, i] = new float[group_number];
                     for (int j = 0; j < nRow - 1; j++)
@@ -755,16 +742,16 @@ namespace PQA
                         tempValue += fV1Harm[i][j];
                         if (j % 600 == 599)
                         {
-                            vHarmonic.hV[0, i][gg]=tempValue / 600;
+                            vHarmonic.hV[0, i][block]=tempValue / 600;
                             tempValue = 0;
-                            gg++;
+                            block++;
                         }
 
                     }
                 }
                 for (int i = 0; i < 40; i++)
                 {
-                    gg = 0;
+                    block = 0;
                     tempValue = 0;
                     vHarmonic.hV[1, i] = new float[group_number];
                     for (int j = 0; j < nRow - 1; j++)
@@ -772,16 +759,16 @@ namespace PQA
                         tempValue += fV2Harm[i][j];
                         if (j % 600 == 599)
                         {
-                            vHarmonic.hV[1, i][gg] = tempValue / 600;
+                            vHarmonic.hV[1, i][block] = tempValue / 600;
                             tempValue = 0;
-                            gg++;
+                            block++;
                         }
 
                     }
                 }
                 for (int i = 0; i < 40; i++)
                 {
-                    gg = 0;
+                    block = 0;
                     tempValue = 0;
                     vHarmonic.hV[2, i] = new float[group_number];
                     for (int j = 0; j < nRow - 1; j++)
@@ -789,16 +776,16 @@ namespace PQA
                         tempValue += fV3Harm[i][j];
                         if (j % 600 == 599)
                         {
-                            vHarmonic.hV[2, i][gg] = tempValue / 600;
+                            vHarmonic.hV[2, i][block] = tempValue / 600;
                             tempValue = 0;
-                            gg++;
+                            block++;
                         }
 
                     }
                 }
                 for (int i = 0; i < 40; i++)
                 {
-                    gg = 0;
+                    block = 0;
                     tempValue = 0;
                     vInterHarmonic.hVInter[0, i] = new float[group_number];
                     for (int j = 0; j < nRow - 1; j++)
@@ -806,16 +793,16 @@ namespace PQA
                         tempValue += fV1InterHarm[i][j];
                         if (j % 600 == 599)
                         {
-                            vInterHarmonic.hVInter[0, i][gg] = tempValue / 600;
+                            vInterHarmonic.hVInter[0, i][block] = tempValue / 600;
                             tempValue = 0;
-                            gg++;
+                            block++;
                         }
 
                     }
                 }
                 for (int i = 0; i < 40; i++)
                 {
-                    gg = 0;
+                    block = 0;
                     tempValue = 0;
                     vInterHarmonic.hVInter[1, i] = new float[group_number];
                     for (int j = 0; j < nRow - 1; j++)
@@ -823,16 +810,16 @@ namespace PQA
                         tempValue += fV2InterHarm[i][j];
                         if (j % 600 == 599)
                         {
-                            vInterHarmonic.hVInter[1, i][gg] = tempValue / 600;
+                            vInterHarmonic.hVInter[1, i][block] = tempValue / 600;
                             tempValue = 0;
-                            gg++;
+                            block++;
                         }
 
                     }
                 }
                 for (int i = 0; i < 40; i++)
                 {
-                    gg = 0;
+                    block = 0;
                     tempValue = 0;
                     vInterHarmonic.hVInter[2, i] = new float[group_number];
                     for (int j = 0; j < nRow - 1; j++)
@@ -840,9 +827,9 @@ namespace PQA
                         tempValue += fV3InterHarm[i][j];
                         if (j % 600 == 599)
                         {
-                            vInterHarmonic.hVInter[2, i][gg] = tempValue / 600;
+                            vInterHarmonic.hVInter[2, i][block] = tempValue / 600;
                             tempValue = 0;
-                            gg++;
+                            block++;
                         }
 
                     }
@@ -903,16 +890,16 @@ namespace PQA
             Array.Sort(freq);
             GridRow myRow1 = superGridControl1.PrimaryGrid.NewRow();
             // Percentile ranks come from Math.Round, which rounds .5 to the even integer, and are
-            // then used 1-based. With 100 sorted values iUpRow is 5 and iLowerRow is 95, so
-            // indexes 4 and 94 hold the 5th and 95th percentiles. With 10 values iUpRow rounds 0.5
+            // then used 1-based. With 100 sorted values iRank5 is 5 and iRank95 is 95, so
+            // indexes 4 and 94 hold the 5th and 95th percentiles. With 10 values iRank5 rounds 0.5
             // down to 0 and the index becomes -1, so this method needs at least 11 values; with
             // 11, Round(0.55) gives 1.
-            int iUpRow = (int)Math.Round(len * 0.05);
-            int iLowerRow = (int)Math.Round(len * 0.95);
+            int iRank5 = (int)Math.Round(len * 0.05);
+            int iRank95 = (int)Math.Round(len * 0.95);
             // These are stored as deviations in Hz from nominal, not as absolute frequencies. A
             // 5th percentile of 49.90 Hz at 50 Hz nominal gives -0.10.
-            fFreqMin95=freq[iUpRow-1]-fFreq;
-            fFreqMax95=freq[iLowerRow-1]-fFreq;
+            fFreqMin95=freq[iRank5-1]-fFreq;
+            fFreqMax95=freq[iRank95-1]-fFreq;
             fBaseFreq = fFreq;
             fCal1 = -0.4f;
             fCal2 = 0.4f;
@@ -943,7 +930,7 @@ namespace PQA
 
             // This is the share of samples inside the band. 1000 samples with 30 outside give
             // 97.00, which passes the 95% test.
-            fPrecent95 = (float)(len - nValue) / (float)len * 100.0f;
+            fPrecent95 = (float)(len - nValue) / len * 100.0f;
 
             myRow1[0].Value = "Частота Гц 95%";
             if(fPrecent95 >=95)
@@ -998,10 +985,10 @@ namespace PQA
                 }
             }
 
-            fPrecent100 = (float)(len - nValue) / (float)len * 100.0f;
+            fPrecent100 = (float)(len - nValue) / len * 100.0f;
             // This share comes from the ±0.8% count, because nValue was reset and recounted for
             // the wider band above.
-            float fPercent5Per = (float)(nValue) / (float)len * 100.0f;
+            float fPercent5Per = (float)nValue / len * 100.0f;
             myRow1 = superGridControl1.PrimaryGrid.NewRow();
             myRow1[0].Value = "Частота Гц 100%";
             // Exact float comparison works here. With no value outside, the ratio is len / len,
@@ -1056,7 +1043,7 @@ namespace PQA
             passValue.fRMS100Percent = new float[3];
             noPassValue.fNoRMS100Percent = new float[3];
 
-            float fSimulation;
+            float fNominal;
             float fCal1;
             float fCal2;
             float fL100Per;
@@ -1088,11 +1075,11 @@ namespace PQA
 
             // Only a ±10% band is checked, with no 95% row. At 220 V nominal the band is 198 to
             // 242 V.
-            fSimulation = fVolt;
+            fNominal = fVolt;
             fCal1 = -10.0f;
             fCal2 = 10.0f;
-            fL100Per = fSimulation + fSimulation * fCal1 * 0.01f;
-            fU100Per = fSimulation + fSimulation * fCal2 * 0.01f;
+            fL100Per = fNominal + fNominal * fCal1 * 0.01f;
+            fU100Per = fNominal + fNominal * fCal2 * 0.01f;
 
             //Volt1
             for (int n = 0; n < nCol; n++)
@@ -1111,8 +1098,8 @@ namespace PQA
                 }
             }
 
-            fPrecent100 = (float)(nCol - nValue) / (float)nCol * 100.0f;
-            fPrecent5 = (float)(nValue) / (float)nCol * 100.0f;
+            fPrecent100 = (float)(nCol - nValue) / nCol * 100.0f;
+            fPrecent5 = (float)nValue / nCol * 100.0f;
             GridRow myRow1 = superGridControl1.PrimaryGrid.NewRow();
             myRow1[0].Value = "напряжение100% L1";
             if (fPrecent100 >= 100)
@@ -1155,8 +1142,8 @@ namespace PQA
                 }
             }
 
-            fPrecent100 = (float)(nCol2 - nValue2) / (float)nCol2 * 100.0f;
-            fPrecent5 = (float)nValue2 / (float)nCol2 * 100.0f;
+            fPrecent100 = (float)(nCol2 - nValue2) / nCol2 * 100.0f;
+            fPrecent5 = (float)nValue2 / nCol2 * 100.0f;
 
             myRow1 = superGridControl1.PrimaryGrid.NewRow();
             myRow1[0].Value = "напряжение100% L2";
@@ -1200,8 +1187,8 @@ namespace PQA
                 }
             }
 
-            fPrecent100 = (float)(nCol3 - nValue3) / (float)nCol3 * 100.0f;
-            fPrecent5 = (float)nValue3 / (float)nCol3 * 100.0f;
+            fPrecent100 = (float)(nCol3 - nValue3) / nCol3 * 100.0f;
+            fPrecent5 = (float)nValue3 / nCol3 * 100.0f;
 
             myRow1 = superGridControl1.PrimaryGrid.NewRow();
             myRow1[0].Value = "напряжение100% L3";
@@ -1270,7 +1257,7 @@ namespace PQA
                 }
             }
 
-            fPrecent95 = (float)(nCol - nUnbalance) / (float)nCol * 100.0f;
+            fPrecent95 = (float)(nCol - nUnbalance) / nCol * 100.0f;
 
             GridRow myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "K2U 95%";
@@ -1304,8 +1291,8 @@ namespace PQA
                 }
             }
 
-            fPrecent100 = (float)(nCol - nUnbalance100) / (float)nCol * 100.0f;
-            fPercent5 = (float)nUnbalance100 / (float)nCol * 100.0f;
+            fPrecent100 = (float)(nCol - nUnbalance100) / nCol * 100.0f;
+            fPercent5 = (float)nUnbalance100 / nCol * 100.0f;
 
             myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "K2U 100%";
@@ -1375,7 +1362,7 @@ namespace PQA
                 }
             }
 
-            fPrecent95 = (float)(nCol - nUnbalance) / (float)nCol * 100.0f;
+            fPrecent95 = (float)(nCol - nUnbalance) / nCol * 100.0f;
 
             GridRow myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "K0U 95%";
@@ -1409,8 +1396,8 @@ namespace PQA
                 }
             }
 
-            fPrecent100 = (float)(nCol - nUnbalance100) / (float)nCol * 100.0f;
-            fPercent5 = (float)nUnbalance100 / (float)nCol * 100.0f;
+            fPrecent100 = (float)(nCol - nUnbalance100) / nCol * 100.0f;
+            fPercent5 = (float)nUnbalance100 / nCol * 100.0f;
 
             myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "K0U 100%";
@@ -1497,7 +1484,7 @@ namespace PQA
                 }
             }
 
-            fPrecent95 = (float)(nCol - nTHD) / (float)nCol * 100.0f;
+            fPrecent95 = (float)(nCol - nTHD) / nCol * 100.0f;
             GridRow myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "THD L1 95%";
             if (fPrecent95>=95)
@@ -1528,7 +1515,7 @@ namespace PQA
                 }
             }
 
-            fPrecent95 = (float)(nCol - nTHD2) / (float)nCol * 100.0f;
+            fPrecent95 = (float)(nCol - nTHD2) / nCol * 100.0f;
 
             myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "THD L2 95%";
@@ -1560,7 +1547,7 @@ namespace PQA
                 }
             }
 
-            fPrecent95 = (float)(nCol - nTHD3) / (float)nCol * 100.0f;
+            fPrecent95 = (float)(nCol - nTHD3) / nCol * 100.0f;
 
             myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "THD L3 95%";
@@ -1597,8 +1584,8 @@ namespace PQA
                 }
             }
 
-            fPrecent100 = (float)(nCol - nTHD1_100) / (float)nCol * 100.0f;
-            fPercent5 = (float)nTHD1_100 / (float)nCol * 100.0f;
+            fPrecent100 = (float)(nCol - nTHD1_100) / nCol * 100.0f;
+            fPercent5 = (float)nTHD1_100 / nCol * 100.0f;
 
             myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "THD L1 100%";
@@ -1638,8 +1625,8 @@ namespace PQA
                 }
             }
 
-            fPrecent100 = (float)(nCol - nTHD2_100) / (float)nCol * 100.0f;
-            fPercent5 = (float)nTHD2_100 / (float)nCol * 100.0f;
+            fPrecent100 = (float)(nCol - nTHD2_100) / nCol * 100.0f;
+            fPercent5 = (float)nTHD2_100 / nCol * 100.0f;
 
             myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "THD L2 100%";
@@ -1677,8 +1664,8 @@ namespace PQA
                 }
             }
 
-            fPrecent100 = (float)(nCol - nTHD3_100) / (float)nCol * 100.0f;
-            fPercent5 = (float)nTHD3_100 / (float)nCol * 100.0f;
+            fPrecent100 = (float)(nCol - nTHD3_100) / nCol * 100.0f;
+            fPercent5 = (float)nTHD3_100 / nCol * 100.0f;
 
             myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "THD L3 100%";
@@ -1760,7 +1747,7 @@ namespace PQA
                             nValue++;
                         }
                     }
-                    fPrecent95 = (float)(len - nValue) / (float)len * 100.0f;
+                    fPrecent95 = (float)(len - nValue) / len * 100.0f;
 
                     GridRow myRow2 = superGridControl1.PrimaryGrid.NewRow();
                     myRow2[0].Value = "V" + (i + 1) + " h" + (j + 2) + " 95%";
@@ -1822,8 +1809,8 @@ namespace PQA
                             nValue++;
                         }
                     }
-                    fPrecent100 = (float)(len - nValue) / (float)len * 100.0f;
-                    fPercent5 = (float)nValue / (float)len * 100.0f;
+                    fPrecent100 = (float)(len - nValue) / len * 100.0f;
+                    fPercent5 = (float)nValue / len * 100.0f;
                     // Both failure shares for the report come from the count above the 100% limit,
                     // as in the other checks. 20% of blocks above the limit give (20 - 5) / 95 ×
                     // 100 ≈ 15.79 for the 95% figure.
@@ -1933,18 +1920,18 @@ namespace PQA
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fFREQ95Pass, "Частота Гц 95%", series.Color);
+                series.Add(fFREQ95Pass, "Частота Гц 95%", series.Color);
                 n++;
                 // This band spans 95 to 96 on the y axis and marks the 95% target beside the bar
                 // just added. The 100% checks use a band from 100 to 101.
-                series1.Add((double)n, 95, 96, "Частота Гц 95%", Color.Blue);
+                series1.Add(n, 95, 96, "Частота Гц 95%", Color.Blue);
                 if (fFREQ100Pass == 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fFREQ100Pass, "Частота Гц 100%", series.Color);
+                series.Add(fFREQ100Pass, "Частота Гц 100%", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "Частота Гц 100%", Color.Blue);
+                series1.Add(n, 100, 101, "Частота Гц 100%", Color.Blue);
             }
 
             if (bVRMS)
@@ -1953,23 +1940,23 @@ namespace PQA
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVRMS100Pass[0], "напряжение 100% L1", series.Color);
+                series.Add(fVRMS100Pass[0], "напряжение 100% L1", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "напряжение 100% L1", Color.Blue);
+                series1.Add(n, 100, 101, "напряжение 100% L1", Color.Blue);
                 if (fVRMS100Pass[1] >= 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVRMS100Pass[1], "напряжение 100% L2", series.Color);
+                series.Add(fVRMS100Pass[1], "напряжение 100% L2", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "напряжение 100% L2", Color.Blue);
+                series1.Add(n, 100, 101, "напряжение 100% L2", Color.Blue);
                 if (fVRMS100Pass[2] >= 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVRMS100Pass[2], "напряжение 100% L3", series.Color);
+                series.Add(fVRMS100Pass[2], "напряжение 100% L3", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "напряжение 100% L3", Color.Blue);
+                series1.Add(n, 100, 101, "напряжение 100% L3", Color.Blue);
             }
 
             if (bNEG)
@@ -1978,16 +1965,16 @@ namespace PQA
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVNEG95Pass, "K2U 95%", series.Color);
+                series.Add(fVNEG95Pass, "K2U 95%", series.Color);
                 n++;
-                series1.Add((double)n, 95, 96, "K2U 95%", Color.Blue);
+                series1.Add(n, 95, 96, "K2U 95%", Color.Blue);
                 if (fVNEG100Pass == 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVNEG100Pass, "K2U 100%", series.Color);
+                series.Add(fVNEG100Pass, "K2U 100%", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101,"K2U 100%", Color.Blue);
+                series1.Add(n, 100, 101,"K2U 100%", Color.Blue);
             }
 
             if (bZERO)
@@ -1996,16 +1983,16 @@ namespace PQA
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVZERO95Pass, "K0U 95%", series.Color);
+                series.Add(fVZERO95Pass, "K0U 95%", series.Color);
                 n++;
-                series1.Add((double)n, 95, 96, "K0U 95%", Color.Blue);
+                series1.Add(n, 95, 96, "K0U 95%", Color.Blue);
                 if (fVZERO100Pass == 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVZERO100Pass, "K0U 100%", series.Color);
+                series.Add(fVZERO100Pass, "K0U 100%", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "K0U 100%", Color.Blue);
+                series1.Add(n, 100, 101, "K0U 100%", Color.Blue);
             }
 
             if (bTHD)
@@ -2014,44 +2001,44 @@ namespace PQA
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVTHD95Pass[0], "KU 95% L1", series.Color);
+                series.Add(fVTHD95Pass[0], "KU 95% L1", series.Color);
                 n++;
-                series1.Add((double)n, 95, 96, "KU 95% L1 ", Color.Blue);
+                series1.Add(n, 95, 96, "KU 95% L1 ", Color.Blue);
                 if (fVTHD95Pass[1] >= 95)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVTHD95Pass[1], "KU 95% L2", series.Color);
+                series.Add(fVTHD95Pass[1], "KU 95% L2", series.Color);
                 n++;
-                series1.Add((double)n, 95, 96, "KU 95% L2", Color.Blue);
+                series1.Add(n, 95, 96, "KU 95% L2", Color.Blue);
                 if (fVTHD95Pass[2] >= 95)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVTHD95Pass[2], "KU 95% L3", series.Color);
+                series.Add(fVTHD95Pass[2], "KU 95% L3", series.Color);
                 n++;
-                series1.Add((double)n, 95, 96, "KU 95% L3", Color.Blue);
+                series1.Add(n, 95, 96, "KU 95% L3", Color.Blue);
                 if (fVTHD100Pass[0] >= 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVTHD100Pass[0], "KU 100% L1", series.Color);
+                series.Add(fVTHD100Pass[0], "KU 100% L1", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "KU 100% L1", Color.Blue);
+                series1.Add(n, 100, 101, "KU 100% L1", Color.Blue);
                 if (fVTHD100Pass[1] >= 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVTHD100Pass[1], "KU 100% L2", series.Color);
+                series.Add(fVTHD100Pass[1], "KU 100% L2", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "KU 100% L2", Color.Blue);
+                series1.Add(n, 100, 101, "KU 100% L2", Color.Blue);
                 if (fVTHD100Pass[2] >= 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVTHD100Pass[2], "KU 100% L3", series.Color);
+                series.Add(fVTHD100Pass[2], "KU 100% L3", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "KU 100% L3", Color.Blue);
+                series1.Add(n, 100, 101, "KU 100% L3", Color.Blue);
             }
 
             if (bHarmonic)
@@ -2061,44 +2048,44 @@ namespace PQA
                 else
                     series.Color = Color.Red;
                 // One bar per phase, showing the worst order's percentage chosen in DealHarmonic.
-                series.Add((double)fVHarm95Pass[0], "Гармоники 95% L1", series.Color);
+                series.Add(fVHarm95Pass[0], "Гармоники 95% L1", series.Color);
                 n++;
-                series1.Add((double)n, 95, 96, "Гармоники 95% L1 ", Color.Blue);
+                series1.Add(n, 95, 96, "Гармоники 95% L1 ", Color.Blue);
                 if (fVHarm95Pass[1] >= 95)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVHarm95Pass[1], "Гармоники 95% L2", series.Color);
+                series.Add(fVHarm95Pass[1], "Гармоники 95% L2", series.Color);
                 n++;
-                series1.Add((double)n, 95, 96, "Гармоники 95% L2", Color.Blue);
+                series1.Add(n, 95, 96, "Гармоники 95% L2", Color.Blue);
                 if (fVHarm95Pass[2] >= 95)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVHarm95Pass[2], "Гармоники 95% L3", series.Color);
+                series.Add(fVHarm95Pass[2], "Гармоники 95% L3", series.Color);
                 n++;
-                series1.Add((double)n, 95, 96, "Гармоники 95% L3", Color.Blue);
+                series1.Add(n, 95, 96, "Гармоники 95% L3", Color.Blue);
                 if (fVHarm100Pass[0] >= 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVHarm100Pass[0], "Гармоники 100% L1", series.Color);
+                series.Add(fVHarm100Pass[0], "Гармоники 100% L1", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "Гармоники 100% L1", Color.Blue);
+                series1.Add(n, 100, 101, "Гармоники 100% L1", Color.Blue);
                 if (fVHarm100Pass[1] >= 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVHarm100Pass[1], "Гармоники 100% L2", series.Color);
+                series.Add(fVHarm100Pass[1], "Гармоники 100% L2", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "Гармоники 100% L2", Color.Blue);
+                series1.Add(n, 100, 101, "Гармоники 100% L2", Color.Blue);
                 if (fVHarm100Pass[2] >= 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fVHarm100Pass[2], "Гармоники 100% L3", series.Color);
+                series.Add(fVHarm100Pass[2], "Гармоники 100% L3", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "Гармоники 100% L3", Color.Blue);
+                series1.Add(n, 100, 101, "Гармоники 100% L3", Color.Blue);
             }
 
 
@@ -2110,23 +2097,23 @@ namespace PQA
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fPst100Pass[0], "Pst 100% L1", series.Color);
+                series.Add(fPst100Pass[0], "Pst 100% L1", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "Pst 100% L1", Color.Blue);
+                series1.Add(n, 100, 101, "Pst 100% L1", Color.Blue);
                 if (fPst100Pass[1] >= 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fPst100Pass[1], "Pst 100% L2", series.Color);
+                series.Add(fPst100Pass[1], "Pst 100% L2", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "Pst 100% L2", Color.Blue);
+                series1.Add(n, 100, 101, "Pst 100% L2", Color.Blue);
                 if (fPst100Pass[2] >= 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fPst100Pass[2], "Pst 100% L3", series.Color);
+                series.Add(fPst100Pass[2], "Pst 100% L3", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "Pst 100% L3", Color.Blue);
+                series1.Add(n, 100, 101, "Pst 100% L3", Color.Blue);
             }
 
             if (bPlt)
@@ -2135,23 +2122,23 @@ namespace PQA
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fPlt100Pass[0], "Plt 100% L1", series.Color);
+                series.Add(fPlt100Pass[0], "Plt 100% L1", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "Plt 100% L1", Color.Blue);
+                series1.Add(n, 100, 101, "Plt 100% L1", Color.Blue);
                 if (fPlt100Pass[1] >= 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fPlt100Pass[1], "Plt 100% L2", series.Color);
+                series.Add(fPlt100Pass[1], "Plt 100% L2", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "Plt 100% L2", Color.Blue);
+                series1.Add(n, 100, 101, "Plt 100% L2", Color.Blue);
                 if (fPlt100Pass[2] >= 100)
                     series.Color = Color.Green;
                 else
                     series.Color = Color.Red;
-                series.Add((double)fPlt100Pass[2], "Plt 100% L3", series.Color);
+                series.Add(fPlt100Pass[2], "Plt 100% L3", series.Color);
                 n++;
-                series1.Add((double)n, 100, 101, "Plt 100% L3", Color.Blue);
+                series1.Add(n, 100, 101, "Plt 100% L3", Color.Blue);
             }
         }
         /// <summary>
@@ -2198,7 +2185,7 @@ namespace PQA
 
             // A value equal to 1.38 still passes, because only values strictly above the limit are
             // counted. The limit text has no % sign, unlike the voltage-based rows.
-            float fLimit = (float)1.38;
+            float fLimit = 1.38f;
             for (int i = 0; i < nCol; i++)
             {
                 if (pst1[i] > fLimit)
@@ -2206,7 +2193,7 @@ namespace PQA
                     pst_1++;
                 }
             }
-            fPercent1 = (float)(nCol - pst_1) / (float)nCol * 100;
+            fPercent1 = (float)(nCol - pst_1) / nCol * 100;
 
             GridRow myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "Pst L1 100%";
@@ -2237,7 +2224,7 @@ namespace PQA
                     pst_2++;
                 }
             }
-            fPercent2 = (float)(nCol - pst_2) / (float)nCol * 100;
+            fPercent2 = (float)(nCol - pst_2) / nCol * 100;
 
             myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "Pst L2 100%";
@@ -2267,7 +2254,7 @@ namespace PQA
                     pst_3++;
                 }
             }
-            fPercent3 = (float)(nCol - pst_3) / (float)nCol * 100;
+            fPercent3 = (float)(nCol - pst_3) / nCol * 100;
 
             myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "Pst L3 100%";
@@ -2329,7 +2316,7 @@ namespace PQA
             float fMinPlt3 = plt3[0];
             float fMaxPlt3 = plt3[nCol - 1];
             // The Plt limit is 1.0, also compared strictly, and also checked only at 100%.
-            float fLimit = (float)1;
+            float fLimit = 1f;
 
             for (int i = 0; i < nCol; i++)
             {
@@ -2338,7 +2325,7 @@ namespace PQA
                     plt_1++;
                 }
             }
-            fPercent1 = (float)(nCol - plt_1) / (float)nCol * 100.0f;
+            fPercent1 = (float)(nCol - plt_1) / nCol * 100.0f;
 
             GridRow myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "Plt L1 100%";
@@ -2368,7 +2355,7 @@ namespace PQA
                 }
             }
 
-            fPercent2 = (float)(nCol - plt_2) / (float)nCol * 100.0f;
+            fPercent2 = (float)(nCol - plt_2) / nCol * 100.0f;
 
             myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "Plt L2 100%";
@@ -2399,7 +2386,7 @@ namespace PQA
                 }
             }
 
-            fPercent3 = (float)(nCol - plt_3) / (float)nCol * 100;
+            fPercent3 = (float)(nCol - plt_3) / nCol * 100;
 
             myRow2 = superGridControl1.PrimaryGrid.NewRow();
             myRow2[0].Value = "Plt L3 100%";
